@@ -1,0 +1,19 @@
+using System;
+using cytevan.game;
+using cytevan.game.world;
+using cytevan.game.play;
+using cytevan.game.page;
+using cytevan.core;
+
+namespace Actions2
+{
+	internal abstract partial class ActionBase
+	{
+		public global::Math.Geometry.Point2 Context;
+
+		/// <summary>
+		/// Static, so one ActionKind value is shared across all actions.
+		/// </summary>
+		public static ActionBase.ActionKind Default;
+	}
+}

@@ -1,0 +1,66 @@
+using cytevan.core;
+using Messaging;
+using cytevan.game;
+using Core.Base2;
+using cytevan.game.play;
+using XLAND;
+using cytevan.game.world;
+
+namespace Animation3
+{
+    public partial class AnimatedMesh : cytevan.core.WSMesh, Messaging.IMessageTimeout
+    {
+        /// <summary>
+        /// Subscribers must match this exact parameter order: the animation index first, then the
+        /// two time values.
+        /// </summary>
+        public delegate void AnimationCallback(AnimatedMesh.fagW2yNFEIGB e, int animIndex, int timeId, int timeRel);
+
+        /// <summary>
+        /// Public field, null until assigned; invoking it without a null check throws.
+        /// </summary>
+        public AnimationCallback AnimateHandler;
+
+        public delegate void ChannelCallback(AnimatedMesh.b5NG932rPwtciNZp3nY e, int animChannel, int value);
+
+        /// <summary>
+        /// Like AnimateHandler, this is null until assigned and any caller can replace it.
+        /// </summary>
+        public AnimatedMesh.ChannelCallback ChannelHandler;
+
+        private int tickCount;
+
+        private Core.Base2.ComponentBase primaryComponent;
+
+        private Core.Base2.ComponentBase secondaryComponent;
+
+        private double acceleration;
+
+        public override double Speed
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// A class without Equals or GetHashCode overrides, so two keys with equal fields are
+        /// different dictionary keys.
+        /// </summary>
+        private class FrameKey
+        {
+            public AnimatedMesh.fagW2yNFEIGB Target;
+            public int animIndex;
+            public int timeIndex;
+        }
+
+        /// <summary>
+        /// Like FrameKey, compared by reference, not by its three values.
+        /// </summary>
+        private class ChannelKey
+        {
+            public AnimatedMesh.b5NG932rPwtciNZp3nY target;
+            public int channel;
+            public int channelValue;
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using Core;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+
+namespace App.Bridges
+{
+	internal sealed partial class BridgeCatalog : Core.Base.ObjectBase
+	{
+		/// <summary>
+		/// entries, selectedIndex, Bridges and IsLoaded are static and shared by every catalog.
+		/// </summary>
+		private static List<BridgeEntry> entries;
+
+		private static int selectedIndex;
+
+		public static List<db.BridgeClass> Bridges;
+
+		public static bool IsLoaded;
+
+		private BridgeRow[] rows;
+
+		private dEkxfPvHrAvM.MissionSettings settings;
+
+		private BridgeEntry selected;
+
+		public partial class BridgeEntry : IComparable
+		{
+			public int Rank;
+
+			public string Title;
+
+			public string Subtitle;
+
+			public string fileName;
+
+			public string Path;
+
+			internal SessionInfo Bridge;
+		}
+
+		/// <summary>
+		/// Each row keeps its index and a back reference to its owning catalog.
+		/// </summary>
+		private class BridgeRow : UI.Controls.Button2
+		{
+			private int index;
+
+			private BridgeCatalog owner;
+		}
+	}
+}

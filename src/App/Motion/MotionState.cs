@@ -1,0 +1,17 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace App.Motion
+{
+	/// <summary>
+	/// Derives from FlightDynamics.FlightModel, not from the App.Flight.FlightModel defined
+	/// elsewhere.
+	/// </summary>
+	internal class MotionState : FlightDynamics.FlightModel
+	{
+		public Records4.UserRecord Position4;
+
+		public z4IQkgD879v.MissionUnit Orientation;
+
+		public Core.Model.SceneNode Velocity;
+	}
+}

@@ -1,0 +1,19 @@
+using App.Settings; using App.Collections2;
+using cytevan.game.world;
+using Sim.Core;
+using Game.Collections2;
+using Game.Ammunition;
+namespace App.Scenes
+{
+	internal class SceneController : IWeightedCollection
+	{
+		private AmmoFlags ammoFlags;
+
+		/// <summary>
+		/// Static, so one controller reference is shared for the process.
+		/// </summary>
+		private static SceneController instance;
+
+		private static EntityBase target;
+	}
+}

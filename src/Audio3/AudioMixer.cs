@@ -1,0 +1,112 @@
+namespace Audio3 {
+    /// <summary>
+    /// Mixer state lives in fixed named fields rather than collections, so a loop cannot walk the
+    /// slots.
+    /// </summary>
+    internal class AudioMixer : ModeSelection.ModeSelector {
+        /// <summary>
+        /// ValueSlot fields run from slot01 to slot30, split into runs by other fields. Keep the
+        /// numbering continuous when adding one.
+        /// </summary>
+        private y06XFbXYQrW.ValueSlot slot01;
+        private y06XFbXYQrW.ValueSlot slot02;
+        private y06XFbXYQrW.ValueSlot slot03;
+        private y06XFbXYQrW.ValueSlot slot04;
+        private y06XFbXYQrW.ValueSlot slot05;
+        private y06XFbXYQrW.ValueSlot slot06;
+        private y06XFbXYQrW.ValueSlot slot07;
+        private y06XFbXYQrW.ValueSlot slot08;
+        private y06XFbXYQrW.ValueSlot slot09;
+        private y06XFbXYQrW.ValueSlot slot10;
+        private y06XFbXYQrW.ValueSlot slot11;
+        private y06XFbXYQrW.ValueSlot slot12;
+        /// <summary>
+        /// Three ReadinessTrackers, numbered 1 to 3, sit between the slot runs.
+        /// </summary>
+        private App.Readiness.ReadinessTracker tracker1;
+        private App.Readiness.ReadinessTracker tracker2;
+        private y06XFbXYQrW.ValueSlot slot13;
+        /// <summary>
+        /// FloatSlot fields run from floatSlot01 to floatSlot30 across several groups.
+        /// </summary>
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot01;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot02;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot03;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot04;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot05;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot06;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot07;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot08;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot09;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot10;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot11;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot12;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot13;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot14;
+        /// <summary>
+        /// ToggleState fields come in two groups of three, toggle1 to toggle6.
+        /// </summary>
+        private App.UiState.ToggleState toggle1;
+        private App.UiState.ToggleState toggle2;
+        private App.UiState.ToggleState toggle3;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot15;
+        private y06XFbXYQrW.ValueSlot slot14;
+        private y06XFbXYQrW.ValueSlot slot15;
+        private y06XFbXYQrW.ValueSlot slot16;
+        private y06XFbXYQrW.ValueSlot slot17;
+        private y06XFbXYQrW.ValueSlot slot18;
+        private y06XFbXYQrW.ValueSlot slot19;
+        private y06XFbXYQrW.ValueSlot slot20;
+        private y06XFbXYQrW.ValueSlot slot21;
+        private y06XFbXYQrW.ValueSlot slot22;
+        private y06XFbXYQrW.ValueSlot slot23;
+        private y06XFbXYQrW.ValueSlot slot24;
+        private y06XFbXYQrW.ValueSlot slot25;
+        private y06XFbXYQrW.ValueSlot slot26;
+        private App.Readiness.ReadinessTracker tracker3;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot16;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot17;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot18;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot19;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot20;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot21;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot22;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot23;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot24;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot25;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot26;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot27;
+        /// <summary>
+        /// isActive is the only bool here and starts as false.
+        /// </summary>
+        private bool isActive;
+        /// <summary>
+        /// firstValue and secondValue are the only double fields and are declared far apart.
+        /// </summary>
+        private double firstValue;
+        private y06XFbXYQrW.ValueSlot slot27;
+        private y06XFbXYQrW.ValueSlot slot28;
+        private y06XFbXYQrW.ValueSlot slot29;
+        private y06XFbXYQrW.ValueSlot slot30;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot28;
+        /// <summary>
+        /// Six LayoutState fields come in two groups of three, split by floatSlot29.
+        /// </summary>
+        private App.Rendering3.LayoutState layout1;
+        private App.Rendering3.LayoutState layout2;
+        private App.Rendering3.LayoutState layout3;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot29;
+        private App.Rendering3.LayoutState layout4;
+        private App.Rendering3.LayoutState layout5;
+        private App.Rendering3.LayoutState layout6;
+        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot30;
+        private App.UiState.ToggleState toggle4;
+        private App.UiState.ToggleState toggle5;
+        private App.UiState.ToggleState toggle6;
+        /// <summary>
+        /// Static, so cachedText is shared by every AudioMixer instance.
+        /// </summary>
+        private static string cachedText;
+        private double secondValue;
+    }
+}

@@ -1,0 +1,16 @@
+using System.Text;
+using cytevan.core;
+using cytevan.game;
+using cytevan.game.play;
+using cytevan.game.world;
+
+namespace Buffers5
+{
+	internal sealed class StringCache
+	{
+		/// <summary>
+		/// Static, so one builder is shared by every use in the process.
+		/// </summary>
+		private static StringBuilder builder;
+	}
+}

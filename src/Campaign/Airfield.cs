@@ -1,0 +1,215 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using cytevan.core;
+using cytevan.game;
+using cytevan.game.play;
+using cytevan.game.world;
+using Trees;
+using Game.Events.Lifecycle;
+
+namespace Campaign
+{
+	public class Airfield : TreeNode, IStartable
+	{
+		private class AirfieldState : Rules.IRuleCheck
+		{
+			private Airfield owner;
+		}
+
+		public class Briefing
+		{
+			/// <summary>
+			/// ICloneable does not say whether a clone copies or shares reference fields such as
+			/// Location.
+			/// </summary>
+			public class Section : ICloneable
+			{
+				public string name;
+
+				public App.Collections.IndexedList Location;
+			}
+
+			/// <summary>
+			/// As with Section, ICloneable leaves open whether Position is copied or shared.
+			/// </summary>
+			public class Marker : ICloneable
+			{
+				public string name;
+
+				public App.Collections.IndexedList Position;
+			}
+
+			public class Point2 : ICloneable
+			{
+				public float X;
+
+				public float Y;
+			}
+
+			/// <summary>
+			/// Nothing in the type requires Start to be less than End.
+			/// </summary>
+			public class Interval : ICloneable
+			{
+				public int Id;
+
+				public double Start;
+
+				public double End;
+			}
+
+			public App.Collections.IndexedList Start;
+
+			public App.Collections.IndexedList End;
+
+			public App.Collections.IndexedList Centre;
+
+			public string Label;
+
+			public int Rank;
+
+			public string Callsign;
+
+			public int Quantity;
+
+			public int Index;
+
+			public bool IsEnabled;
+
+			public string Model;
+
+			public string Description;
+
+			public string Notes;
+
+			public string Tag;
+
+			public float Weight;
+
+			public string Code;
+
+			public List<v8fvqk995jRZM.AircraftClass.AircraftDefinition.Skin> Aircraft;
+
+			public List<Marker> Rules;
+
+			public List<Section> Sections;
+		}
+
+		public const double largeLimit = 6.25e+08;
+
+		public const double smallLimit = 4e+08;
+
+		private int number;
+
+		private string title;
+
+		private CjPObG2dku6YET.PooledList items;
+
+		internal App.Collections.IndexedList Bounds;
+
+		/// <summary>
+		/// Holds bj.Briefing, a different type from the nested Airfield.Briefing.
+		/// </summary>
+		internal bj.Briefing[] Runways;
+
+		private int count;
+
+		private bool loaded;
+
+		private iw.ICartSource cartSource;
+
+		protected internal Game.Positions.CrewPosition Placement;
+
+		private Game.Positions.CrewPosition crewPosition;
+
+		private WGObj primaryObject;
+
+		private WGObj secondaryObject;
+
+		private long startTime;
+
+		private long lastTime;
+
+		private long nextTime;
+
+		private bool started;
+
+		private bool finished;
+
+		private bool paused;
+
+		private boiemnZ6nkSwi5a.Command command;
+
+		private int mode;
+
+		private long timestamp;
+
+		/// <summary>
+		/// A byte gives room for eight one-bit flags.
+		/// </summary>
+		private byte flags;
+
+		private AiBirthPlace[] birthPlaces;
+
+		private CjPObG2dku6YET.PooledList pending;
+
+		private ArrayList primaryItems;
+
+		private ArrayList secondaryItems;
+
+		private CjPObG2dku6YET.PooledList queue;
+
+		public CjPObG2dku6YET.PooledList Destination;
+
+		public List<App.Waypoints.WayPointInfo> Entries;
+
+		public int Priority;
+
+		public App.Collections.IndexedList Center;
+
+		private int selected;
+
+		private List<int> indices;
+
+		public Statistics2.PlayerStats PrimaryRoute;
+
+		public Statistics2.PlayerStats SecondaryRoute;
+
+		public Statistics2.PlayerStats TertiaryRoute;
+
+		private Sim.Core.EntityBase entity;
+
+		private AirfieldState airfieldState;
+
+		private string description;
+
+		private int version;
+
+		private long checksum;
+
+		private int width;
+
+		private int height;
+
+		private Crypto.ByteBuffer buffer;
+
+		internal Crypto.ByteBuffer Leader;
+
+		internal Crypto.ByteBuffer Follower;
+
+		private ysEoOTYqtYIOC.FileList files;
+
+		private ysEoOTYqtYIOC.FileList extraFiles;
+
+		private double value1;
+
+		private double value2;
+
+		private double value3;
+
+		private double value4;
+
+		private Game.Remoting.RemotePlayer remotePlayer;
+	}
+}

@@ -1,0 +1,26 @@
+namespace Controllers3
+{
+	using Core.Base;
+	using System.Windows.Media.Media3D;
+	using Sim.Objects;
+
+	
+	internal partial class TurretController : ObjectBase
+	{
+		/// <summary>
+		/// Per-turret traverse, elevation and target index, held alongside the turret's mesh.
+		/// </summary>
+		protected internal class TurretState : MeshEntity
+		{
+			public nmiR9NvSYWfzEf owner;
+
+			public float traverse;
+
+			public int targetIndex;
+
+			public float elevation;
+		}
+
+		private static bool isInitialized;
+	}
+}

@@ -1,0 +1,11 @@
+namespace Core.Base2
+{
+    using Sim.Messaging;
+    internal class ComponentBase : NetworkMessages
+    {
+        /// <summary>
+        /// Protected internal, so it is visible to subclasses and to the same assembly.
+        /// </summary>
+        protected internal object Context;
+    }
+}

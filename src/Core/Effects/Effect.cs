@@ -1,0 +1,14 @@
+using yEsAkp2CxJfC6gKRTs9;
+using bAF34gftejzBU7z;
+namespace Core.Effects
+{
+    /// <summary>
+    /// Wraps a data loader and tracks whether the effect is playing.
+    /// </summary>
+    internal class Effect : EffectBase
+    {
+        DataLoaderBase loader;
+
+        bool isPlaying;
+    }
+}

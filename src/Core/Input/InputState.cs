@@ -1,0 +1,47 @@
+using P1LqTZAkGp1sqT5;
+using ACSI13pjcXQLh;
+using y06XFbXYQrW;
+namespace Core.Input
+{
+    using et;
+    using CampaignData;
+    using GpG4yW6zDm5r42fq8d;
+    using Core.Model;
+    class InputState : InputStateBase
+    {
+        public PointerInfo Pointer;
+
+        /// <summary>
+        /// Each byte holds 8 bits, so at most 8 buttons fit in each of these fields.
+        /// </summary>
+        public byte ButtonsDown;
+
+        public byte ButtonsUp;
+
+        /// <summary>
+        /// Static, so it is shared by every InputState.
+        /// </summary>
+        public static int ModifierKeys;
+
+        /// <summary>
+        /// The slots and bindings are static, so all instances share one set.
+        /// </summary>
+        static ValueSlot primarySlot;
+
+        static CampaignLoader campaignLoader;
+
+        static ValueSlot xSlot;
+
+        static FloatSlot xValue;
+
+        static InputBinding xBinding;
+
+        static ValueSlot ySlot;
+
+        static FloatSlot yValue;
+
+        static InputBinding yBinding;
+
+        static SceneNode.NodeVisitor nodeVisitor;
+    }
+}

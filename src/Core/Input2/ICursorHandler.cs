@@ -1,0 +1,11 @@
+using YBtvdBoMRv;
+namespace Core.Input2
+{
+    internal interface ICursorHandler
+    {
+        /// <summary>
+        /// Implementers receive one CursorKind on each call.
+        /// </summary>
+        void SetMouseCursor(CursorKind cursor);
+    }
+}

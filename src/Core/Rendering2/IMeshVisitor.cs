@@ -1,0 +1,10 @@
+namespace Core.Rendering2
+{
+    internal interface IMeshVisitor
+    {
+        /// <summary>
+        /// Called once for each mesh that is visited.
+        /// </summary>
+        void Visit(cytevan.core.IMesh mesh);
+    }
+}

@@ -1,0 +1,9 @@
+namespace Credentials
+{
+	internal class Credentials2
+	{
+		private string userName;
+
+		private string password;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Display
+{
+    internal interface IDisplayToggle
+    {
+        void SetDisplayEnabled(bool enabled);
+    }
+}

@@ -1,0 +1,38 @@
+using cytevan.game;
+using cytevan.game.play;
+using cytevan.game.world;
+using cytevan.core;
+using cytevan.math;
+
+namespace Entities4
+{
+	internal sealed class EventRouter : Sim.Objects.MeshEntity, ILoggable
+	{
+		private EventRouter.Endpoint endpoint;
+
+		private double lastTime;
+
+		/// <summary>
+		/// Endpoint pairs a host string with a path; EndpointRequest carries one as Target.
+		/// </summary>
+		internal class Endpoint : Sim.Labels.LocalizedText
+		{
+			internal string Host;
+
+			internal string Path;
+		}
+
+		internal class EndpointRequest : Core.SessionInfo, DocumentFactory.IDocumentFactory
+		{
+			public EventRouter.Endpoint Target;
+		}
+
+		/// <summary>
+		/// Private, so only EventRouter can create or read it.
+		/// </summary>
+		private class RetryState : ViewBase
+		{
+			public bool IsRetrying;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+public class FlightData : Ballistics2.ShellBase
+{
+    /// <summary>
+    /// Coordinates start at 0.0 until assigned; no unit is fixed here.
+    /// </summary>
+    private double x;
+    private double y;
+    private double z;
+}

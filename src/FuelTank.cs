@@ -1,0 +1,7 @@
+internal class FuelTank : App.Rendering2.ViewportBase, IUpdatable
+{
+    /// <summary>
+    /// A new tank reads 0.0 until level is set.
+    /// </summary>
+    private double level;
+}

@@ -1,0 +1,13 @@
+using System;
+using CjPObG2dku6YET;
+
+namespace Game.Core
+{
+	/// <summary>
+	/// The instances pool is static, so every subclass shares it.
+	/// </summary>
+	public abstract class ProxyBase : MarshalByRefObject
+	{
+		private static PooledList instances;
+	}
+}

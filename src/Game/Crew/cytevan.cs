@@ -1,0 +1,522 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Windows.Input;
+using System.Xml.Serialization;
+
+namespace Game.Crew
+{
+	internal class CrewManager : global::Core.Base.ObjectBase, Visitors.IVisitor
+	{
+		protected List<Sim.Core.EntityBase> CrewMembers;
+
+		private List<CrewManager.CrewGroup> crewGroups;
+
+		/// <summary>
+		/// Static, so one value is shared by every CrewManager rather than kept per instance.
+		/// </summary>
+		private static int sharedCounter;
+
+		private Game.Units.Data.UnitData unitData;
+
+		private Game.Resources.ResourceLoader resourceLoader;
+
+		private int selectedIndex;
+
+		private CjPObG2dku6YET.PooledList pooledItems;
+
+		private string[] optionNames;
+
+		private fh._02CZn8DSrgEdwik7xF4.WaypointSet waypoints;
+
+		private Reports.ReportRecord.ReportItem reportItem;
+
+		private y06XFbXYQrW.ValueSlot valueSlot1;
+
+		private ACSI13pjcXQLh.InputBinding inputBinding1;
+
+		private y06XFbXYQrW.ValueSlot valueSlot2;
+
+		private ACSI13pjcXQLh.InputBinding inputBinding2;
+
+		private ACSI13pjcXQLh.InputBinding inputBinding3;
+
+		private y06XFbXYQrW.ValueSlot valueSlot3;
+
+		private y06XFbXYQrW.ValueSlot valueSlot4;
+
+		private y06XFbXYQrW.ValueSlot valueSlot5;
+
+		private ACSI13pjcXQLh.InputBinding inputBinding4;
+
+		private y06XFbXYQrW.ValueSlot valueSlot6;
+
+		private ACSI13pjcXQLh.InputBinding inputBinding5;
+
+		private y06XFbXYQrW.ValueSlot valueSlot7;
+
+		private App.Readiness.ReadinessTracker readinessTracker1;
+
+		private y06XFbXYQrW.ValueSlot valueSlot8;
+
+		private ACSI13pjcXQLh.InputBinding inputBinding6;
+
+		private y06XFbXYQrW.ValueSlot valueSlot9;
+
+		private ACSI13pjcXQLh.InputBinding inputBinding7;
+
+		private y06XFbXYQrW.ValueSlot valueSlot10;
+
+		private App.Readiness.ReadinessTracker readinessTracker2;
+
+		private y06XFbXYQrW.ValueSlot valueSlot11;
+
+		private y06XFbXYQrW.ValueSlot valueSlot12;
+
+		private App.UiState.ToggleState toggleState1;
+
+		private App.UiState.ToggleState toggleState2;
+
+		private static global::Core.Model.SceneNode.NodeVisitor cachedVisitor;
+
+		private class CrewSeatWatcher : ce7OnQX3dJB.ModelFactoryBase
+		{
+			private CrewManager owner;
+
+			private fh._02CZn8DSrgEdwik7xF4.ScenarioOptions scenarioOptions;
+		}
+
+		/// <summary>
+		/// Copying this struct copies only the list reference, so every copy reads and changes the
+		/// same sessions list.
+		/// </summary>
+		private struct PropertyBinding
+		{
+			internal string propertyName;
+
+			internal Type propertyType;
+
+			internal List<global::Core.SessionInfo> sessions;
+		}
+		private class CrewGroup
+		{
+			public string groupName;
+
+			public CrewOption[] options;
+		}
+		private class CrewOption
+		{
+			public global::Core.SessionInfo session;
+
+			/// <summary>
+			/// Get-only auto-properties can be set only in a constructor or initializer, so an
+			/// option keeps its label and name once created.
+			/// </summary>
+			public string Label { get; }
+
+			public string name { get; }
+		}
+	}
+}
+namespace Game.Resources
+{
+	internal sealed partial class ResourceLoader : global::Core.Base.ObjectBase
+	{
+		private ResourceLoader.SceneLoader sceneLoader;
+
+		private UI.Controls.Button2 sceneRoot;
+
+		internal App.TrackLayout MaterialSet;
+
+		internal Game.Aircraft.AircraftController AnimationSet;
+
+		internal UI.Controls.Button2 JointRoot;
+
+		internal System.Collections.Generic.List<ResourceLoader.LevelEntry> LevelEntries;
+
+		internal ResourceLoader.LevelEntry ActiveLevel;
+
+		private ResourceLoader.SessionState2 sessionState;
+
+		private ResourceLoader.PositionSet positionSet;
+
+		private UI.Controls.Button2 markerRoot;
+
+		private dEkxfPvHrAvM.MissionSettings missionSettings;
+
+		private ResourceLoader.ResourceCache resourceCache;
+
+		/// <summary>
+		/// This field is static and assignable, so setting it replaces the loader for every reader
+		/// at once.
+		/// </summary>
+		internal static ResourceLoader Instance;
+
+		private string currentPath;
+
+		/// <summary>
+		/// isLoaded and isDirty both start false.
+		/// </summary>
+		private bool isLoaded;
+
+		private string basePath;
+
+		private string fileName;
+
+		private bool isDirty;
+
+		private App.Bridges.BridgeCatalog bridgeCatalog;
+
+		private static string defaultPath;
+
+		private static UI.Controls.Button2 sharedRoot;
+
+		private static global::Core.Model.SceneNode.NodeVisitor visitor1;
+
+		private static global::Core.Model.SceneNode.NodeVisitor visitor2;
+
+		private static global::Core.Model.SceneNode.NodeVisitor visitor3;
+
+		private static Windowing.WindowHandler.MessageHandler messageHandler;
+
+		private static global::Core.Model.SceneNode.NodeVisitor visitor4;
+
+		private UI.Controls.Button2 overlayRoot;
+
+		internal UI.Controls.Button2 HitboxRoot;
+
+		private UI.Controls.Button2 cursorRoot;
+
+		private UI.Controls.Button2[] layerRoots;
+
+		internal UI.Controls.Button2 ModelRoot;
+
+		internal App.ViewModels.TreeViewModel TextureSet;
+
+		internal UI.Controls.Button2 ModelParent;
+
+		private UI.Controls.Button2 terrainRoot;
+
+		internal UI.Controls.Button2 SkyRoot;
+
+		private UI.Controls.Button2 effectsRoot;
+
+		internal partial class SceneLoader : ModeSelection.ModeSelector
+		{
+			private ResourceLoader.SceneLoader.YY8NjO4E6No3OOgoTY owner;
+
+			internal class SceneNode
+			{
+				private string name;
+
+				private Sim.Core.EntityBase entity;
+
+				private List<ResourceLoader.SceneLoader.SceneNode> children;
+
+				internal string NodeLabel { get; }
+			}
+
+			private class SceneEntry : Storage.Abstractions.IDataStore
+			{
+				private ResourceLoader.SceneLoader.YY8NjO4E6No3OOgoTY owner;
+
+				public kc5icucZfs93.TextToken EntryFlags;
+
+				private ResourceLoader.SceneLoader.SceneNode node;
+
+				private List<string> lines;
+
+				private Game.Geometry.PositionPair startPosition;
+
+				private Game.Geometry.PositionPair endPosition;
+			}
+		}
+		internal class LevelEntry
+		{
+			public string levelName;
+
+			public CjPObG2dku6YET.PooledList levelPosition;
+
+			public List<bj.Briefing> levelObjects;
+		}
+		private class FileWatcher : YDANWT68EDiLnAo7.eVVIq4bPYK5mNQL
+		{
+			private ResourceLoader.FileWatcher.FileChangedHandler changedHandler;
+
+			internal delegate void FileChangedHandler(string fileName);
+		}
+		private class SessionState2 : ModeSelection.ModeSelector
+		{
+			private ACSI13pjcXQLh.InputBinding primaryBinding;
+
+			private ACSI13pjcXQLh.InputBinding secondaryBinding;
+
+			private CampaignData.CampaignLoader campaignLoader;
+
+			private CampaignData.CampaignLoader backupLoader;
+
+			private App.UiState.ToggleState firstToggle;
+
+			private App.UiState.ToggleState secondToggle;
+
+			private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot;
+
+			private ACSI13pjcXQLh.InputBinding confirmBinding;
+
+			private ArrayList items;
+		}
+		private class PositionSet : ModeSelection.ModeSelector
+		{
+			private ACSI13pjcXQLh.InputBinding firstBinding;
+
+			private ACSI13pjcXQLh.InputBinding secondBinding;
+
+			private ACSI13pjcXQLh.InputBinding thirdBinding;
+
+			private ACSI13pjcXQLh.InputBinding fourthBinding;
+
+			private ACSI13pjcXQLh.InputBinding fifthBinding;
+		}
+		private class TimerState : IUQnxkm7jUWSSSswVn3.UP8P7zfDt9RlNNQ8e
+		{
+			private Simulation7.SimulationUnit simulationUnit;
+
+			private bool isRunning;
+		}
+		private class SlotIndex : UI.Controls.Button2
+		{
+			/// <summary>
+			/// protected internal makes this reachable from derived classes and from anywhere in
+			/// this assembly.
+			/// </summary>
+			protected internal int slotValue;
+		}
+		private class ResourceCache : HiYG5tVbifSD.XO4QEABWtdZSaHqIwZ
+		{
+			private static Simulation7.SimulationUnit.FileNameResolver fileNameResolver;
+		}
+	}
+}
+namespace Game.Campaign
+{
+	public class CampaignUnit : BuILgDgxFr.ObjectBase
+	{
+		protected internal string unitName;
+
+		protected internal string unitCode;
+
+		protected internal string unitSide;
+
+		protected internal string unitBase;
+
+		protected internal int unitCount;
+
+		/// <summary>
+		/// These statics hold one set of lists for all campaign units, not one per unit.
+		/// </summary>
+		private static List<CampaignUnit> allUnits;
+
+		private static List<Routing.RouteSegment> routeSegments;
+
+		private static CjPObG2dku6YET.PooledList unitPool;
+
+		private static App.Collections.IndexedList unitIndex;
+
+		private static string defaultName;
+
+		public virtual bool IsAlive { get; }
+
+		public static IList<CampaignUnit> ActiveUnits { get; }
+
+		public class CampaignUnitInfo : global::Core.SessionInfo
+		{
+			private string infoName;
+
+			private CjPObG2dku6YET.PooledList infoPool;
+		}
+	}
+}
+namespace Game.Physics
+{
+	internal class PhysicsBody : SylMmZCesrsVinckMUK.IDestroyable
+	{
+		/// <summary>
+		/// This equals int.MinValue, -2^31. In unchecked arithmetic, negating it overflows back to
+		/// the same value.
+		/// </summary>
+		public const int MinIntLimit = -2147483648;
+
+		/// <summary>
+		/// This is 2^30, half of 2^31. Doubling it in unchecked arithmetic gives -2147483648.
+		/// </summary>
+		public const int HalfIntLimit = 1073741824;
+
+		/// <summary>
+		/// This equals byte.MaxValue, the largest value that fits in eight unsigned bits.
+		/// </summary>
+		public const int ByteMaxValue = 255;
+
+		/// <summary>
+		/// 8192 is 2^13.
+		/// </summary>
+		public const int BufferSize = 8192;
+
+		public int bodyIndex;
+
+		public PhysicsBody parentBody;
+
+		protected internal Sim.Weapons.MissileBase bodyShape;
+
+		public Effects3.ActorController bodyMaterial;
+
+		public double bodyMass;
+
+		public double bodyDrag;
+
+		public bool isStatic;
+
+		public static double sharedFactor;
+
+		public virtual bool IsLocked { get; }
+	}
+}
+namespace Game.Missions
+{
+	internal class MissionScript : Sim.Objects.MeshEntity, Fdsr49oYSaGhaWTSXA.ILoggable
+	{
+		private const double ZeroTime = 0.0;
+
+		/// <summary>
+		/// No step is active until one is assigned.
+		/// </summary>
+		private MissionStep currentStep = null;
+
+		internal class StepLink : global::Core.SessionInfo, DocumentFactory.IDocumentFactory
+		{
+			public Type linkType;
+
+			public MissionStep linkStep;
+		}
+		public class MissionStep : Sim.Labels.LocalizedText
+		{
+			public string stepTarget;
+
+			public string stepAction;
+
+			/// <summary>
+			/// A new step starts not done, with start, end and repeat all at 0.
+			/// </summary>
+			internal bool stepDone;
+
+			internal int stepStart;
+
+			internal int stepEnd;
+
+			internal int stepRepeat;
+
+			public override string DisplayText
+			{
+				get
+				{
+					// Every step returns this same text, whatever its target or action.
+					return "color";
+				}
+			}
+		}
+	}
+}
+namespace Game.Vehicles
+{
+	public abstract class AircraftBase : Game.Positions.CrewPosition
+	{
+		public double throttleSetting;
+
+		/// <summary>
+		/// This is a jagged array, so rows may differ in length and each row is null until it is
+		/// assigned.
+		/// </summary>
+		public int[][] engineSlots;
+
+		public aW2edVDjaJpyenuWs.NHq1m7FEBI2jiI0[] wingSections;
+
+		private bool isInitialized;
+
+		public bool isAirborne;
+
+		/// <summary>
+		/// These statics are shared by all aircraft instances, and configLoaded starts false.
+		/// </summary>
+		private static bool configLoaded;
+
+		private static string configPath;
+
+		private static App.Listings.Listing listing;
+
+		private static Flight2.FlightModel.Impa5ulJrp8c flightParameters;
+
+		private static Hashtable typeTable;
+
+		private static int instanceCount;
+
+		private static string defaultType;
+
+		public FlightSim.FlightModel Owner { get; }
+
+		private delegate void UpdateHandler();
+	}
+}
+namespace Game.Positions
+{
+	public abstract class CrewPosition
+	{
+		protected internal CabinViews.CabinView cabinView;
+
+		private iw.ICartSource cartSource;
+
+		private int positionIndex;
+
+		/// <summary>
+		/// One public static value covers every position, and any code may change it.
+		/// </summary>
+		public static int totalPositions;
+
+		private cytevan.game.world.CrewFunction crewFunction;
+
+		protected internal int positionFlags;
+
+		private global::Campaign.Airfield airfield;
+
+		private Persons.PersonActor personActor;
+
+		public CrewPosition linkedPosition;
+
+		public bool isOccupied;
+
+		public bool isExposed;
+
+		public cytevan.game.world.CrewFunction AssignedFunction { get; set; }
+
+		/// <summary>
+		/// The values are implicit, so each pose's number follows its place in this list. Add new
+		/// poses at the end so that numbers already stored or compared keep their meaning.
+		/// </summary>
+		public enum CrewPose
+		{
+			/// <summary>
+			/// Undefined is 0, which is the value a CrewPose field holds before it is assigned.
+			/// </summary>
+			Undefined,
+			Sitting_AtStick_A,
+			Sitting_AtStick_B,
+			Sitting_AtYoke_A,
+			Sitting_AtYoke_B,
+			Sitting_Observer_A,
+			Sitting_Observer_B,
+			Standing_Gunner_A,
+			Sitting_Gunner_A,
+			Prone_Gunner_A,
+			Secret_Posture_A
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using Actions2;
+using XD0eRpyung;
+
+namespace Game.Geometry
+{
+	internal class PositionPair
+	{
+		/// <summary>
+		/// Despite the names, the two ends have different types, fMutpv0Foyd and Quaternion.
+		/// </summary>
+		public fMutpv0Foyd startPoint;
+
+		public Quaternion endPoint;
+	}
+}

@@ -1,0 +1,12 @@
+using Trees2;
+
+namespace Game.Logging
+{
+	internal class LogWriter : ItemNode
+	{
+		/// <summary>
+		/// This defaults to false, so a new writer starts disabled.
+		/// </summary>
+		private bool isEnabled;
+	}
+}

@@ -1,0 +1,17 @@
+using WdqXGmHvv1wK0ONpu;
+using System.Collections.Generic;
+using Zeas7EWmuysbORjaEMQ;
+using Sim.Core;
+using ACSI13pjcXQLh;
+using Core;
+
+namespace Game.Missions.Data
+{
+	/// <summary>
+	/// A List keeps vehicles in insertion order and accepts duplicates and null entries.
+	/// </summary>
+	internal class MissionLog
+	{
+		private List<Vehicle> vehicles;
+	}
+}

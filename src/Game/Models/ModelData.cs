@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using Markers2;
+
+namespace Game.Models
+{
+	internal class ModelData
+	{
+		internal string modelName;
+
+		internal string texturePath;
+
+		internal QTgzHU5fo4ydL.n3iHbmmVLNbeiFo bounds;
+
+		internal string skinName;
+
+		/// <summary>
+		/// All fields default to null, and nothing here creates the parts list.
+		/// </summary>
+		internal List<MarkerItem> parts;
+	}
+}

@@ -1,0 +1,15 @@
+using wX6beEuaec0ILPT;
+using bAF34gftejzBU7z;
+
+namespace Game.Network.Session
+{
+	internal class SessionHandler : HandlerBase
+	{
+		private ImportBase importer;
+
+		/// <summary>
+		/// isActive starts as false until the handler sets it.
+		/// </summary>
+		private bool isActive;
+	}
+}

@@ -1,0 +1,12 @@
+using ir;
+
+namespace Game.Physics.Forces
+{
+	internal class WindForce : EntityBase
+	{
+		/// <summary>
+		/// strength starts at 0 until it is assigned.
+		/// </summary>
+		private double strength;
+	}
+}

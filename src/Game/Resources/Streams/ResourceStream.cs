@@ -1,0 +1,28 @@
+using Game.Network;
+using Oa0ebhBxAVLtJCoL;
+using System.IO;
+using Messaging;
+
+namespace Game.Resources.Streams
+{
+	internal class ResourceStream : NetSession, IStreamSource, IMessageTimeout
+	{
+		internal Stream baseStream;
+
+		/// <summary>
+		/// Disposing a BinaryReader also closes the stream it reads from.
+		/// </summary>
+		internal BinaryReader reader;
+
+		internal byte[] buffer;
+
+		/// <summary>
+		/// A long position can address past 2 GB.
+		/// </summary>
+		internal long position;
+
+		internal int chunkSize;
+
+		internal bool isOpen;
+	}
+}

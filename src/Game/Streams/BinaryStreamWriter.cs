@@ -1,0 +1,27 @@
+using System.IO;
+using Game.Net2;
+
+namespace Game.Streams
+{
+	internal class BinaryStreamWriter : Game.Network.NetSession, Oa0ebhBxAVLtJCoL.kbUUP2hpiiuvGhxd
+	{
+		/// <summary>
+		/// 10240 bytes is 10 × 1024, or 10 KiB.
+		/// </summary>
+		public const int BufferSize = 10240;
+
+		private int bufferedBytes;
+
+		internal Stream baseStream;
+
+		internal BinaryWriter writer;
+
+		internal NetSocket encoder;
+
+		private bool isClosed;
+
+		private double startTime;
+
+		private double lastTime;
+	}
+}

@@ -1,0 +1,12 @@
+using ce7OnQX3dJB;
+
+namespace Game.Ui
+{
+	internal class UiElement : ModelFactoryBase
+	{
+		/// <summary>
+		/// This defaults to null until a caption is set.
+		/// </summary>
+		private string caption;
+	}
+}

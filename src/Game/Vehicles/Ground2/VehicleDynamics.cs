@@ -1,0 +1,18 @@
+using CYvXwxQhkr;
+using Behaviors;
+
+namespace Game.Vehicles.Ground2
+{
+	/// <summary>
+	/// The float heading and the compass direction are separate fields; changing one does not
+	/// update the other.
+	/// </summary>
+	internal class VehicleDynamics : Behavior
+	{
+		private float heading;
+
+		private float speed;
+
+		private MapCompass.CompassPoint direction;
+	}
+}

@@ -1,0 +1,18 @@
+using DocumentFactory;
+using Sessions3;
+using Game.Units.Data;
+using GQcxoIHDvc8JIYp00;
+
+namespace Hooks2
+{
+	internal interface IHookSource: IDocumentFactory
+	{
+		/// <summary>
+		/// SpecialName flags the name as special to compilers; implementers still provide an
+		/// ordinary method.
+		/// </summary>
+		[System.Runtime.CompilerServices.SpecialName]
+		IHookHandle GetHookHandle();
+		ISessionState ResolveHook(UnitData unit);
+	}
+}

@@ -1,0 +1,7 @@
+namespace Indexing
+{
+    internal class ListEntry : Pages.ScreenPage
+    {
+        private int index;
+    }
+}

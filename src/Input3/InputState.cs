@@ -1,0 +1,9 @@
+namespace Input3 {
+    internal class InputState : Trees2.ItemNode {
+        private int value;
+        /// <summary>
+        /// Both fields default to 0 and false until assigned.
+        /// </summary>
+        private bool isSet;
+    }
+}

@@ -1,0 +1,10 @@
+namespace InputHandling
+{
+    internal class InputHandler : Behaviors.Behavior
+    {
+        /// <summary>
+        /// Input source visible to subclasses, typed as a compass point.
+        /// </summary>
+        protected Maps.MapCompass.CompassPoint inputSource;
+    }
+}

@@ -1,0 +1,10 @@
+namespace Instances2
+{
+	internal sealed class ServiceLocator
+	{
+		/// <summary>
+		/// Public mutable static field; it is null until assigned, and any code may replace it.
+		/// </summary>
+		public static ServiceLocator Instance;
+	}
+}

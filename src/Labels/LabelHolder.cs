@@ -1,0 +1,7 @@
+namespace Labels
+{
+    internal class LabelHolder : ir.EntityBase
+    {
+        private string labelText;
+    }
+}

@@ -1,0 +1,12 @@
+namespace LayoutSystem
+{
+    public partial class LayoutOptions : App.Flags.FlagHost
+    {
+        /// <summary>
+        /// Const value 22 is copied into calling code when that code compiles.
+        /// </summary>
+        public const int DefaultWidth = 22;
+        private Animation3.AnimatedMesh mesh;
+        public LayoutOptions.LayoutItem layoutItem;
+    }
+}

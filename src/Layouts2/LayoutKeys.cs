@@ -1,0 +1,14 @@
+using System.Text;
+namespace Layouts2
+{
+    internal class LayoutKeys : App.Keywords.KeywordBase
+    {
+        public const string SizeKey = "SIZE";
+        public const string WidthKey = "WIDTH";
+        public const string NamesKey = "NAMES";
+        /// <summary>
+        /// One static builder serves every caller of this class.
+        /// </summary>
+        private static StringBuilder builder;
+    }
+}

@@ -1,0 +1,11 @@
+namespace LevelScripts
+{
+    internal class LevelScript : z3GBJFpXVndwifG.PhysicsBody
+    {
+        /// <summary>
+        /// This is a private get-only auto-property, so EventSource can be set only in a
+        /// constructor.
+        /// </summary>
+        private Controls3.IEventSource EventSource { get; }
+    }
+}

@@ -1,0 +1,56 @@
+namespace Lobby
+{
+	using App.Networking;
+	using System.Net;
+	using System.Net.Sockets;
+
+	
+	internal class LobbyClient : INetworkPeer, EpgUv4mdLZlS2VZW.INetworkListener, Messaging.IMessageTimeout
+	{
+		/// <summary>
+		/// Half-second connect timeout; RetryDelay is sixty times this value.
+		/// </summary>
+		internal const double ConnectTimeout = 0.5;
+
+		internal const double RetryDelay = 30.0;
+
+		/// <summary>
+		/// Command and reply words are lowercase literals and must match them exactly.
+		/// </summary>
+		internal const string ConnectCommand = "connect";
+
+		internal const string ConnectedReply = "connected";
+
+		internal const string RejectReply = "reject";
+
+		internal const string RoomInfoCommand = "rinfo";
+
+		internal const string AddressInfoCommand = "ainfo";
+
+		public static readonly string DefaultName;
+
+		internal bool isConnected;
+
+		internal bool isReady;
+
+		/// <summary>
+		/// Retry count and last ping are internal, so other classes in the assembly can change
+		/// them.
+		/// </summary>
+		internal int retryCount;
+
+		internal double lastPing;
+
+		internal DvwiZDWtXk.NetworkMessage remoteState;
+
+		internal EndPoint remoteEndPoint;
+
+		internal int port;
+
+		public ysEoOTYqtYIOC.FileList session;
+
+		private Core.Base2.ComponentBase component;
+
+		private byte[] buffer;
+	}
+}

@@ -1,0 +1,20 @@
+using System.Windows;
+using cytevan.game.page;
+using cytevan.game.world;
+using cytevan.game.play;
+using cytevan.game;
+
+namespace Markers2
+{
+	public class MarkerItem
+	{
+		/// <summary>
+		/// Internal fields in a public class: hidden outside this assembly.
+		/// </summary>
+		internal string name;
+
+		internal MarkerKind Kind;
+
+		internal ModelNode Anchor;
+	}
+}

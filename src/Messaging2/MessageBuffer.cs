@@ -1,0 +1,10 @@
+using cytevan.game.world;
+
+namespace Messaging2
+{
+	internal class MessageBuffer : TaskScheduling.ITaskScheduler
+	{
+        private string text;
+
+	}
+}

@@ -1,0 +1,12 @@
+using CjPObG2dku6YET;
+
+namespace Messaging3
+{
+	internal class Messenger
+	{
+		/// <summary>
+		/// A reference field, so it stays null until something assigns it.
+		/// </summary>
+		private PooledList   queue;
+	}
+}

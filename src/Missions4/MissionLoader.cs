@@ -1,0 +1,13 @@
+using Campaigns; 
+
+namespace Missions4
+{
+	internal class MissionLoader: Campaign2
+	{
+		/// <summary>
+		/// The path uses forward slashes; missionName stays null until assigned.
+		/// </summary>
+		private const string QuickMissionPath = "mission/quick";
+		private string missionName;
+	}
+}

@@ -1,0 +1,174 @@
+using cytevan.game;
+using cytevan.game.play;
+using cytevan.game.world;
+using cytevan.GP;
+using System.IO;
+using System.Timers;
+
+namespace Missions5
+{
+    internal partial class MissionController : Sim.Objects.MeshEntity, Game.Events.Contracts.IShotListener, Targeting.ITargetSelector, App.Collisions.ICollisionListener, Effects.IExplosionListener, Accessors.IDisplayable, whUbIZKSY3VZ.IValueAccessor, AtzH9R09effUg.IUpdatable, Fdsr49oYSaGhaWTSXA.ILoggable
+    {
+        internal MissionController.AircraftSpec Spec;
+
+        #region Data
+        /// <summary>
+        /// Null until a motion state is assigned.
+        /// </summary>
+        internal MissionController.MotionState Motion;
+
+        internal MissionController.TrackPoint Track;
+
+        internal MissionController.TrackPoint ReturnTrack;
+
+        internal MissionController.TrackPoint SecondaryTrack;
+
+        internal Game.Flight.Dynamics.FlightDynamics Path;
+
+        private Game.Physics.Model.FlightModel flightModel;
+
+        /// <summary>
+        /// Explicit implementation that always returns false; it is reached only through an
+        /// IShotListener reference.
+        /// </summary>
+        bool Game.Events.Contracts.IShotListener.IsListening
+        {
+            get
+            {
+                return false;
+            }
+        }
+
+        private long timestamp;
+
+        private int index;
+
+        private float weight;
+
+        private string name;
+
+        private string label;
+
+        private Game.Campaign.CampaignUnit unit;
+        #endregion
+
+        /// <summary>
+        /// Keeps a reference back to its controller, so the controller stays reachable while the
+        /// task lives.
+        /// </summary>
+        internal class MissionTask : Actors.Actor
+        {
+            private MissionController owner;
+        }
+
+        public partial class MissionEvent : Core.SessionInfo, DocumentFactory.IDocumentFactory
+        {
+            /// <summary>
+            /// A reference to a spec object, so events holding the same spec see each other's
+            /// changes.
+            /// </summary>
+            public MissionController.AircraftSpec Spec;
+        }
+
+        /// <summary>
+        /// A class, so Track, ReturnTrack and SecondaryTrack may point at the same object; changing
+        /// one then changes all of them.
+        /// </summary>
+        public class TrackPoint
+        {
+            internal double Distance;
+
+            internal OllV0Lk0qIRoZQ1xtyT.OrderSet Position;
+
+            /// <summary>
+            /// Starts false for every new point.
+            /// </summary>
+            internal bool IsLocked;
+        }
+
+        internal class ControllerLink : Sensors3.SensorFlags
+        {
+            private MissionController owner;
+        }
+
+        internal class MotionState
+        {
+            #region Fields
+            internal double Velocity;
+
+            internal double Acceleration;
+
+            internal double Drag;
+
+            internal balrJTqND2Ke0fkoN.MotionCurve Curve;
+
+            internal string Label;
+            #endregion
+        }
+
+        /// <summary>
+        /// Every string here starts null, not empty, so readers must test for null before using any
+        /// text member.
+        /// </summary>
+        internal class AircraftSpec : Sim.Labels.LocalizedText
+        {
+            #region Properties
+            public string Model;
+
+            public string Skin;
+
+            public string Country;
+
+            public string Weapon;
+
+            public string Engine;
+
+            public string Radio;
+
+            public string Armor;
+
+            public string Sensor;
+
+            public string Crew;
+
+            public string Callsign;
+
+            public string Category;
+
+            public string Role;
+
+            public string Variant;
+
+            public string Origin;
+
+            public string Designation;
+
+            public string Description;
+
+            public string Notes2;
+            #endregion
+
+            #region Fields
+            /// <summary>
+            /// MaxSpeed and Ceiling start at 0 until they are filled in.
+            /// </summary>
+            public float MaxSpeed;
+
+            public float Ceiling;
+
+            internal PhysicsState.BodyState Airframe;
+
+            internal Equipment.PropulsionUnit Propulsion;
+
+            public Game.Ammunition.AmmoFlags Loadout;
+
+            /// <summary>
+            /// LeftGun and RightGun are separate references and may each be null on its own.
+            /// </summary>
+            internal GsFeoUngVYXTJTN.GunSpec LeftGun;
+
+            internal GsFeoUngVYXTJTN.GunSpec RightGun;
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Collections;
+using System.Net;
+using ActorTracking;
+using gVTO12o1lWvty2cIB0S;
+using MissionPlugins;
+using cytevan.game;
+using cytevan.game.world;
+using SP3FLYcm0vSu;
+using ce7OnQX3dJB;
+using EpgUv4mdLZlS2VZW;
+using App.NetEvents;
+
+namespace NetworkClient
+{
+    /// <summary>
+    /// GameIterface is already implemented by MissionPlugin. Listing it again here lets this class
+    /// supply its own mapping for that interface's members.
+    /// </summary>
+    internal class NetworkSession : MissionPlugins.MissionPlugin, cytevan.game.GameIterface, gVTO12o1lWvty2cIB0S.BABkzoBHdotaktaV, EpgUv4mdLZlS2VZW.INetworkListener, App.NetEvents.INetConnectHandler
+    {
+        private bool isConnected;
+
+        private bX1nOukBDzq4Wa68p3 lastServerInfo;
+
+        private IPAddress serverAddress;
+
+        /// <summary>
+        /// peers is a non-generic Hashtable, so its keys and values come back as object and must be
+        /// cast.
+        /// </summary>
+        private Hashtable peers;
+
+        public SP3FLYcm0vSu.bX1nOukBDzq4Wa68p3 ServerInfo
+        {
+            get;
+            set;
+        }
+
+        protected internal cytevan.Client.HostView Host;
+
+        protected internal Entities3.GameEntity Session;
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Net;
+using GPfPtnWSiQ3UiQqv;
+using oQUAlnatzXpfvF3p;
+using Game.Modes;
+using CjPObG2dku6YET;
+
+namespace Networking {
+    internal class NetworkClient2 : GPfPtnWSiQ3UiQqv.VEWLYVCaI0baE {
+        private Game.Modes.ModeConstants modes;
+
+        private CjPObG2dku6YET.PooledList pending;
+        internal class PacketInfo {
+            public oQUAlnatzXpfvF3p.I09frobmAx Connection;
+
+            public int Length;
+
+            public System.Net.EndPoint Remote;
+
+            public int Flags;
+
+            public int Channel;
+
+            /// <summary>
+            /// Timestamp and Sequence are 64-bit, so they hold values beyond the int range of
+            /// Length and Flags.
+            /// </summary>
+            public long Timestamp;
+
+            public bool IsReliable;
+
+            public long Sequence;
+
+            private System.Random random;
+        }
+    }
+}

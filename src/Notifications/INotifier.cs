@@ -1,0 +1,8 @@
+namespace Notifications {
+    public interface INotifier {
+        /// <summary>
+        /// Single callback that receives a ReadContext and returns nothing.
+        /// </summary>
+        void Notify(App.Parsing.ReadContext context);
+    }
+}

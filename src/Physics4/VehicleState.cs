@@ -1,0 +1,18 @@
+namespace Physics4 {
+    internal class VehicleState {
+        public FXx7hxhPdM.PositionData Position;
+        public long Timestamp;
+        internal int Health;
+        public db.BridgeClass Bridge;
+        public Forecasting.ForecastModel Status;
+        /// <summary>
+        /// Speed is kept per axis as three floats, not as a vector.
+        /// </summary>
+        public float SpeedX;
+        public float SpeedY;
+        public float SpeedZ;
+        public float TurnRate;
+        public float Fuel;
+        public float Durability;
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections;
+
+namespace RecordLists
+{
+    internal class RecordList : Filtering.IFilter
+    {
+        /// <summary>
+        /// Untyped list, so records must be cast when read back.
+        /// </summary>
+        private ArrayList records;
+    }
+}

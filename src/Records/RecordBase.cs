@@ -1,0 +1,10 @@
+namespace Records
+{
+	internal abstract class RecordBase
+	{
+		/// <summary>
+		/// Id stays 0 until assigned.
+		/// </summary>
+		public int Id;
+	}
+}

@@ -1,0 +1,13 @@
+namespace Reflection2 {
+    internal class ReflectionCache : App.Settings.MissionOptions, WICSFEVanc2.IValueHolder {
+        public System.Type ItemType;
+        /// <summary>
+        /// ValueType fields hold boxed values, so reads need unboxing casts.
+        /// </summary>
+        public System.ValueType ValueTypeA;
+        public System.ValueType ValueTypeB;
+        public double Weight;
+        public App.Rendering3.LayoutState Reference;
+        public Radar.RadarSensor Info;
+    }
+}

@@ -1,0 +1,39 @@
+using System.Collections;
+using System.Drawing.Drawing2D;
+using System.Security.Policy;
+using lebhAd7CBAlZ;
+using Gunnery;
+using Sim.Core;
+using Targeting;
+using PartLoading;
+using App.Rendering2;
+using App.Commands;
+using App.Settings;
+using Core.Model;
+using Graphs;
+
+namespace Reports
+{
+	#region Class_18
+	internal partial class ReportRecord : GraphNode
+	{
+		/// <summary>
+		/// entries is an untyped ArrayList, null until created; the three counts are kept apart
+		/// from it and need not match its size.
+		/// </summary>
+		public ArrayList entries;
+		public int rowCount;
+		public int columnCount;
+		public int totalCount;
+		public ReportHeader header;
+		public ReportFooter footer;
+
+		#region ReportRecord_16
+		internal class ReportItem: MissionOptions
+		{
+			public SceneNode sourceItem;
+		}
+		#endregion
+	}
+	#endregion
+}

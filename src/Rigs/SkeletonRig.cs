@@ -1,0 +1,79 @@
+using System.Drawing.Drawing2D;
+using System.Resources;
+using Spawning;
+using Sim.Labels;
+using PartLoading;
+using Sim.Core;
+using App.Animals;
+using Core;
+using DocumentFactory;
+using NativeHandles;
+using Targeting;
+using App.Commands;
+using Sensors2;
+using lebhAd7CBAlZ;
+
+namespace Rigs
+{
+	internal class SkeletonRig: EntityBase, IUpdatable, ITargetSelector
+	{
+	   	/// <summary>
+	   	/// Signed byte, matching jointOrder's sbyte entries; 5 sits far below the sbyte maximum of
+	   	/// 127.
+	   	/// </summary>
+	   	private const sbyte MaxJoints = 5;
+		private AnimalKind animalKind;
+		private JointData[] joints;
+		private sbyte[] jointOrder;
+		private int currentJoint;
+		private int activeCount;
+		private int frame;
+		private float scale;
+
+		#region SkeletonRig_2
+		internal class RigBinding: LocalizedText
+		{
+			internal AnimalKind BoneMotion;
+		}
+		#endregion
+		#region SkeletonRig_3
+		public class RigNode: SessionInfo, IDocumentFactory
+		{
+			public RigBinding Binding;
+		}
+		#endregion
+		#region SkeletonRig_4
+		internal class RigController: NativeHandle
+		{
+			/// <summary>
+			/// Holds a back-reference, so the rig stays reachable for as long as its controller is.
+			/// </summary>
+			private SkeletonRig rig;
+			private int handleIndex;
+		}
+		#endregion
+		#region SkeletonRig_5
+		private class JointData
+		{
+			internal cytevan.core.IMesh Mesh;
+			protected JointMode Mode;
+			private double phase;
+			private Statistics2 statistics;
+			protected long startTime;
+			protected long endTime;
+			protected long duration;
+			/// <summary>
+			/// Values are fixed at 0 to 4; renumbering changes any stored or compared mode.
+			/// </summary>
+			protected enum JointMode: int
+			{
+				Walk = 0,
+				Hover = 1,
+				Trot = 2,
+				Run = 3,
+				Idle = 4,
+			}
+		}
+		#endregion
+	}
+}

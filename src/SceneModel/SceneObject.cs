@@ -1,0 +1,144 @@
+using System;
+
+namespace SceneModel
+{
+    internal class SceneObject : Sim.Objects.MeshEntity, Messages2.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, Sessions3.ISessionState, Materials2.IThicknessProvider, Fdsr49oYSaGhaWTSXA.ILoggable, E5RRMbHWqJCSr.ISensorReading
+    {
+        internal class TypeBinding : Core.SessionInfo, Hooks2.IHookSource, DocumentFactory.IDocumentFactory
+        {
+            public Type type;
+
+            public MeshData meshData;
+
+            internal class NameEntry
+            {
+                internal string name;
+
+                internal string[] aliases;
+            }
+        }
+        internal class MeshData : GQcxoIHDvc8JIYp00.IPn3n2Weu2CEE7nD
+        {
+            internal class TextureInfo
+            {
+                internal string fileName;
+
+                internal float scale;
+
+                internal string format;
+
+                internal bool isAlpha;
+            }
+            internal class VertexBounds
+            {
+                internal float minX;
+
+                internal float minY;
+
+                internal float maxX;
+
+                internal float maxY;
+
+                internal float depth;
+
+                internal ValueKind kind;
+
+                internal string source;
+
+                internal string target;
+            }
+            /// <summary>
+            /// Single is 2, so a default ValueKind (0) matches no named member. VertexBounds.kind
+            /// reads as 0 until it is set.
+            /// </summary>
+            internal enum ValueKind
+            {
+                Single = 2
+            }
+            protected internal string label;
+
+            public string name;
+
+            internal bool isLoaded;
+
+            internal bool isVisible;
+
+            internal double scale;
+
+            internal int lodCount;
+            public bool castsShadow;
+            public float[] vertices;
+
+            /// <summary>
+            /// These arrays are public, so callers can change their elements in place without
+            /// reassigning the field.
+            /// </summary>
+            public bool[] hiddenParts;
+
+            public double[] weights;
+
+            public float[] normals;
+
+            internal TextureInfo texture;
+
+            internal string meshPath;
+
+            internal string texturePath;
+
+            internal VertexBounds bounds;
+
+            internal double radius;
+
+            internal string className;
+
+            internal GsFeoUngVYXTJTN.GunSpec gunSpec;
+
+            /// <summary>
+            /// Static, so every MeshData shares one pool.
+            /// </summary>
+            internal static CjPObG2dku6YET.PooledList pool;
+
+            public yxv0jiZ4Zj.SurfaceType surface;
+
+            public float mass;
+
+            public override string DisplayText
+            {
+                get;
+            }
+        }
+
+        private MeshData meshData;
+
+        private Effects3.ActorController actorController;
+
+        /// <summary>
+        /// A static readonly double is 0.0 until a static initializer or static constructor assigns
+        /// it.
+        /// </summary>
+        private static readonly double defaultScale;
+
+        internal MeshData Geometry
+        {
+            get;
+        }
+
+        /// <summary>
+        /// This explicit implementation always returns true and is reachable only through an
+        /// IShotListener reference.
+        /// </summary>
+        bool Game.Events.Contracts.IShotListener.IsListening => true;
+
+        /// <summary>
+        /// As a nested class, it can reach SceneObject's private members through owner.
+        /// </summary>
+        private class DelayedCounter : Actors.Actor
+        {
+            private SceneObject owner;
+
+            private int delay;
+
+            private int count;
+        }
+    }
+}

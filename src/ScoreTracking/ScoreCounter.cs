@@ -1,0 +1,14 @@
+namespace ScoreTracking
+{
+    public class ScoreCounter : Trees2.ItemNode
+    {
+        /// <summary>
+        /// The setter is private, so only ScoreCounter itself can change Score.
+        /// </summary>
+        public int Score { get; private set; }
+
+        private bool isCounting;
+
+        private int previousScore;
+    }
+}

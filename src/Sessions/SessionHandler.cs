@@ -1,0 +1,29 @@
+namespace Sessions
+{
+    internal partial class SessionHandler : PlayerControl.IPlayerControl, KeyboardControl.IKeyboardHandler
+    {
+        /// <summary>
+        /// The static timeout and default events are shared by every session handler.
+        /// </summary>
+        internal static double defaultTimeout;
+        private SessionHandler.SessionSubscriber subscriber;
+        private Sim.Core.EntityBase owner;
+        private bool isActive;
+        private static bool isInitialized;
+        internal static SessionHandler.EventSet defaultEvents;
+        private static Events2.EventHub.VoidAction onTick;
+
+        private class SessionSubscriber : Sim.Core.EntityBase
+        {
+            internal Widgets.WidgetBase subscription;
+        }
+
+        /// <summary>
+        /// Nested watcher that holds a reference back to its owning handler.
+        /// </summary>
+        internal class SessionWatcher : App.Keywords.KeywordBase
+        {
+            private SessionHandler handler;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using OllV0Lk0qIRoZQ1xtyT;
+using Fdsr49oYSaGhaWTSXA;
+using E5RRMbHWqJCSr;
+
+namespace Sessions3 {
+    /// <summary>
+    /// Implementers must also satisfy ISensorReading and ILoggable.
+    /// </summary>
+    internal interface ISessionState : E5RRMbHWqJCSr.ISensorReading, Fdsr49oYSaGhaWTSXA.ILoggable {
+        bool IsConnected();
+
+        void SetConnected(bool p0);
+
+        void Reset4();
+
+        ISessionState Clone(bool p0);
+
+        void Apply(OllV0Lk0qIRoZQ1xtyT.OrderSet p0);
+    }
+}

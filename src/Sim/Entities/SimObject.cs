@@ -1,0 +1,24 @@
+using Sim.Physics;
+using Effects;
+using App.Collisions;
+
+namespace Sim.Entities {
+    /// <summary>
+    /// App.Collisions.ICollisionListener and Messages2.ICollisionListener are distinct interfaces
+    /// that share a name; both are implemented, so references must be qualified.
+    /// </summary>
+    public class SimObject : PhysicalBody, IExplosionListener, ICollisionListener, Messages2.ICollisionListener {
+        public override double Mass {
+            get;
+        }
+
+        private double damageLevel;
+        private long spawnTime;
+        private double speed;
+        private int[] groupIds;
+
+        internal class SimObjectRef : Actors.Actor {
+            protected SimObject target;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Pooling;
+using Lifecycle;
+
+#pragma warning disable 1591
+
+namespace Sim.Sensors
+{
+    public abstract partial class SensorBase : IDestroyable
+    {
+        protected internal PooledList Bounds;
+
+        protected internal int Channel = 0;
+        /// <summary>
+        /// Evaluated through CheckDetection on each read and never stored.
+        /// </summary>
+        public virtual bool IsDetecting => CheckDetection();
+    }
+}

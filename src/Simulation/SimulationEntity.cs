@@ -1,0 +1,28 @@
+namespace Simulation
+{
+    /// <summary>
+    /// Mesh entity that receives collisions through two separate listener interfaces, one from each
+    /// namespace.
+    /// </summary>
+    internal class SimulationEntity : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, Messages2.ICollisionListener
+    {
+        private Particles.ParticleSettings particleSettings;
+        private Orders.OrderSet orders;
+        protected Effects3.ActorController positionVector;
+        protected Effects3.ActorController velocityVector;
+        protected Sim.Core.EntityBase orientation;
+        protected Colliders.Collider collider;
+        protected string entityName;
+        protected double health;
+        protected double maxHealth;
+        protected double armor;
+        /// <summary>
+        /// Damage and timing fields are private, while subclasses see health, armor and turn rate.
+        /// </summary>
+        private double accumulatedDamage;
+        protected double turnRate;
+        private double lastHitTime;
+        private double respawnDelay;
+        private bool isDestroyed;
+    }
+}

@@ -1,0 +1,13 @@
+using MissionPlugins;
+using Notifications;
+
+namespace Sources
+{
+	internal class DataSource : INotifier
+	{
+		/// <summary>
+		/// Null until assigned.
+		/// </summary>
+		private MissionPlugin   plugin;
+	}
+}

@@ -1,0 +1,26 @@
+using AtzH9R09effUg;
+using Sim.Objects;
+
+namespace Spawning2
+{
+    internal partial class SpawnedObject : Game.Core.ProxyBase, cytevan.game.world.AiBirthPlace
+    {
+        protected Tracking3.TrackRecord birthplace;
+
+        /// <summary>
+        /// Starts null explicitly.
+        /// </summary>
+        private object tag = null;
+
+        #region Properties
+        /// <summary>
+        /// Typed as object, so any value fits and callers must cast when reading it.
+        /// </summary>
+        public object BirthPlace
+        {
+            get;
+            set;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,18 @@
+using cytevan.game;
+using System.Diagnostics.CodeAnalysis;
+
+namespace SylMmZCesrsVinckMUK
+{
+	/// <summary>
+	/// IsAlive has no setter here; each implementer decides how destroy() affects it.
+	/// </summary>
+	public interface IDestroyable
+	{
+		bool IsAlive
+		{
+			get;
+		}
+
+		void destroy();
+	}
+}

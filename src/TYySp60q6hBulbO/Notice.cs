@@ -1,0 +1,16 @@
+using ir;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+
+namespace TYySp60q6hBulbO
+{
+	internal class Notice : EntityBase
+	{
+		/// <summary>
+		/// Both strings stay null until they are assigned.
+		/// </summary>
+		private string text;
+
+		private string caption;
+	}
+}

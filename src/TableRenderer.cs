@@ -1,0 +1,10 @@
+using System.Windows.Documents;
+
+internal class TableRenderer : MissionScreen
+{
+    private bool isHeader;
+    /// <summary>
+    /// Null until a row is assigned; check before use.
+    /// </summary>
+    private TableRow currentRow;
+}

@@ -1,0 +1,36 @@
+using cytevan.game;
+using cytevan.game.world;
+
+namespace Telemetry4
+{
+    internal class TelemetryLog
+    {
+        /// <summary>
+        /// These are static and shared by every log, while samples belongs to each instance.
+        /// </summary>
+        private static int sampleCount;
+
+        private static int capacity;
+
+        private static double interval;
+
+        #region Data
+        private TelemetryLog.Sample[] samples;
+        #endregion
+
+        internal class Sample
+        {
+            private int value;
+
+            #region Properties
+            /// <summary>
+            /// Get-only, so it is fixed once the sample is constructed.
+            /// </summary>
+            internal int Reading
+            {
+                get;
+            }
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Tracking
+{
+    /// <summary>
+    /// Deriving from the core entity base lets a track record go wherever that base type is
+    /// expected.
+    /// </summary>
+    internal class TrackRecord : Sim.Core.EntityBase, Fdsr49oYSaGhaWTSXA.ILoggable
+    {
+        public Models2.ModelData.ModelBounds trackPoint;
+        public string trackName;
+    }
+}

@@ -1,0 +1,12 @@
+using Trees2;
+
+namespace UI.Controls2
+{
+	internal class Checkbox : ItemNode
+	{
+		/// <summary>
+		/// Defaults to false, so a new checkbox starts unchecked.
+		/// </summary>
+		private bool   isChecked;
+	}
+}

@@ -1,0 +1,21 @@
+using Ballistics2;
+using PlayerControl;
+
+namespace UI.Tooltips
+{
+	internal class Hint : IPlayerControl
+	{
+		private const int       StateHidden    = 0;
+
+		private const int       StateShown    = 1;
+
+		private ShellBase   shell;
+
+		/// <summary>
+		/// An unset state field is 0, which equals StateHidden.
+		/// </summary>
+		private int                 state;
+
+		private double              elapsed;
+	}
+}

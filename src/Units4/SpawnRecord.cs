@@ -1,0 +1,22 @@
+using cytevan.core;
+using cytevan.math;
+using cytevan.game;
+using cytevan.game.play;
+using cytevan.game.world;
+
+namespace Units4
+{
+	internal class SpawnRecord : Sim.Core.EntityBase
+	{
+		internal ed.CloudTypesEnum CloudType;
+
+		internal Waypoint Placement;
+
+		/// <summary>
+		/// Origin and Destination share one type; both start unassigned.
+		/// </summary>
+		internal et.Location Origin;
+
+		internal et.Location Destination;
+	}
+}

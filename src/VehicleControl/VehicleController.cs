@@ -1,0 +1,70 @@
+namespace VehicleControl
+{
+    internal partial class VehicleController : Sim.Objects.MeshEntity, Messages2.ICollisionListener, App.Collisions.ICollisionListener, Effects.IExplosionListener, Targeting.ITargetSelector, Game.Events.Contracts.IShotListener
+    {
+        private const int FrameRate = 30;
+
+        private const int FirstRow = 0;
+
+        private const int RowHeight = 22;
+
+        private const int RowSpacing = 23;
+
+        private const double SmallScale = 0.7333333333333333;
+
+        private const int IconSize = 22;
+
+        private const int PanelWidth = 54;
+
+        private const int PanelHeight = 33;
+
+        private const double LargeScale = 1.0666666666666667;
+
+        private const int LabelWidth = 54;
+
+        /// <summary>
+        /// Evaluated at compile time to 74. RowWidth below comes to 75, one more.
+        /// </summary>
+        private const int ColumnWidth = 21 + 53;
+
+        private const int Margin = 21;
+
+        private const double MediumScale = 0.6666666666666666;
+
+        private const int RowWidth = 21 + 54;
+
+        private const int BorderWidth = 4;
+
+        private const float AspectFactor = 6.545455f;
+
+        private KGGYsLByhL2sCZB layout;
+
+        private uvlZd4ZOJM4e9e.sgNlkH3shLpWM display;
+
+        private int currentFrame;
+
+        private double targetAngle;
+
+        private double currentAngle;
+
+        private int mode;
+
+        /// <summary>
+        /// Static, so every VehicleController shares these two meshes.
+        /// </summary>
+        private static Meshes2.ScaledMesh activeMesh;
+
+        private static Meshes2.ScaledMesh inactiveMesh;
+
+        /// <summary>
+        /// This explicit implementation always returns true and is reachable only through an
+        /// IShotListener reference.
+        /// </summary>
+        bool Game.Events.Contracts.IShotListener.IsListening => true;
+
+        private class VehicleOwnerLink : Actors.Actor
+        {
+            private VehicleController owner;
+        }
+    }
+}

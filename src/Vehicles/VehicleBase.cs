@@ -1,0 +1,232 @@
+namespace Vehicles
+{
+    /// <summary>
+    /// Concrete vehicles must supply the abstract movement, gear, damage and measurement members.
+    /// The shared physics, route, lighting and sound state lives here.
+    /// </summary>
+    abstract class VehicleBase : Sim.Physics.PhysicalBody, iw.ICartSource, Tiles.ITileSource, Controls3.IEventSource, gv.lRtORIU5JCb, AtzH9R09effUg.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, whUbIZKSY3VZ.IValueAccessor, App.Controllers.IDamageable
+    {
+        internal float Pitch
+        {
+            get;
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        protected abstract Definitions.VehicleDefinition GetDefinition();
+
+        public abstract void Q_InterpEndMove();
+
+        public abstract void Reset3();
+
+        public abstract MissionPlanning.WaypointRecord GetBounds();
+
+        public override double Altitude
+        {
+            get;
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public abstract double Speed2();
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public abstract double Weight();
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public abstract double Length();
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public abstract double Height();
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public abstract bool IsInvalid();
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public abstract bool IsTowed();
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public abstract bool IsBraking();
+
+        /// <summary>
+        /// The default for flag is compiled into each call site, so changing it reaches callers
+        /// only after they are rebuilt.
+        /// </summary>
+        public abstract void MoveTo(OllV0Lk0qIRoZQ1xtyT.OrderSet orders, bool flag = false);
+
+        protected abstract void SetGear(int gear);
+
+        /// <summary>
+        /// value is a short, so a damage amount must fit in -32768..32767.
+        /// </summary>
+        public abstract void ApplyDamage(OllV0Lk0qIRoZQ1xtyT.OrderSet orders, Core.Network.Connection connection, short value, bool flag);
+
+        internal double AuxReading
+        {
+            get;
+        }
+
+        public abstract void Refresh();
+
+        /// <summary>
+        /// Get-only auto-property, so the array reference is set only during construction. Its
+        /// elements can still be replaced.
+        /// </summary>
+        public Game.Positions.CrewPosition[] Routes
+        {
+            get;
+        }
+
+        /// <summary>
+        /// Value type: edit entries through Route[i] directly, since changes to a copied RouteNode
+        /// are lost.
+        /// </summary>
+        internal struct RouteNode
+        {
+            internal int Value1;
+            internal int Value2;
+            internal int Value3;
+            internal float Weight;
+            internal string Label;
+        }
+
+        internal class DriveParams
+        {
+            internal mC4Vae6w3zk.i7zMc2xBpyfxtyhQ Model;
+            internal au3PhBF14fOPZ.zh Link;
+            internal double Amount1;
+            internal Sim.Core.EntityBase Entity1;
+            internal Sim.Core.EntityBase Entity2;
+            internal Sim.Core.EntityBase Entity3;
+            internal double Amount2;
+            internal bool Flag1;
+            internal bool Flag2;
+            internal App.Motion2.MotionState Motion;
+        }
+
+        private class Tracker
+        {
+            internal Sim.Core.EntityBase Entity;
+            internal int FirstIndex;
+            internal int SecondIndex;
+        }
+
+        /// <summary>
+        /// Constants are copied into every use at compile time.
+        /// </summary>
+        internal const int MaxLoad = 128;
+        protected const string GroundLevel = "ground_level";
+        protected int StateIndex;
+        internal Flight3.MotionState Transmission;
+        internal VehicleBase.DriveParams Drive;
+        internal double Mass2;
+        double cachedValue;
+        protected App.Tokens.TokenTables.UnitRecord Physics;
+        Effects3.ActorController actor1;
+        Effects3.ActorController actor2;
+        Effects3.ActorController actor3;
+        Effects3.ActorController actor4;
+        internal Models3.MeshObject[] Wheels;
+        protected VehicleBase.RouteNode[] Route;
+        double auxValue1;
+        protected double Brake;
+        protected double Steering;
+        protected double Clutch;
+        protected double Friction2;
+        protected double Damping;
+        protected double Stiffness;
+        double auxValue2;
+        double auxValue3;
+        float[] auxBuffer;
+        protected u2QmgpdTJ2N.lV2wbs9QJboOP8zq1sL Engine2;
+        protected uvlZd4ZOJM4e9e.sgNlkH3shLpWM GearboxUnit;
+        protected double Fuel2;
+        protected double Temperature;
+        protected Physics2.PhysicsBody Controller;
+        gv.lRtORIU5JCb linked;
+        double auxValue4;
+        internal World.Terrain2.TerrainCell Collider;
+        int auxCounter;
+        protected Effects3.ActorController Sensor;
+        protected Effects3.ActorController[] Sensors;
+        protected es.ipk4FFxZMctoHwG Lights;
+        protected int GearIndex;
+        protected int GearCount;
+        /// <summary>
+        /// Static, so one switch covers every vehicle.
+        /// </summary>
+        internal static bool DebugMode;
+        ExplosionHandler explosionHandler;
+        /// <summary>
+        /// The explosion argument is passed by ref, so a handler can change or replace the caller's
+        /// value.
+        /// </summary>
+        internal delegate void ExplosionHandler(ref App.Physics2.PhysicsModel explosion);
+
+        /// <summary>
+        /// Struct field: assign WheelFlags.Flag1 and the rest directly, not through a copy, or the
+        /// change is lost.
+        /// </summary>
+        protected WheelFlags2 WheelFlags;
+        protected bool IsBraking2;
+
+        protected struct WheelFlags2
+        {
+            internal bool Flag1;
+            internal bool Flag2;
+            internal bool Flag3;
+            internal bool Flag4;
+            internal bool Flag5;
+            internal bool Flag6;
+        }
+
+        double auxValue5;
+
+        protected class Tuning : btIFemh24Z0CSD.ujuF8RriBjcmeff
+        {
+            protected double Value1;
+            protected double Value2;
+            protected bool Flag;
+        }
+
+        internal class ImpactHandler : Filtering.IFilter
+        {
+            private Sim.Core.EntityBase entity;
+            private bool flag;
+        }
+
+        /// <summary>
+        /// Static, so one handler is shared by every vehicle instance.
+        /// </summary>
+        static VehicleBase.ImpactHandler impactHandler;
+        zZJ6wHjlRw.ObjectPool objectPool;
+        /// <summary>
+        /// Static and holding class references, so an edit to one Sample is seen wherever that
+        /// entry is used.
+        /// </summary>
+        internal static VehicleBase.Sample[] SampleTable;
+
+        internal class Sample
+        {
+            internal double Value1;
+            internal double Value2;
+            internal bool Flag;
+            internal Sim.Core.EntityBase Entity;
+        }
+
+        double auxValue6;
+        protected Game.Positions.CrewPosition[] Sounds;
+        Campaign.Airfield airfield;
+        Effects3.ActorController actor5;
+        Game.Campaign.CampaignUnit campaignUnit;
+        static double sharedValue;
+
+        public int Passengers
+        {
+            get;
+        }
+
+        public double Distance
+        {
+            get;
+        }
+    }
+}

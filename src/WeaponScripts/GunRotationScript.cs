@@ -1,0 +1,14 @@
+namespace WeaponScripts
+{
+    internal class GunRotationScript : z3GBJFpXVndwifG.PhysicsBody
+    {
+        /// <summary>
+        /// This constant is compiled into every caller that uses it.
+        /// </summary>
+        public const string RotateGunName = "RotateGun";
+
+        private bool isRotating = false;
+
+        private Controls3.IEventSource EventSource { get; }
+    }
+}

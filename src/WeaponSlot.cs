@@ -1,0 +1,7 @@
+internal class WeaponSlot : Notifications.INotifier
+{
+    /// <summary>
+    /// Null until assigned; check before use.
+    /// </summary>
+    private NetworkClient.NetworkSession session;
+}

@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using Core.Model;
+using Game.Physics2;
+
+namespace Windowing
+{
+	internal class WindowHandler : ICollisionTest
+	{
+		/// <summary>
+		/// Null until set. Invoking an unset delegate throws NullReferenceException.
+		/// </summary>
+		private MessageHandler   handler;
+
+		internal delegate bool MessageHandler(SceneNode self, int message, int subMessage);
+	}
+}

@@ -1,0 +1,8 @@
+using System.Threading;
+namespace Workers
+{
+    internal class WorkerThreadHost : Controllers2.PlaneController
+    {
+        private Thread workerThread;
+    }
+}

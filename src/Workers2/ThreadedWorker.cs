@@ -1,0 +1,22 @@
+using PlayerControl;
+using Q07pJajKhAVH;
+using KeyboardControl;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using Messaging;
+
+namespace Workers2
+{
+	internal class ThreadedWorker: IPlayerControl, IMessageTimeout, IControlTarget, IKeyboardHandler
+	{
+		private double interval;
+		protected object payload;
+		protected bool isRunning;
+		protected bool isReady;
+		protected string label;
+		/// <summary>
+		/// workerThread is null until created; isRunning and isReady both start false.
+		/// </summary>
+		private Thread workerThread;
+	}
+}

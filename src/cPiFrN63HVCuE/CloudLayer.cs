@@ -1,0 +1,11 @@
+namespace cPiFrN63HVCuE
+{
+    /// <summary>
+    /// Abstract, so only subclasses are created. LayerIndex starts at zero.
+    /// </summary>
+    internal abstract class CloudLayer
+    {
+        internal int LayerIndex;
+        internal ed.CloudTypesEnum CloudType;
+    }
+}

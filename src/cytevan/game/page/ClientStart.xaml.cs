@@ -1,0 +1,13 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Net.Sockets;
+using System.Net.NetworkInformation;
+using System.Windows.Threading;
+using System.Windows.Markup;
+
+namespace cytevan.game.page
+{
+    public partial class ClientStart : System.Windows.Controls.ContentControl
+    {
+    }
+}

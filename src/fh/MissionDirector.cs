@@ -1,0 +1,437 @@
+using System.Collections.Generic;
+using System.Text;
+
+namespace fh
+{
+    internal class MissionDirector : Core.Base.ObjectBase
+    {
+        internal const int MaxRetries = 4;
+
+        /// <summary>
+        /// readonly only fixes which array these fields point to. Elements of sectionNames,
+        /// targetTypes, typeNames and knownTypes can still be overwritten, and the static ones are
+        /// shared by every director.
+        /// </summary>
+        private static readonly string[] sectionNames;
+
+        private static readonly Aee6OonmllbIjm29I.TargetType2[] targetTypes;
+
+        private static readonly int defaultIndex;
+
+        private Game.Resources.ResourceLoader resourceLoader;
+
+        private int currentIndex;
+
+        private string[] lines;
+
+        private yEsAkp2CxJfC6gKRTs9.DataLoaderBase dataLoader;
+
+        /// <summary>
+        /// Each slot of routes is null until a list is assigned to it, so reads must allow for an
+        /// empty slot.
+        /// </summary>
+        private List<RouteRecord>[] routes;
+
+        private int routeCount;
+
+        private CjPObG2dku6YET.PooledList pool;
+
+        private bool isLoaded;
+
+        protected internal List<ItemDefinition> Items;
+
+        private static System.Type[] knownTypes;
+
+        private static string[] typeNames;
+
+        /// <summary>
+        /// Like routes, every slot of sessions starts null until a list is assigned to it.
+        /// </summary>
+        private List<Core.SessionInfo>[] sessions;
+
+        private List<bool> flags;
+
+        private Reports.ReportRecord.ReportItem report;
+
+        private App.UiState.ToggleState toggle1;
+
+        private App.UiState.ToggleState toggle2;
+
+        private App.UiState.ToggleState toggle3;
+
+        private App.UiState.ToggleState toggle4;
+
+        private y06XFbXYQrW.ValueSlot slot1;
+
+        private App.Readiness.ReadinessTracker tracker1;
+
+        private y06XFbXYQrW.ValueSlot slot2;
+
+        private ACSI13pjcXQLh.InputBinding binding1;
+
+        private y06XFbXYQrW.ValueSlot slot3;
+
+        private Sensors2.SensorReading sensorReading;
+
+        private y06XFbXYQrW.ValueSlot slot4;
+
+        private CampaignData.CampaignLoader loader1;
+
+        private y06XFbXYQrW.ValueSlot slot5;
+
+        private CampaignData.CampaignLoader loader2;
+
+        private App.UiState.ToggleState toggle5;
+
+        private App.UiState.ToggleState toggle6;
+
+        private Game.Collections.ScriptArguments arguments1;
+
+        private Game.Collections.ScriptArguments arguments2;
+
+        private y06XFbXYQrW.ValueSlot slot6;
+
+        private App.Readiness.ReadinessTracker tracker2;
+
+        private Game.Scripting.Weapons.WeaponController weaponController;
+
+        private SegmentState segmentState;
+
+        private List<Sim.Core.EntityBase> entities;
+
+        private Reports.ReportRecord.ReportItem currentReport;
+
+        private App.UiState.ToggleState toggle7;
+
+        private App.UiState.ToggleState toggle8;
+
+        private y06XFbXYQrW.ValueSlot slot7;
+
+        private y06XFbXYQrW.ValueSlot slot8;
+
+        private y06XFbXYQrW.ValueSlot slot9;
+
+        private y06XFbXYQrW.ValueSlot slot10;
+
+        private ACSI13pjcXQLh.InputBinding binding2;
+
+        private y06XFbXYQrW.ValueSlot slot11;
+
+        private ACSI13pjcXQLh.InputBinding binding3;
+
+        private y06XFbXYQrW.ValueSlot slot12;
+
+        private y06XFbXYQrW.ValueSlot slot13;
+
+        private ACSI13pjcXQLh.InputBinding binding4;
+
+        private y06XFbXYQrW.ValueSlot slot14;
+
+        private Game.Hooks.WindowProcHook windowHook;
+
+        private y06XFbXYQrW.ValueSlot slot15;
+
+        private y06XFbXYQrW.ValueSlot slot16;
+
+        private App.UiState.ToggleState toggle9;
+
+        private App.UiState.ToggleState toggle10;
+
+        private y06XFbXYQrW.ValueSlot slot17;
+
+        private ACSI13pjcXQLh.InputBinding binding5;
+
+        private Infantry.InfantryUnit.UnitOrder unitOrder;
+
+        private UI.Controls.Button2[] buttons;
+
+        private App.Collections.IndexedList indexedItems;
+
+        private StringBuilder builder;
+
+        /// <summary>
+        /// visitor1 and visitor2 are static, so all MissionDirector instances share them.
+        /// </summary>
+        private static Core.Model.SceneNode.NodeVisitor visitor1;
+
+        private static Core.Model.SceneNode.NodeVisitor visitor2;
+
+        /// <summary>
+        /// Index and Kind have no setter, so a Waypoint's index and kind are fixed once it is
+        /// constructed.
+        /// </summary>
+        protected internal class Waypoint
+        {
+            private Spawning.SpawnRegistry.SpawnRecord spawnRecord;
+
+            /// <summary>
+            /// Members is a public field with no initializer here, so it can be null.
+            /// </summary>
+            public List<Core.SessionInfo> Members;
+
+            public string name;
+
+            public string Comment;
+
+            public double Weight;
+
+            public bool IsOptional;
+
+            public int Index
+            {
+                get;
+            }
+
+            public string Kind
+            {
+                get;
+            }
+        }
+
+        protected internal class EventBinding : ce7OnQX3dJB.ModelFactoryBase
+        {
+            private MissionDirector owner;
+
+            private Placement2 placement;
+        }
+
+        /// <summary>
+        /// Placement2 is a struct. EventBinding.placement holds its own copy, and later changes to
+        /// the source value do not reach it. Target and Order are still shared references.
+        /// </summary>
+        protected internal struct Placement2
+        {
+            public double OffsetX;
+
+            public double OffsetY;
+
+            public Infantry.InfantryUnit.UnitOrder Order;
+
+            public int Layer;
+
+            public Sim.Core.EntityBase Target;
+        }
+
+        /// <summary>
+        /// The array fields Relays, Hangars, Gates, Lanes and Towers start null and have no length
+        /// fixed by this type.
+        /// </summary>
+        internal class WaypointSet
+        {
+            internal y06XFbXYQrW.ValueSlot Start;
+
+            internal y06XFbXYQrW.ValueSlot Middle;
+
+            internal y06XFbXYQrW.ValueSlot End;
+
+            internal Game.Hooks.WindowProcHook Route;
+
+            internal y06XFbXYQrW.ValueSlot Exit;
+
+            internal CampaignData.CampaignLoader Entry;
+
+            internal CampaignData.CampaignLoader Approach;
+
+            internal y06XFbXYQrW.ValueSlot Landing;
+
+            internal ACSI13pjcXQLh.InputBinding Destination;
+
+            internal y06XFbXYQrW.ValueSlot Departure;
+
+            internal ACSI13pjcXQLh.InputBinding Hold;
+
+            internal y06XFbXYQrW.ValueSlot Alternate;
+
+            internal CampaignData.CampaignLoader Reserve;
+
+            internal y06XFbXYQrW.ValueSlot Extra;
+
+            internal ACSI13pjcXQLh.InputBinding Backup;
+
+            internal y06XFbXYQrW.ValueSlot Fallback;
+
+            internal App.Readiness.ReadinessTracker Checkpoint;
+
+            internal Game.Scripting.Weapons.WeaponController Beacon;
+
+            internal y06XFbXYQrW.ValueSlot Relay;
+
+            internal CampaignData.CampaignLoader[] Relays;
+
+            internal Game.Scripting.Weapons.WeaponController Bridge;
+
+            internal y06XFbXYQrW.ValueSlot Hangar;
+
+            internal CampaignData.CampaignLoader[] Hangars;
+
+            internal y06XFbXYQrW.ValueSlot[] Gates;
+
+            internal CampaignData.CampaignLoader[] Lanes;
+
+            internal y06XFbXYQrW.ValueSlot Tower;
+
+            internal CampaignData.CampaignLoader[] Towers;
+
+            internal y06XFbXYQrW.ValueSlot Depot;
+
+            internal CampaignData.CampaignLoader Shelter;
+        }
+
+        internal class CommandBinding : ce7OnQX3dJB.ModelFactoryBase
+        {
+            private MissionDirector owner;
+
+            private CommandKind kind;
+
+            /// <summary>
+            /// Clear is 1, so default(CommandKind) is 0 and names no member. An unset kind is
+            /// therefore never Clear.
+            /// </summary>
+            internal enum CommandKind
+            {
+                Clear = 1
+            }
+        }
+
+        /// <summary>
+        /// SegmentState keeps a back reference to its MissionDirector in Owner. The director also
+        /// holds it in segmentState, so each object keeps the other reachable.
+        /// </summary>
+        private class SegmentState : Visitors.IVisitor
+        {
+            internal Reports.ReportRecord.ReportItem route;
+
+            internal WaypointSet set;
+
+            internal App.Readiness.ReadinessTracker tracker;
+
+            internal y06XFbXYQrW.ValueSlot Seed;
+
+            internal CampaignData.CampaignLoader Spread;
+
+            internal ACSI13pjcXQLh.InputBinding Margin;
+
+            internal y06XFbXYQrW.ValueSlot Limit;
+
+            internal Game.Hooks.WindowProcHook Cursor;
+
+            internal App.UiState.ToggleState StartIndex;
+
+            internal App.UiState.ToggleState EndIndex;
+
+            internal y06XFbXYQrW.ValueSlot Gap;
+
+            internal CampaignData.CampaignLoader Step;
+
+            internal y06XFbXYQrW.ValueSlot Delay;
+
+            internal App.Readiness.ReadinessTracker Timer;
+
+            internal App.UiState.ToggleState Front;
+
+            internal App.UiState.ToggleState Back;
+
+            internal y06XFbXYQrW.ValueSlot Offset;
+
+            internal int Rows;
+
+            internal MissionDirector Owner;
+        }
+
+        private class RouteRecord
+        {
+            internal string name;
+
+            internal List<string> Tags;
+
+            internal Waypoint Details;
+
+            internal List<bool> Flags;
+
+            private int position;
+        }
+
+        protected internal class ItemDefinition
+        {
+            public string name;
+
+            public string Caption;
+
+            public Aee6OonmllbIjm29I.TargetType2 Category;
+
+            public Waypoint[] Options;
+        }
+
+        private class MissionEventBinding : Graphs.GraphNode
+        {
+            private MissionDirector owner;
+        }
+
+        /// <summary>
+        /// ScenarioOptions is a large struct, and every assignment or by-value pass copies all of
+        /// its fields. The copies still share the same Pool instance.
+        /// </summary>
+        protected internal struct ScenarioOptions
+        {
+            internal int Seed;
+
+            internal string Title;
+
+            internal Game.Campaign.CampaignUnit Mode;
+
+            internal bool IsEnabled;
+
+            internal string Summary;
+
+            /// <summary>
+            /// Width, Height, Depth, Count and Limit default to 0 in an unset ScenarioOptions.
+            /// </summary>
+            internal int Width;
+
+            internal int Height;
+
+            internal int Depth;
+
+            internal int Count;
+
+            internal double Rate;
+
+            internal bool IsAuto;
+
+            internal int Limit;
+
+            internal double Scale;
+
+            internal int Priority;
+
+            internal string Description;
+
+            internal string Prefix;
+
+            internal string Suffix;
+
+            internal CjPObG2dku6YET.PooledList Pool;
+
+            internal string Author;
+
+            internal string Version;
+
+            internal double Latitude;
+
+            internal double Longitude;
+
+            internal bool IsHidden;
+
+            internal int Index;
+
+            internal string Source;
+
+            internal bool IsLocked;
+        }
+
+        private class OptionsBinding : ce7OnQX3dJB.ModelFactoryBase
+        {
+            private ScenarioOptions options;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ir
+{
+	/// <summary>
+	/// Abstract, so only derived types are created; it also runs as a Scheduling.ITaskRunner.
+	/// </summary>
+	internal abstract class EntityBase : hNWkaw2tthmVe.mk, Scheduling.ITaskRunner
+	{
+		private string name;
+	}
+}

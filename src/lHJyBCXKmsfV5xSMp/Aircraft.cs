@@ -1,0 +1,238 @@
+using cytevan.core;
+using Effects;
+using Sim.Physics;
+using Sim.Core;
+using Sim.Labels;
+using Game.Events.Contracts;
+using Game.Events.Lifecycle;
+using Armaments;
+using Sensing;
+using App.Collisions;
+using App.Controllers;
+using Accessors;
+using Avionics;
+using App.Axes;
+using Gunnery;
+using Targeting;
+using Logging;
+using Tuning;
+using Audio2;
+using Lighting2;
+using Sim.Trails;
+using Effects3;
+using Sensors3;
+using NativeHandles;
+using Actors;
+using Core;
+using DocumentFactory;
+using PhysicsState;
+using Game.Ammunition;
+using Exporting;
+using Ballistics;
+using Measures;
+
+#pragma warning disable 1591 
+
+namespace lHJyBCXKmsfV5xSMp
+{
+    partial class Aircraft : PhysicalBody, IExplosionListener, IShotListener, IArmed, IAltitudeSource, ICollisionListener, IDamageable, App.Commands.IUpdatable, IDisplayable, IFlightData, IMotionAxes, IWeaponController,
+        ITargetSelector, Ticking.IUpdatable, ILoggable
+    {
+        private const double UnitFactor = 1d;
+
+        private const double RangeFactor = 22d;
+
+        private const float SinkOffset = -0.02f;
+
+        private static readonly string SkinPath;
+
+        private static readonly string MeshPath;
+
+        private Aircraft.AircraftState state;
+
+        private float lastDelta;
+
+        private bool isStarted = false;
+
+        private FlightController flightController;
+
+        private float pitchInput;
+
+        private float rollInput;
+
+        private long lastTick = 0L;
+
+        private double elapsed;
+
+        private bool isLanded;
+
+        private bool isTakingOff;
+
+        private bool isCrashed;
+
+        private bool ignoreShots;
+
+        private SoundEmitter soundEmitter;
+
+        private LightSource light;
+
+        private TrailEmitter trail;
+
+        private short damageLevel;
+
+        private long lastHitTick;
+
+        private double targetHeading;
+
+        private double targetAltitude;
+
+        private ActorController homeActor;
+
+        /// <summary>
+        /// Static, so one material is shared by all aircraft.
+        /// </summary>
+        private static MeshMat sharedMaterial;
+
+        private string meshName;
+
+        private bool isAi;
+
+        private string skinName;
+
+        /// <summary>
+        /// Mutable static copy of SinkOffset with the same -0.02 value. A change here applies to
+        /// every aircraft.
+        /// </summary>
+        private static float sinkOffset = -0.02f;
+
+        private double lastX;
+
+        private double lastY;
+
+        private double lastZ;
+
+        private EntityBase lastAttacker;
+
+        /// <summary>
+        /// Reports listening only while ignoreShots is false.
+        /// </summary>
+        bool IShotListener.IsListening => !ignoreShots;
+
+        /// <summary>
+        /// Uses the literal 22.0 instead of RangeFactor. Both hold 22, so change them together. A
+        /// range factor of 1.5 gives 33.
+        /// </summary>
+        public double Range => state.GetRangeFactor() * 22.0;
+        private class AircraftOwnerBinding : SensorFlags, IStartable
+        {
+            private Aircraft Owner { get; }
+        }
+
+        internal class AircraftObserver : NativeHandle
+        {
+            private Aircraft aircraft;
+        }
+
+        internal class AircraftListener : Actor
+        {
+            private Aircraft aircraft;
+        }
+
+        /// <summary>
+        /// Members take the values 0, 1 and 2 in declaration order. Reordering them changes any
+        /// stored or compared value.
+        /// </summary>
+        internal enum LightKind
+        {
+            SearchLight,
+            AirdromeLight,
+            BeaconLight
+        }
+
+        internal class AircraftStateHolder : SessionInfo, IDocumentFactory
+        {
+            internal Aircraft.AircraftState State;
+        }
+
+        internal partial class AircraftState : LocalizedText
+        {
+            internal string CallSign;
+
+            internal string AirbaseName;
+
+            internal string Loadout;
+
+            internal string PilotName;
+
+            internal string UnitName;
+
+            internal string IconName;
+
+            internal string Briefing;
+
+            internal BodyState Role;
+
+            internal AmmoFlags Stance;
+
+            internal ExportSettings Pose;
+
+            internal float Wingspan;
+
+            internal float Weight;
+
+            internal float ThrustMax;
+
+            internal float FuelCapacity;
+
+            internal float AmmoCount;
+
+            internal float SpeedMax;
+
+            internal float ClimbMax;
+
+            internal float TurnMax;
+
+            internal float SinkRate;
+
+            internal double PosX;
+
+            internal double PosY;
+
+            internal double PosZ;
+
+            internal double HeadingDeg;
+
+            internal double PitchDeg;
+
+            internal double RollDeg;
+
+            internal LightKind Light;
+
+            internal string Status;
+
+            internal double Damage;
+
+            internal GunSpec History;
+        }
+
+        internal class AircraftSensorLink : Actor
+        {
+            private Aircraft aircraft;
+        }
+
+        internal class AircraftTrack : NativeHandle
+        {
+            private Aircraft aircraft;
+
+            internal double Bearing;
+
+            internal double Distance;
+
+            internal Statistics2 StartPoint;
+
+            internal Statistics2 EndPoint;
+
+            internal bool IsTracked;
+        }
+    }
+}

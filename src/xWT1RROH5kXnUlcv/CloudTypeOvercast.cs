@@ -1,0 +1,38 @@
+using System.Windows.Controls;
+using System.Windows;
+using System.Windows.Threading;
+using System.Windows.Input;
+using y06XFbXYQrW;
+using GpG4yW6zDm5r42fq8d;
+using ACSI13pjcXQLh;
+
+namespace xWT1RROH5kXnUlcv {
+    /// <summary>
+    /// All slots and bindings are static, so every CloudTypeOvercast shares one set.
+    /// </summary>
+    internal class CloudTypeOvercast : Vehicle.VehicleSpec
+    {
+
+        private static y06XFbXYQrW.ValueSlot baseSlot;
+
+        private static y06XFbXYQrW.ValueSlot topSlot;
+
+        private static ACSI13pjcXQLh.InputBinding primaryBinding;
+
+        private static y06XFbXYQrW.ValueSlot lowerSlot;
+
+        private static y06XFbXYQrW.ValueSlot upperSlot;
+
+        private static y06XFbXYQrW.ValueSlot shadeSlot;
+
+        private static GpG4yW6zDm5r42fq8d.FloatSlot heightSlot;
+
+        private static ACSI13pjcXQLh.InputBinding secondaryBinding;
+
+        private static y06XFbXYQrW.ValueSlot fadeSlot;
+
+        private static GpG4yW6zDm5r42fq8d.FloatSlot densitySlot;
+
+        private static ACSI13pjcXQLh.InputBinding tertiaryBinding;
+    }
+}

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using Campaign;
+using Controls3;
+using Effects;
+using Game.Events.Contracts;
+using Game.Positions;
+using iw;
+using Messages2;
+using Models3;
+using Sim.Objects;
+using TaskControl;
+using Telemetry4;
+
+#nullable disable
+namespace zG64ojOaX1Gr
+{
+    internal class Ship : MeshEntity, IShotListener, IExplosionListener, ICollisionListener, IReadyCheck, ICartSource, IEventSource
+    {
+        private List<cytevan.core.WMeshMat> materials;
+        private int sectionCount;
+        private int activeSection;
+        private string shipClass;
+        private Models.BoneBinding[] boneBindings;
+        private int boneCount;
+        private float draught;
+        private int hitCount;
+        private bool[] flooded;
+        private bool isSinking;
+        private double sinkStartTime;
+        private List<string> effectNames;
+        private List<string> soundNames;
+        private GsFeoUngVYXTJTN.GunSpec gunSpec;
+        internal TelemetryLog hull;
+        internal MeshObject[] decks;
+        protected CrewPosition[] weapons;
+        private Airfield homeAirfield;
+        protected u2QmgpdTJ2N.lV2wbs9QJboOP8zq1sL damageControl;
+
+        /// <summary>
+        /// Implemented explicitly and always true.
+        /// </summary>
+        bool IShotListener.IsListening => true;
+
+        /// <summary>
+        /// Returns the weapons array itself, not a copy, so callers can replace its elements.
+        /// </summary>
+        public Game.Positions.CrewPosition[] Guns => this.weapons;
+
+        /// <summary>
+        /// Returns 0 when hull is null. Otherwise it returns the length of the array reached
+        /// through hull.
+        /// </summary>
+        public int TorpedoCount => this.hull != null ? this.hull.I4k72s2wSjTbO().T3v0uiBo4.Length : 0;
+
+        private class ShipObserver : oQUAlnatzXpfvF3p.I09frobmAx, Game.Events.Lifecycle.IStartable
+        {
+            private Ship ship;
+        }
+
+        private class ShipWatcher : oQUAlnatzXpfvF3p.I09frobmAx
+        {
+            private Ship ship;
+        }
+    }
+}
