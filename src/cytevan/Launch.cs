@@ -24,5 +24,11 @@ namespace cytevan
         /// ShowWindow command that displays and activates the window.
         /// </summary>
         const int SW_SHOW = 5;
+
+		[STAThread]
+		static void Main(string[] args)
+		{
+			System.Windows.Forms.Application.Run(new ServerSelectionUI.ServerSelectionForm());
+		}
 	}
 }

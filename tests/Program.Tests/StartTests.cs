@@ -1,0 +1,40 @@
+using System.Reflection;
+using System.Windows.Forms;
+using ServerSelectionUI;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void MainShowsTheServerDialogAndReturnsOnOk()
+        {
+            ServerSelectionForm shown = null;
+            int controls = 0, columns = 0;
+            bool buttons = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                shown = Application.OpenForms["ServerSelectionForm"] as ServerSelectionForm;
+                if (shown == null || !shown.Visible) return;
+                timer.Stop();
+                controls = shown.Controls.Count;
+                columns = shown.gridServerOptions.Columns.Count;
+                buttons = shown.AcceptButton == shown.buttonOk && shown.CancelButton == shown.buttonCancel;
+                shown.buttonOk.PerformClick();
+                shown.Close();
+            };
+            timer.Start();
+
+            typeof(cytevan.Launch).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { new string[0] });
+
+            Assert.NotNull(shown);
+            Assert.Equal(27, controls);
+            Assert.Equal(2, columns);
+            Assert.True(buttons);
+            Assert.Equal(DialogResult.OK, shown.DialogResult);
+        }
+    }
+}
