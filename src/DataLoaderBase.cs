@@ -2,6 +2,7 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Text;
 
+namespace yEsAkp2CxJfC6gKRTs9;
 public class DataLoaderBase
 {
     /// <summary>

@@ -1,5 +1,6 @@
 using System.Collections;
 
+namespace ysEoOTYqtYIOC;
 internal class FileList
 {
 	/// <summary>

@@ -1,5 +1,6 @@
 using cytevan.core;
 
+namespace zklCoDUjEbhc7X7HnT;
 public class ModelNode : ActorBase
 {
 	/// <summary>

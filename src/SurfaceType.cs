@@ -1,3 +1,4 @@
+namespace yxv0jiZ4Zj;
 public enum SurfaceType
 {
 	/// <summary>

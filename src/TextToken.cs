@@ -1,3 +1,4 @@
+namespace kc5icucZfs93;
 internal class TextToken
 {
 	/// <summary>

@@ -5,7 +5,7 @@ using cytevan.game.world;
 using cytevan.GP;
 using cytevan.game.play;
 
-namespace Airframes
+namespace Zeas7EWmuysbORjaEMQ
 {
     public class AirframeMesh : cytevan.core.WHMesh
     {

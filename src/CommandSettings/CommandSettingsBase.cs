@@ -9,7 +9,7 @@ namespace CommandSettings
         public static int instanceCount;
         public double scale;
         public int level;
-        public Targeting.TargetType2 color;
+        public Aee6OonmllbIjm29I.TargetType2 color;
         private object[] arguments;
     }
 }

@@ -41,7 +41,7 @@ namespace FlightDynamics
         private SceneNode cachedNode;
         private Vectors.Vector3 cachedPosition;
         private Vectors.Vector3 cachedVelocity;
-        private Rotations.Quaternion cachedRotation;
+        private XD0eRpyung.Quaternion cachedRotation;
         private Vectors.Vector3 cachedForce;
         private SceneNode cachedTarget;
         private double lastUpdateTime;

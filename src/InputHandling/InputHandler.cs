@@ -5,6 +5,6 @@ namespace InputHandling
         /// <summary>
         /// Input source visible to subclasses, typed as a compass point.
         /// </summary>
-        protected Maps.MapCompass.CompassPoint inputSource;
+        protected MapCompass.CompassPoint inputSource;
     }
 }

@@ -1,6 +1,6 @@
 namespace LevelScripts
 {
-    internal class LevelScript : z3GBJFpXVndwifG.PhysicsBody
+    internal class LevelScript : PhysicsBody
     {
         /// <summary>
         /// This is a private get-only auto-property, so EventSource can be set only in a

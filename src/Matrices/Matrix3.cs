@@ -1,5 +1,6 @@
 namespace Matrices
 {
+	using XD0eRpyung;
 	/// <summary>
 	/// As a struct, assignment copies all nine fields together.
 	/// </summary>

@@ -18,7 +18,7 @@ namespace ModeSelection
         public const int ModeEscort = 8;
         public const int ModeCustom = 9;
         public string modeName;
-        public MissionUnits.MissionUnit modeSettings;
+        public MissionUnit modeSettings;
         public SceneNode modeTarget;
         public ModeStates.ModeState modeState;
         public bool isEnabled;

@@ -7,7 +7,7 @@ namespace Physics2
         internal const int DefaultMass = 128;
         internal const int IterationCount = 2;
         internal double mass;
-        internal lebhAd7CBAlZ.Statistics2 collider;
+        internal Statistics2 collider;
         internal bool isStatic;
         internal bool isSleeping;
         internal double friction;

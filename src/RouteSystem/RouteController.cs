@@ -41,7 +41,7 @@ namespace RouteSystem
         internal bool isValid;
         private double cost;
         private int requestId;
-        private static Stats.Statistics2 statistics;
+        private static Statistics2 statistics;
         private RouteController.RouteNode currentNode;
         /// <summary>
         /// These static fields are shared by every route controller instance.

@@ -9,6 +9,6 @@ namespace ScriptModel
         private string source;
         private Pipelines.PipelineOptions[] options;
         private int version;
-        private Spatial.OctreeNode rootNode;
+        private OctreeNode rootNode;
     }
 }

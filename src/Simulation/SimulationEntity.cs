@@ -7,7 +7,7 @@ namespace Simulation
     internal class SimulationEntity : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, Messages2.ICollisionListener
     {
         private Particles.ParticleSettings particleSettings;
-        private Orders.OrderSet orders;
+        private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;
         protected Effects3.ActorController positionVector;
         protected Effects3.ActorController velocityVector;
         protected Sim.Core.EntityBase orientation;

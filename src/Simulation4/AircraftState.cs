@@ -60,7 +60,7 @@ namespace Simulation4
 
         public Sensing.SensorSuite Sensors;
 
-        public Storage.DocumentStore Controls;
+        public wCnSYRACUA4OX.DocumentStore Controls;
 
         /// <summary>
         /// Mass through Elapsed are protected internal, so derived types in other assemblies can
@@ -1029,7 +1029,7 @@ namespace Simulation4
             /// Null until a list is created. A List grows as items are added, unlike the
             /// fixed-length arrays around it.
             /// </summary>
-            public System.Collections.Generic.List<Instruments.TelemetryReader.SensorMode> HandlerList;
+            public System.Collections.Generic.List<Telemetry.TelemetryReader.SensorMode> HandlerList;
 
             public Aircraft.Model.AircraftModel.SwitchType ValueAL;
 

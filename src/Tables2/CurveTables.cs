@@ -4,7 +4,7 @@ using cytevan.game.world;
 
 namespace Tables2
 {
-    internal class CurveTables : ypKs1SpWPFlMlVSew.ConnectionState
+    internal class CurveTables : ConnectionState
     {
         /// <summary>
         /// static readonly fixes the array references, but their elements can still change.

@@ -197,7 +197,7 @@ namespace Vehicles
         /// Static, so one handler is shared by every vehicle instance.
         /// </summary>
         static VehicleBase.ImpactHandler impactHandler;
-        zZJ6wHjlRw.ObjectPool objectPool;
+        ObjectPool objectPool;
         /// <summary>
         /// Static and holding class references, so an edit to one Sample is seen wherever that
         /// entry is used.

@@ -1,6 +1,6 @@
 namespace WeaponScripts
 {
-    internal class GunRotationScript : z3GBJFpXVndwifG.PhysicsBody
+    internal class GunRotationScript : PhysicsBody
     {
         /// <summary>
         /// This constant is compiled into every caller that uses it.

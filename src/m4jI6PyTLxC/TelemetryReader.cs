@@ -4,7 +4,7 @@ using FlightSim;
 using Game.Weapons.Api;
 
 #nullable disable
-namespace m4jI6PyTLxC
+namespace Telemetry
 {
     public class TelemetryReader
     {

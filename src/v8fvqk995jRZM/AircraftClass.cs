@@ -182,8 +182,8 @@ namespace v8fvqk995jRZM
     public string name;
     public string label;
     public System.Type type;
-    public NHq1m7FEBI2jiI0.MountType mountType;
-    public NHq1m7FEBI2jiI0.TurretPosition turretPosition;
+    public TurretGunner.MountType mountType;
+    public TurretGunner.TurretPosition turretPosition;
     public AircraftClass2.ActuatorType actuator1;
     public AircraftClass2.ActuatorType actuator2;
     public AircraftClass2.ActuatorType actuator3;

@@ -1,7 +1,7 @@
 using Simulation4;
 
 #nullable disable
-namespace yVDBmnShZ1xgA
+namespace Routing
 {
     public partial class RoutePlanner
     {

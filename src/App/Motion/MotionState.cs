@@ -10,7 +10,7 @@ namespace App.Motion
 	{
 		public Records4.UserRecord Position4;
 
-		public z4IQkgD879v.MissionUnit Orientation;
+		public MissionUnit Orientation;
 
 		public Core.Model.SceneNode Velocity;
 	}

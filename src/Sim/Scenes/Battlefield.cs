@@ -10,6 +10,7 @@ using Scheduling;
 using SceneHosting;
 using Crypto;
 using Files2;
+using ysEoOTYqtYIOC;
 using Campaign;
 using Geometry3;
 using App.Collections;
