@@ -11,7 +11,7 @@ namespace Effects3 {
         /// <summary>
         /// Static, so every controller shares one particle settings value.
         /// </summary>
-        private static zNtq9lzGu5f5WFqbT.ParticleSettings particleSettings;
+        private static ip.ParticleSettings particleSettings;
         /// <summary>
         /// Private nested type, reachable only from inside ActorController.
         /// </summary>

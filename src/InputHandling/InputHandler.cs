@@ -5,6 +5,6 @@ namespace InputHandling
         /// <summary>
         /// Input source visible to subclasses, typed as a compass point.
         /// </summary>
-        protected MapCompass.CompassPoint inputSource;
+        protected CYvXwxQhkr.MapCompass.CompassPoint inputSource;
     }
 }

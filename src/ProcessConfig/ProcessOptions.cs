@@ -1,3 +1,4 @@
+using yEsAkp2CxJfC6gKRTs9;
 namespace ProcessConfig
 {
     /// <summary>

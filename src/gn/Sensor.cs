@@ -8,7 +8,7 @@ using OllV0Lk0qIRoZQ1xtyT;
 using zklCoDUjEbhc7X7HnT;
 
 #nullable disable
-namespace gn
+namespace rIICoRcEFOFnd
 {
     /// <summary>
     /// The sensor implements IWeaponControl, so it can be held wherever a weapon control is

@@ -11,7 +11,7 @@ namespace iq
 
 		private bool isActive;
 
-		private MtiNfdurV7sRAcH.SimulationEntity entity;
+		private Simulation.SimulationEntity entity;
 
 		private zklCoDUjEbhc7X7HnT.ModelNode node;
 

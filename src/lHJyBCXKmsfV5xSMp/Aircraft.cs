@@ -36,7 +36,7 @@ using Measures;
 namespace lHJyBCXKmsfV5xSMp
 {
     partial class Aircraft : PhysicalBody, IExplosionListener, IShotListener, IArmed, IAltitudeSource, ICollisionListener, IDamageable, App.Commands.IUpdatable, IDisplayable, IFlightData, IMotionAxes, IWeaponController,
-        ITargetSelector, Ticking.IUpdatable, ILoggable
+        ITargetSelector, AtzH9R09effUg.IUpdatable, ILoggable
     {
         private const double UnitFactor = 1d;
 

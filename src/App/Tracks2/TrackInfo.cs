@@ -2,7 +2,7 @@ using cytevan.game;
 using Sim.Core;
 using cMDNmaAdqUsZh25J;
 using App.Vehicles2;
-namespace App.Tracks2
+namespace tAhZPQBIMiQa991y
 {
 	internal class TrackInfo : VehicleBase
 	{

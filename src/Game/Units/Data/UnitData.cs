@@ -1,5 +1,5 @@
 using AircraftModel;
-using zNtq9lzGu5f5WFqbT;
+using ip;
 using CjPObG2dku6YET;
 using Sim.Core;
 
