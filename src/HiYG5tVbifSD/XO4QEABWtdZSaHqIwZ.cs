@@ -1,0 +1,6 @@
+namespace HiYG5tVbifSD
+{
+	internal class XO4QEABWtdZSaHqIwZ
+	{
+	}
+}

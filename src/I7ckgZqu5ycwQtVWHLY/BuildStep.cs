@@ -1,0 +1,6 @@
+namespace I7ckgZqu5ycwQtVWHLY
+{
+	internal class BuildStep
+	{
+	}
+}

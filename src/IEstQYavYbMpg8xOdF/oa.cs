@@ -1,0 +1,6 @@
+namespace IEstQYavYbMpg8xOdF
+{
+	internal class oa
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace IJwSQc4NVu
+{
+	internal class Kk4evLaDCDi9zbED1pC
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace IxrCuuUDJQIm
+{
+	internal class Ki6V3EXujsxdqGKOXBm
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace IxrCuuUDJQIm
+{
+	internal class StateBase
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace LinkedNodes
+{
+	internal class LinkedNodeBase
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace MRzCxhoKaw
+{
+	internal class StateVector
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace ModeStates
+{
+	internal class ModeState
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace NativeBase
+{
+	internal class NativeResource
+	{
+	}
+}

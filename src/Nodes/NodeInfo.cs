@@ -1,0 +1,6 @@
+namespace Nodes
+{
+	public class NodeInfo
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Options2
+{
+	internal class Ot9pnesOqu
+	{
+	}
+}

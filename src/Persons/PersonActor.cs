@@ -1,0 +1,6 @@
+namespace Persons
+{
+	internal class PersonActor
+	{
+	}
+}

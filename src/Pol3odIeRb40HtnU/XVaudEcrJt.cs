@@ -1,0 +1,6 @@
+namespace Pol3odIeRb40HtnU
+{
+	internal class XVaudEcrJt
+	{
+	}
+}

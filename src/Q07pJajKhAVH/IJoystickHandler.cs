@@ -1,0 +1,6 @@
+namespace Q07pJajKhAVH
+{
+	internal interface IJoystickHandler
+	{
+	}
+}

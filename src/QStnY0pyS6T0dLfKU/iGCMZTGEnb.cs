@@ -1,0 +1,6 @@
+namespace QStnY0pyS6T0dLfKU
+{
+	internal class iGCMZTGEnb
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace QTgzHU5fo4ydL
+{
+	internal class n3iHbmmVLNbeiFo
+	{
+	}
+}

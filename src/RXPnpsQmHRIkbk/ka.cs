@@ -1,0 +1,6 @@
+namespace RXPnpsQmHRIkbk
+{
+	internal class ka
+	{
+	}
+}

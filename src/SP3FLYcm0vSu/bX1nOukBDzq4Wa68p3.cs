@@ -1,0 +1,6 @@
+namespace SP3FLYcm0vSu
+{
+	internal class bX1nOukBDzq4Wa68p3
+	{
+	}
+}

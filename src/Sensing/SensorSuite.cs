@@ -1,0 +1,6 @@
+namespace Sensing
+{
+	public class SensorSuite
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace TriggerSystem
+{
+	internal class TriggerBase
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Triggers4
+{
+	internal class TriggerAction
+	{
+	}
+}

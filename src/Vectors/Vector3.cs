@@ -1,0 +1,4 @@
+namespace Vectors {
+    internal class Vector3 {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Weather
+{
+	public class GameUnit
+	{
+		internal class UnitLabel
+		{
+			internal UnitLabel(int value)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace XLAND
+{
+	internal interface IW_BaseElement
+	{
+	}
+}

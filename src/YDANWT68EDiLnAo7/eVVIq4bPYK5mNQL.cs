@@ -1,0 +1,6 @@
+namespace YDANWT68EDiLnAo7
+{
+	internal class eVVIq4bPYK5mNQL
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace hNWkaw2tthmVe
+{
+	internal class mk
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace mC4Vae6w3zk
+{
+	internal class i7zMc2xBpyfxtyhQ
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace mddlzdI4jC6cJ3
+{
+	internal class NodeBase
+	{
+	}
+}

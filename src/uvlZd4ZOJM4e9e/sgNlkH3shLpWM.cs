@@ -1,0 +1,6 @@
+namespace uvlZd4ZOJM4e9e
+{
+	internal class sgNlkH3shLpWM
+	{
+	}
+}

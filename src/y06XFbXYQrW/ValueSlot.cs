@@ -1,0 +1,6 @@
+namespace y06XFbXYQrW
+{
+	internal class ValueSlot
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace yxZvZUc8t0gSDCsR
+{
+	public class vq
+	{
+	}
+}

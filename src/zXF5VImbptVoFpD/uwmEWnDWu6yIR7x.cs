@@ -1,0 +1,6 @@
+namespace zXF5VImbptVoFpD
+{
+	internal class uwmEWnDWu6yIR7x
+	{
+	}
+}
