@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using y06XFbXYQrW;
 
 internal sealed class MissionRunner : ModeSelection.ModeSelector
 {

@@ -7,7 +7,7 @@ using Microsoft.Win32.SafeHandles;
 
 namespace Persistence2
 {
-    internal interface IPersistable
+    public interface IPersistable
     {
         string name();
 

@@ -8,7 +8,7 @@ using Game.Events.Lifecycle;
 using App.Collisions;
 using App.Layouts;
 using Effects;
-using Logistics;
+using OllV0Lk0qIRoZQ1xtyT;
 using Game.Ai.Properties;
 using Game.Scripting;
 using Game.Positions;
@@ -16,12 +16,11 @@ using Game.Ammunition;
 using Sensing;
 using Tiles;
 using Orders;
-using OllV0Lk0qIRoZQ1xtyT;
 using zklCoDUjEbhc7X7HnT;
 using yEsAkp2CxJfC6gKRTs9;
 using Campaign;
 using Navigation;
-using Positioning;
+using et;
 using Geometry.Bounds;
 using Models;
 using Meshes;
@@ -29,11 +28,11 @@ using Sim.Entities;
 using Sim.Core;
 using Core;
 using Core.Network;
-using Stats;
+using cwtUrbZ78y;
 using Fx;
 using Audio;
 using Subsystems;
-using ShipData;
+using d6pjYZGkRvEuTyavDVS;
 using Ballistics;
 using Damage;
 using Loading;
@@ -51,7 +50,7 @@ namespace SA33tqYk0fo {
         IExplosionListener,
         Gunnery.IWeaponController,
         Controls3.IEventSource,
-        ICartSource,
+        iw.ICartSource,
         IPropertyHolder,
         IAltitudeSource,
         TaskControl.IReadyCheck,
@@ -268,7 +267,7 @@ namespace SA33tqYk0fo {
             public double heading;
             public double arrivalTime;
             internal double distance;
-            internal Waypoint waypoint;
+            internal AwfbLGjAhykP.Waypoint waypoint;
             internal int flags;
             internal int index;
         }
@@ -300,7 +299,7 @@ namespace SA33tqYk0fo {
         }
 
         class SubsystemRef :
-            ViewBase {
+            ARaiWRebjQBB0RMT.ViewBase {
             internal ShipSubsystem subsystem;
         }
 

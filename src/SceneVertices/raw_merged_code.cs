@@ -515,7 +515,7 @@ namespace Routes {
         private const int MaxPoints = 64;
         private int[] indices;
         private int count;
-        internal INavigable[] Points;
+        internal Zn404Icn3Mfq3q.INavigable[] Points;
     }
 }
 namespace StatusMessaging {

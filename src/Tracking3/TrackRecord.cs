@@ -1,5 +1,5 @@
 namespace Tracking3 {
-	internal class TrackRecord : IDestroyable {
+	internal class TrackRecord : SylMmZCesrsVinckMUK.IDestroyable {
 		public Spawning2.SpawnedObject trackState;
 		public string name;
 		public int sequenceNumber;

@@ -1,7 +1,8 @@
 using System;
-using Lifecycle;
+using SylMmZCesrsVinckMUK;
 using Game.Network;
 using Persistence;
+using Persistence2;
 
 #pragma warning disable 1591
 

@@ -2,7 +2,7 @@ using oQUAlnatzXpfvF3p;
 using Pooling;
 using EventSinks;
 using Scheduling;
-using Lifecycle;
+using SylMmZCesrsVinckMUK;
 using Game.Network;
 using Notifications;
 using App.Parsing;

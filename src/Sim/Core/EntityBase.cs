@@ -1,6 +1,6 @@
 using System.Collections;
 using Sim.Base;
-using Lifecycle;
+using SylMmZCesrsVinckMUK;
 using App.Vehicles;
 using Views2;
 using Detection;

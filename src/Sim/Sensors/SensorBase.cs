@@ -1,5 +1,5 @@
 using Pooling;
-using Lifecycle;
+using SylMmZCesrsVinckMUK;
 
 #pragma warning disable 1591
 

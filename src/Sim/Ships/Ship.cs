@@ -10,7 +10,7 @@ using Sensing;
 using App.Controllers;
 using Tiles;
 using App.Commands;
-using ValueAccess;
+using whUbIZKSY3VZ;
 using Game.Scripting;
 using App.Tokens;
 using Wakes;

@@ -1,0 +1,6 @@
+namespace Loading
+{
+	public class MeshHandle
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Measures
+{
+	internal class SoundEmitter
+	{
+	}
+}

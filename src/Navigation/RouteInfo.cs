@@ -1,0 +1,6 @@
+namespace Navigation
+{
+	internal class RouteInfo
+	{
+	}
+}

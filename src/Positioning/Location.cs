@@ -1,0 +1,6 @@
+namespace Positioning
+{
+	public class Location
+	{
+	}
+}

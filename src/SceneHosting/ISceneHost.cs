@@ -1,0 +1,6 @@
+namespace SceneHosting
+{
+	public interface ISceneHost
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace SceneHosting
+{
+	internal class SceneSorter
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Sim.Base
+{
+	public class RadarUnit
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Sim.Caching
+{
+	internal class BodyCache
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Sim.Crew
+{
+	internal class CrewRoster
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Sim.Trails
+{
+	internal class TrailEmitter
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Steering
+{
+	internal interface ISteerable
+	{
+	}
+}

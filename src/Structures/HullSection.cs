@@ -1,0 +1,6 @@
+namespace Structures
+{
+	internal class HullSection
+	{
+	}
+}

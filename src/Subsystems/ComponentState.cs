@@ -1,0 +1,6 @@
+namespace Subsystems
+{
+	internal class ComponentState
+	{
+	}
+}

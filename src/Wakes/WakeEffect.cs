@@ -1,0 +1,6 @@
+namespace Wakes
+{
+	internal class WakeEffect
+	{
+	}
+}
