@@ -5,7 +5,7 @@ namespace Core.Effects
     /// <summary>
     /// Wraps a data loader and tracks whether the effect is playing.
     /// </summary>
-    internal class Effect : EffectBase
+    internal class Effect : cytevan.core.EffectBase
     {
         DataLoaderBase loader;
 
