@@ -1,6 +1,6 @@
 using cytevan.core;
 
-namespace Sounds
+namespace HKIu8gLTHExnoTnI
 {
 	internal class SoundBank
 	{

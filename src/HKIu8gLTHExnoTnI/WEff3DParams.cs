@@ -1,0 +1,6 @@
+namespace HKIu8gLTHExnoTnI
+{
+	internal class WEff3DParams
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace itKg0zrumHKlLOz4Fo1
+{
+	internal class LightSetup
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace oIuvcJYKfzqVroUmm
+{
+	internal class RenderQueue
+	{
+	}
+}

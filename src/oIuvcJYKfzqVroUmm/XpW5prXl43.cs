@@ -1,0 +1,6 @@
+namespace oIuvcJYKfzqVroUmm
+{
+	internal class XpW5prXl43
+	{
+	}
+}
