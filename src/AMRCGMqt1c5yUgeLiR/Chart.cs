@@ -33,6 +33,10 @@ namespace AMRCGMqt1c5yUgeLiR
 
 		private ArrayList entries;
 
+		public void Move(Game.Network.NetSession session, oQUAlnatzXpfvF3p.I09frobmAx source, bool isLocal, bool isReliable, int index, int count, int flags)
+		{
+		}
+
 		/// <summary>
 		/// ChartEntry and ChartTyped have the same shape: an enabled flag plus a Type.
 		/// </summary>

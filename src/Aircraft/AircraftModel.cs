@@ -102,6 +102,11 @@ namespace Aircraft
             private AircraftModel owner;
 
             private AircraftModel.WayPoint wayPoint;
+
+            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            {
+                return null;
+            }
         }
 
         private class EngineExtra : App.Readiness.ReadinessTracker
@@ -119,6 +124,11 @@ namespace Aircraft
             private AircraftModel owner;
 
             private AircraftModel.SlotState slotState;
+
+            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            {
+                return null;
+            }
         }
 
         /// <summary>
@@ -167,6 +177,11 @@ namespace Aircraft
             private AircraftModel owner;
 
             private AircraftModel.ControlFlags flags;
+
+            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            {
+                return null;
+            }
         }
 
         /// <summary>

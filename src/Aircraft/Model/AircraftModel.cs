@@ -416,5 +416,644 @@ namespace Aircraft.Model {
 		internal Telemetry.TelemetryReader Config {
 			get;
 		}
+
+		public override double GetThrottle() {
+			return ThrottleValue;
+		}
+
+		public override void SetThrottle(double value) {
+			ThrottleValue = value;
+		}
+
+		public override double GetMixture() {
+			return MixtureSetting;
+		}
+
+		public override void SetMixture(double value) {
+			MixtureSetting = value;
+		}
+
+		public override double GetBoost() {
+			return BoostPressure;
+		}
+
+		public override void SetBoost(double value) {
+			BoostPressure = value;
+		}
+
+		public override double GetOilTemperature() {
+			return OilTempValue;
+		}
+
+		public override void SetOilTemperature(double value) {
+			OilTempValue = value;
+		}
+
+		public override double GetOilPressure() {
+			return 0;
+		}
+
+		public override void SetOilPressure(double value) {
+		}
+
+		public override double GetCoolantTemperature() {
+			return CoolantTempValue;
+		}
+
+		public override void SetCoolantTemperature(double value) {
+			CoolantTempValue = value;
+		}
+
+		public override int GetIgnitionTiming() {
+			return IgnitionTimingValue;
+		}
+
+		public override void SetIgnitionTiming(int value) {
+			IgnitionTimingValue = value;
+		}
+
+		public override double GetFuelPressure() {
+			return FuelPressureValue;
+		}
+
+		public override void SetFuelPressure(double value) {
+			FuelPressureValue = value;
+		}
+
+		public override double GetFuelFlow() {
+			return FuelFlowValue;
+		}
+
+		public override void SetFuelFlow(double value) {
+			FuelFlowValue = value;
+		}
+
+		public override double GetManifoldPressure() {
+			return ManifoldPressureValue;
+		}
+
+		public override void SetManifoldPressure(double value) {
+			ManifoldPressureValue = value;
+		}
+
+		public override int GetAutopilotMode() {
+			return AutopilotModeValue;
+		}
+
+		public override void SetAutopilotMode(int value) {
+			AutopilotModeValue = value;
+		}
+
+		public override double GetRpm() {
+			return RpmValue;
+		}
+
+		public override void SetRpm(double value) {
+			RpmValue = value;
+		}
+
+		public override bool GetSupercharged() {
+			return SuperchargedFlag;
+		}
+
+		public override void SetSupercharged(bool value) {
+			SuperchargedFlag = value;
+		}
+
+		public override int GetStage() {
+			return StageValue;
+		}
+
+		public override void SetStage(int value) {
+			StageValue = value;
+		}
+
+		internal override AircraftModel.ControlDirection GetPosition() {
+			return PositionValue;
+		}
+
+		internal override void SetPosition(AircraftModel.ControlDirection value) {
+			PositionValue = value;
+		}
+
+		public override int GetGear() {
+			return GearValue;
+		}
+
+		public override void SetGear(int value) {
+			GearValue = value;
+		}
+
+		public override double GetAirspeed() {
+			return AirspeedValue;
+		}
+
+		public override void SetAirspeed(double value) {
+			AirspeedValue = value;
+		}
+
+		public override double GetFuelLevel(int TankNoIn) {
+			return FuelLevels[TankNoIn];
+		}
+
+		public override void SetFuelLevel(int TankNoIn, double value) {
+			FuelLevels[TankNoIn] = value;
+		}
+
+		public override bool GetPrimer() {
+			return PrimerFlag;
+		}
+
+		public override void SetPrimer(bool value) {
+			PrimerFlag = value;
+		}
+
+		public override bool GetStarter() {
+			return StarterFlag;
+		}
+
+		public override void SetStarter(bool value) {
+			StarterFlag = value;
+		}
+
+		public override int GetMagnetoPosition() {
+			return MagnetoState;
+		}
+
+		public override void SetMagnetoPosition(int value) {
+			MagnetoState = value;
+		}
+
+		public override int GetMagnetosArrayPosition(int EngineNoIn) {
+			return MagnetosArray[EngineNoIn];
+		}
+
+		public override void SetMagnetosArrayPosition(int EngineNoIn, int MagnetoPosition) {
+			MagnetosArray[EngineNoIn] = MagnetoPosition;
+		}
+
+		public override bool GetIgnition() {
+			return IgnitionFlag;
+		}
+
+		public override void SetIgnition(bool value) {
+			IgnitionFlag = value;
+		}
+
+		public override double GetPropPitchAngle() {
+			return PropPitch;
+		}
+
+		public override void SetPropPitchAngle(double value) {
+			PropPitch = value;
+		}
+
+		public override double GetPropPitchAngleForEngineNumber(int EngineNoIn) {
+			return PropPitchAngles[EngineNoIn];
+		}
+
+		public override void SetPropPitchAngleForEngineNumber(int EngineNoIn, double PropAngleIn) {
+			PropPitchAngles[EngineNoIn] = PropAngleIn;
+		}
+
+		public override double GetEfficiency() {
+			return EfficiencyValue;
+		}
+
+		public override void SetEfficiency(double value) {
+			EfficiencyValue = value;
+		}
+
+		public override double GetCylinderTemperature(int EngineNoIn) {
+			return CylinderTemps[EngineNoIn];
+		}
+
+		public override void SetCylinderTemperature(int EngineNoIn, double PropPitchStatusIn) {
+			CylinderTemps[EngineNoIn] = PropPitchStatusIn;
+		}
+
+		public override double GetTorque() {
+			return TorqueValue;
+		}
+
+		public override void SetTorque(double value) {
+			TorqueValue = value;
+		}
+
+		public override double GetEngineLoad(int EngineNoIn) {
+			return EngineLoads[EngineNoIn];
+		}
+
+		public override void SetEngineLoad(int EngineNoIn, double PropPitchAngleIn) {
+			EngineLoads[EngineNoIn] = PropPitchAngleIn;
+		}
+
+		public override double GetVibration() {
+			return VibrationValue;
+		}
+
+		public override void SetVibration(double value) {
+			VibrationValue = value;
+		}
+
+		public override double GetEngineTemperature(int EngineNoIn) {
+			return EngineTemps[EngineNoIn];
+		}
+
+		public override void SetEngineTemperature(int EngineNoIn, double FuelPressureIn) {
+			EngineTemps[EngineNoIn] = FuelPressureIn;
+		}
+
+		public override bool GetOverheated() {
+			return OverheatedFlag;
+		}
+
+		public override void SetOverheated(bool value) {
+			OverheatedFlag = value;
+		}
+
+		public override int GetPhase() {
+			return PhaseValue;
+		}
+
+		public override void SetPhase(int value) {
+			PhaseValue = value;
+		}
+
+		public override int GetDamageLevel(int EngineNoIn) {
+			return DamageLevels[EngineNoIn];
+		}
+
+		public override void SetDamageLevel(int EngineNoIn, int FuelTransferPositionIn) {
+			DamageLevels[EngineNoIn] = FuelTransferPositionIn;
+		}
+
+		public override bool GetOperational(int EngineNoIn) {
+			return OperationalFlags[EngineNoIn];
+		}
+
+		public override void SetOperational(int EngineNoIn, bool CutOffStatusIn) {
+			OperationalFlags[EngineNoIn] = CutOffStatusIn;
+		}
+
+		public override double GetWear() {
+			return WearValue;
+		}
+
+		public override void SetWear(double value) {
+			WearValue = value;
+		}
+
+		public override double GetOilLevel(int EngineNoIn) {
+			return OilLevels[EngineNoIn];
+		}
+
+		public override void SetOilLevel(int EngineNoIn, double CompoundParameterIn) {
+			OilLevels[EngineNoIn] = CompoundParameterIn;
+		}
+
+		public override int GetCrewStation(int EngineNoIn) {
+			return CrewStations[EngineNoIn];
+		}
+
+		public override void SetCrewStation(int EngineNoIn, int MagnetoPositionIn) {
+			CrewStations[EngineNoIn] = MagnetoPositionIn;
+		}
+
+		public override int GetWeaponMode(int EngineNoIn) {
+			return WeaponModes[EngineNoIn];
+		}
+
+		public override void SetWeaponMode(int EngineNoIn, int FuelTransferPositionIn) {
+			WeaponModes[EngineNoIn] = FuelTransferPositionIn;
+		}
+
+		public override int GetRoundsRemaining(int EngineNoIn) {
+			return RoundsRemaining[EngineNoIn];
+		}
+
+		public override void SetRoundsRemaining(int EngineNoIn, int CutOffPositionIn) {
+			RoundsRemaining[EngineNoIn] = CutOffPositionIn;
+		}
+
+		public override double GetAltitude() {
+			return AltitudeValue;
+		}
+
+		public override void SetAltitude(double value) {
+			AltitudeValue = value;
+		}
+
+		public override double GetHeading() {
+			return HeadingValue;
+		}
+
+		public override void SetHeading(double value) {
+			HeadingValue = value;
+		}
+
+		public override double GetPitch() {
+			return PitchValue;
+		}
+
+		public override void SetPitch(double value) {
+			PitchValue = value;
+		}
+
+		public override bool GetGearDown() {
+			return GearDownFlag;
+		}
+
+		public override void SetGearDown(bool value) {
+			GearDownFlag = value;
+		}
+
+		public override int GetFlapsPosition() {
+			return FlapsValue;
+		}
+
+		public override void SetFlapsPosition(int value) {
+			FlapsValue = value;
+		}
+
+		public override double GetRudder() {
+			return RudderValue;
+		}
+
+		public override void SetRudder(double value) {
+			RudderValue = value;
+		}
+
+		public override double GetAileron() {
+			return AileronValue;
+		}
+
+		public override void SetAileron(double value) {
+			AileronValue = value;
+		}
+
+		public override bool GetBrakes() {
+			return BrakesFlag;
+		}
+
+		public override void SetBrakes(bool value) {
+			BrakesFlag = value;
+		}
+
+		public override bool GetPitotHeaterOnOff() {
+			return PitotFlag;
+		}
+
+		public override void SetPitotHeaterOnOff(bool value) {
+			PitotFlag = value;
+		}
+
+		public override int GetRotation() {
+			return RotationValue;
+		}
+
+		public override void SetRotation(int value) {
+			RotationValue = value;
+		}
+
+		public override int GetAltimeterPinionPosition() {
+			return AltimeterPinion;
+		}
+
+		public override void SetAltimeterPinionPosition(int value) {
+			AltimeterPinion = value;
+		}
+
+		public override int GetTrim() {
+			return TrimValue;
+		}
+
+		public override void SetTrim(int value) {
+			TrimValue = value;
+		}
+
+		public override int GetSequence() {
+			return SequenceValue;
+		}
+
+		public override void SetSequence(int value) {
+			SequenceValue = value;
+		}
+
+		public override int GetMode() {
+			return ModeValue;
+		}
+
+		public override void SetMode(int value) {
+			ModeValue = value;
+		}
+
+		public override int GetLevel() {
+			return LevelValue;
+		}
+
+		public override void SetLevel(int value) {
+			LevelValue = value;
+		}
+
+		public override int GetPriority() {
+			return PriorityValue;
+		}
+
+		public override void SetPriority(int value) {
+			PriorityValue = value;
+		}
+
+		public override int GetChannel() {
+			return ChannelValue;
+		}
+
+		public override void SetChannel(int value) {
+			ChannelValue = value;
+		}
+
+		public override int GetCounter() {
+			return CounterValue;
+		}
+
+		public override void SetCounter(int value) {
+			CounterValue = value;
+		}
+
+		public override int GetIndex() {
+			return IndexValue;
+		}
+
+		public override void SetIndex(int value) {
+			IndexValue = value;
+		}
+
+		public override bool GetLocked() {
+			return LockedFlag;
+		}
+
+		public override void SetLocked(bool value) {
+			LockedFlag = value;
+		}
+
+		public override double GetWeight() {
+			return WeightValue;
+		}
+
+		public override void SetWeight(double value) {
+			WeightValue = value;
+		}
+
+		public override double GetDensity() {
+			return DensityValue;
+		}
+
+		public override void SetDensity(double value) {
+			DensityValue = value;
+		}
+
+		public override double GetDrag() {
+			return DragValue;
+		}
+
+		public override void SetDrag(double value) {
+			DragValue = value;
+		}
+
+		public override double GetLift() {
+			return LiftValue;
+		}
+
+		public override void SetLift(double value) {
+			LiftValue = value;
+		}
+
+		public override bool GetDamaged() {
+			return DamagedFlag;
+		}
+
+		public override void SetDamaged(bool value) {
+			DamagedFlag = value;
+		}
+
+		public override double GetThrust() {
+			return ThrustValue;
+		}
+
+		public override void SetThrust(double value) {
+			ThrustValue = value;
+		}
+
+		public override double GetMass() {
+			return MassValue;
+		}
+
+		public override void SetMass(double value) {
+			MassValue = value;
+		}
+
+		public override bool GetVisible() {
+			return VisibleFlag;
+		}
+
+		public override void SetVisible(bool value) {
+			VisibleFlag = value;
+		}
+
+		public override int GetHealth() {
+			return HealthValue;
+		}
+
+		public override void SetHealth(int value) {
+			HealthValue = value;
+		}
+
+		public override int GetAmmunition() {
+			return AmmoValue;
+		}
+
+		public override void SetAmmunition(int value) {
+			AmmoValue = value;
+		}
+
+		public override int GetKills() {
+			return KillCount;
+		}
+
+		public override void SetKills(int value) {
+			KillCount = value;
+		}
+
+		public override bool GetLoaded() {
+			return LoadedFlag;
+		}
+
+		public override void SetLoaded(bool value) {
+			LoadedFlag = value;
+		}
+
+		public override bool GetFired() {
+			return FiredFlag;
+		}
+
+		public override void SetFired(bool value) {
+			FiredFlag = value;
+		}
+
+		public override double GetTemperature() {
+			return TemperatureValue;
+		}
+
+		public override void SetTemperature(double value) {
+			TemperatureValue = value;
+		}
+
+		public override int GetCount() {
+			return CountValue;
+		}
+
+		public override void SetCount(int value) {
+			CountValue = value;
+		}
+
+		public override int GetGroup() {
+			return GroupValue;
+		}
+
+		public override void SetGroup(int value) {
+			GroupValue = value;
+		}
+
+		public override int GetSlot() {
+			return SlotValue;
+		}
+
+		public override void SetSlot(int value) {
+			SlotValue = value;
+		}
+
+		public override double GetSensorReading(int NotUsed) {
+			return SensorReadings[NotUsed];
+		}
+
+		public override void SetSensorReading(int NotUsed, double value) {
+			SensorReadings[NotUsed] = value;
+		}
+
+		public override double GetCalibration(int NotUsed) {
+			return CalibrationValues[NotUsed];
+		}
+
+		public override void SetCalibration(int NotUsed, double value) {
+			CalibrationValues[NotUsed] = value;
+		}
+
+		public override double GetEnergy() {
+			return EnergyValue;
+		}
+
+		public override void SetEnergy(double value) {
+			EnergyValue = value;
+		}
 	}
 }
