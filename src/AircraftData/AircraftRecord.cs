@@ -73,6 +73,11 @@ namespace AircraftData
             /// The setter is private, so only PartBase code can change Name3.
             /// </summary>
             public string Name3 { get; private set; }
+
+            public object Clone()
+            {
+                return MemberwiseClone();
+            }
         }
 
         public partial class RosterPart : PartBase
@@ -108,6 +113,11 @@ namespace AircraftData
                     /// Chooses between the Army and Name sort orders.
                     /// </summary>
                     public RosterSortKey sortKey;
+
+                    public int Compare(object x, object y)
+                    {
+                        return 0;
+                    }
                 }
 
                 private AircraftRecord record;

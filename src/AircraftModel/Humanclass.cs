@@ -215,7 +215,52 @@ namespace AircraftModel
         {
             get;
         }
+
+        public Game.Positions.CrewPosition[] cartStations
+        {
+            get { return crewPositions; }
+        }
+
+        public int cartCount
+        {
+            get { return 0; }
+        }
         #endregion
+
+        public void msgCollisionRequest(Sim.Core.EntityBase other, ref bool accept)
+        {
+        }
+
+        public bool cartIsMaster()
+        {
+            return false;
+        }
+
+        public bool cartIsMirrored()
+        {
+            return false;
+        }
+
+        public Game.Network.NetSession cartMasterChannel()
+        {
+            return null;
+        }
+
+        public void msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        {
+        }
+
+        public void msgCollisionAlert(Sim.Core.EntityBase entity)
+        {
+        }
+
+        public void msgExplosion(App.Physics2.PhysicsModel model)
+        {
+        }
+
+        void Game.Events.Contracts.IShotListener.msgShot(Atmosphere2 p0)
+        {
+        }
 
         internal partial class TrackedAircraft : HumanClass.Controllable
         {
@@ -424,6 +469,11 @@ namespace AircraftModel
         internal partial class ObserverLink : Core.SessionInfo, DocumentFactory.IDocumentFactory
         {
             private HumanClass.MissionData data;
+
+            public Sim.Core.EntityBase Create(Game.Units.Data.UnitData unit)
+            {
+                return null;
+            }
         }
 
         internal partial class Maneuver : HumanClass.AircraftBase
@@ -605,6 +655,11 @@ namespace AircraftModel
             public System.Collections.Generic.List<string> Tags;
 
             public System.Collections.Generic.List<string> Aliases;
+
+            public object Clone()
+            {
+                return MemberwiseClone();
+            }
         }
 
         internal class Interceptor : HumanClass.AircraftBase

@@ -16,5 +16,6 @@ namespace Sim.Objects
         /// </summary>
         public virtual double BoundingRadius => ComputeBoundingRadius();
         public virtual bool IsVisible { get; set; }
+        public virtual double DsUNOwdg2QWW8N { get; }
     }
 }
