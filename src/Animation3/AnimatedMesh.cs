@@ -42,6 +42,10 @@ namespace Animation3
             set;
         }
 
+        public void msgTimeOut(object p0)
+        {
+        }
+
         /// <summary>
         /// A class without Equals or GetHashCode overrides, so two keys with equal fields are
         /// different dictionary keys.

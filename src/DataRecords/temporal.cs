@@ -109,6 +109,11 @@ namespace Simulation{ internal  class AiPilot : App.Settings.MissionOptions{
 } }
 namespace Utilities{ using System; using System.Xml; using System.Collections; internal  class WordEntry : TaskScheduling.ITaskScheduler{
  private  string word;
+ public string GetName(){ return word; }
+ public Scheduling.ITaskRunner getTask(int index){ return null; }
+ public Bytecode.ExecutionCode TaskStart(TaskModel.TaskBase task){ return default(Bytecode.ExecutionCode); }
+ public bool TryRegister(Hashtable table){ return false; }
+ public void Reset(){ }
 } }
 namespace Routing{ public  class RouteSegment{ internal Hierarchy.HierarchyNode StartNode, EndNode; public string name; } }
 namespace Rendering{ using System; using System.Collections.Generic; using System.Windows.Controls; internal  class SpriteView{
@@ -249,7 +254,8 @@ namespace Math{using System;using System.IO;using System.Text;public class Fixed
  private const double DegreesPerHalfUnit=1.6763806343078613E-07;private int raw;private int offset;
  private   bool wrapped;} }
 namespace Entities{using System;using System.Drawing;using cytevan.game; 
- internal abstract class EntityBase: RXPnpsQmHRIkbk.ka, Tasks2.ITask{private string name;private long id;private bool disposed;} }
+ internal abstract class EntityBase: RXPnpsQmHRIkbk.ka, Tasks2.ITask{private string name;private long id;private bool disposed;
+ public bool CanRun(App.Vehicles.Segment segment){ return false; } public string GetName(){ return name; } public void init(){ }} }
 namespace Airfields{using System;using System.Collections.Generic;using System.IO;using System.Text;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;
  internal class AirdromeController : Core.Base.ObjectBase{private const int ShortDelay=500;private const int LongDelay=10000;
  /// <summary>
@@ -258,7 +264,8 @@ namespace Airfields{using System;using System.Collections.Generic;using System.I
  /// </summary>
  private const int MediumDelay=1000;private const int MaxSlots=50;private const int GridSize=48;private const string ConfigSection="airdrome";
  private  Resources2.RenderConfig renderConfig;private Game.Resources.ResourceLoader resourceLoader;
- protected internal  class AirdromeState: ce7OnQX3dJB.ModelFactoryBase{private AirdromeController owner;private Vector2D location;} private int slotCount;
+ protected internal  class AirdromeState: ce7OnQX3dJB.ModelFactoryBase{private AirdromeController owner;private Vector2D location;
+ public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag){ return null; }} private int slotCount;
  private  class SlotInfo{public string name;} private List<pbqyZLipSIQE.SortieLog> sortieLogs;private static float[] offsets;
  private int activeIndex;private bool loaded;private int lastUpdate;private Reports.ReportRecord.ReportItem arrivalReport;
  private  y06XFbXYQrW.ValueSlot firstSlot;private ACSI13pjcXQLh.InputBinding firstBinding;private ACSI13pjcXQLh.InputBinding secondBinding;

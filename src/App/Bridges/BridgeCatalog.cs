@@ -37,6 +37,11 @@ namespace App.Bridges
 			public string Path;
 
 			internal SessionInfo Bridge;
+
+			public int CompareTo(object obj)
+			{
+				return 0;
+			}
 		}
 
 		/// <summary>

@@ -10,5 +10,29 @@ namespace App.Packages
 		private string name;
 
 		private Scheduling.ITaskRunner[] runners;
+
+		public string GetName()
+		{
+			return name;
+		}
+
+		public Scheduling.ITaskRunner getTask(int index)
+		{
+			return runners[index];
+		}
+
+		public Bytecode.ExecutionCode TaskStart(TaskModel.TaskBase task)
+		{
+			return default(Bytecode.ExecutionCode);
+		}
+
+		public bool TryRegister(System.Collections.Hashtable table)
+		{
+			return false;
+		}
+
+		public void Reset()
+		{
+		}
 	}
 }
