@@ -17,6 +17,15 @@ namespace Audio4
             get;
         }
 
+        public bool IsAlive
+        {
+            get;
+        }
+
+        public void destroy()
+        {
+        }
+
         /// <summary>
         /// Static, so one map spans every AudioEvent.
         /// </summary>

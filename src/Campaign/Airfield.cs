@@ -15,6 +15,11 @@ namespace Campaign
 		private class AirfieldState : Rules.IRuleCheck
 		{
 			private Airfield owner;
+
+			public bool Matches(Game.Network.NetSession session, Rules.IRuleCheck other)
+			{
+				return false;
+			}
 		}
 
 		public class Briefing
@@ -28,6 +33,11 @@ namespace Campaign
 				public string name;
 
 				public App.Collections.IndexedList Location;
+
+				public object Clone()
+				{
+					return MemberwiseClone();
+				}
 			}
 
 			/// <summary>
@@ -38,6 +48,11 @@ namespace Campaign
 				public string name;
 
 				public App.Collections.IndexedList Position;
+
+				public object Clone()
+				{
+					return MemberwiseClone();
+				}
 			}
 
 			public class Point2 : ICloneable
@@ -45,6 +60,11 @@ namespace Campaign
 				public float X;
 
 				public float Y;
+
+				public object Clone()
+				{
+					return MemberwiseClone();
+				}
 			}
 
 			/// <summary>
@@ -57,6 +77,11 @@ namespace Campaign
 				public double Start;
 
 				public double End;
+
+				public object Clone()
+				{
+					return MemberwiseClone();
+				}
 			}
 
 			public App.Collections.IndexedList Start;
@@ -211,5 +236,9 @@ namespace Campaign
 		private double value4;
 
 		private Game.Remoting.RemotePlayer remotePlayer;
+
+		public void Start()
+		{
+		}
 	}
 }

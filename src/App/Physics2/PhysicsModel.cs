@@ -79,6 +79,11 @@ namespace App.Physics2
 			private int index;
 
 			private EntityBase current;
+
+			public bool Accepts(EntityBase entity, double time)
+			{
+				return false;
+			}
 		}
 	}
 }

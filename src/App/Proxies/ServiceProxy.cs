@@ -27,6 +27,11 @@ namespace App.Proxies
 			public Type TargetType;
 
 			public ProxyConfig Config;
+
+			public Sim.Core.EntityBase Create(Game.Units.Data.UnitData unit)
+			{
+				return null;
+			}
 		}
 	}
 }

@@ -89,5 +89,14 @@ namespace App.Rendering3
 		public char Separator;
 
 		public double Opacity;
+
+		public void SetValue(object value)
+		{
+		}
+
+		public object GetValue()
+		{
+			return null;
+		}
 	}
 }

@@ -15,5 +15,14 @@ namespace App.Scenes
 		private static SceneController instance;
 
 		private static EntityBase target;
+
+		public void clear()
+		{
+		}
+
+		public bool Add(EntityBase p0, double p1)
+		{
+			return false;
+		}
 	}
 }

@@ -70,6 +70,11 @@ namespace App.Scripting
 			private double start;
 
 			private double end;
+
+			public bool Accepts(Sim.Core.EntityBase entity, double time)
+			{
+				return false;
+			}
 		}
 	}
 }

@@ -18,6 +18,11 @@ namespace App.Services
 		public class RegistryEntry : IFilter
 		{
 			internal bool IsRegistered;
+
+			public bool Accepts(Sim.Core.EntityBase entity, double time)
+			{
+				return false;
+			}
 		}
 	}
 }

@@ -53,5 +53,9 @@ namespace App.Simulation
 		private double lastTime;
 
 		private double timeScale;
+
+		public void Tick(int ticks)
+		{
+		}
 	}
 }

@@ -23,5 +23,94 @@ namespace App.Surfaces
 		protected internal wX6beEuaec0ILPT.ImportBase importer;
 
 		protected internal string Path;
+
+		public int GetCount2()
+		{
+			return 0;
+		}
+
+		public int GetIndex2()
+		{
+			return 0;
+		}
+
+		public int GetFlags()
+		{
+			return 0;
+		}
+
+		public string GetName(int index)
+		{
+			return null;
+		}
+
+		public bool IsEnabled(int index)
+		{
+			return false;
+		}
+
+		public int Value()
+		{
+			return 0;
+		}
+
+		public void Value(int value)
+		{
+		}
+
+		string Persistence2.IPersistable.name()
+		{
+			return name;
+		}
+
+		public bool IsEnabled()
+		{
+			return false;
+		}
+
+		public bool IsReady()
+		{
+			return false;
+		}
+
+		public void load(wX6beEuaec0ILPT.ImportBase source, string key)
+		{
+		}
+
+		public wX6beEuaec0ILPT.ImportBase GetSaveData()
+		{
+			return null;
+		}
+
+		public string GetDisplayName()
+		{
+			return name;
+		}
+
+		public void save()
+		{
+		}
+
+		public void save(wX6beEuaec0ILPT.ImportBase target, string key)
+		{
+		}
+
+		public int GetCount()
+		{
+			return 0;
+		}
+
+		public int GetIndex()
+		{
+			return 0;
+		}
+
+		public void SetIndex(int index)
+		{
+		}
+
+		public void MethodReset()
+		{
+		}
 	}
 }
