@@ -28,6 +28,15 @@ namespace CampaignData
         protected internal int Width;
         protected internal int Height;
         protected internal int Depth2;
+
+        public void SetValue(object value)
+        {
+        }
+
+        public object GetValue()
+        {
+            return null;
+        }
         internal partial class TreeNodeSet : Options2.Ot9pnesOqu, LveUfetcAOooCQ.ICallbackReceiver
         {
             internal class TreeNode
@@ -43,6 +52,10 @@ namespace CampaignData
                 internal string Label { get; }
             }
 
+            public void Receive(Storage.Abstractions.IDataStore obj)
+            {
+            }
+
             internal partial class TreeBinding : Storage.Abstractions.IDataStore
             {
                 /// <summary>
@@ -53,6 +66,92 @@ namespace CampaignData
                 private TreeNode node;
                 private PositionPair start;
                 private PositionPair end;
+
+                public TextToken CreateHandle()
+                {
+                    return null;
+                }
+
+                public string GetName(TextToken token, bool full)
+                {
+                    return null;
+                }
+
+                public TextToken FindHandle(string name, bool create)
+                {
+                    return null;
+                }
+
+                public void Release(TextToken token)
+                {
+                }
+
+                public object GetItem(TextToken token, int index)
+                {
+                    return null;
+                }
+
+                public int GetIndex(TextToken token)
+                {
+                    return 0;
+                }
+
+                public bool IsValid(TextToken token)
+                {
+                    return false;
+                }
+
+                public void Attach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+                {
+                }
+
+                public void Detach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+                {
+                }
+
+                public PositionPair GetBounds(TextToken token, bool first, bool second)
+                {
+                    return default(PositionPair);
+                }
+
+                public string GetLabel(TextToken token, bool first, bool second)
+                {
+                    return null;
+                }
+
+                public float GetWidth(TextToken token, bool first, bool second)
+                {
+                    return 0;
+                }
+
+                public float GetHeight(TextToken token, bool first, bool second)
+                {
+                    return 0;
+                }
+
+                public bool render(TextToken token, bool first, bool second, float x, float y)
+                {
+                    return false;
+                }
+
+                public bool IsOpen(TextToken token)
+                {
+                    return false;
+                }
+
+                public WICSFEVanc2.IValueHolder OpenStream(TextToken token, bool write)
+                {
+                    return null;
+                }
+
+                public object GetData(TextToken token)
+                {
+                    return null;
+                }
+
+                public void SetData(object data, TextToken token)
+                {
+                }
             }
         }
         public class CampaignEntry
