@@ -20,5 +20,9 @@ namespace Commands2
         public const string Cancel = "CANCEL";
         public const string ClearHistory = "CLEAR_HISTORY";
         private CjPObG2dku6YET.PooledList items;
+
+        public void Notify(App.Parsing.ReadContext context)
+        {
+        }
     }
 }

@@ -30,6 +30,8 @@ namespace Commands5 {
             private int counter8;
             private int counter9;
             private int counter10;
+            public void msgTimeOut(object p0) {
+            }
         }
     }
 }

@@ -39,6 +39,11 @@ namespace ConfigWatching
 
         private static Callbacks.CallbackHost.VoidCallback callback;
 
+        public bool Check(Core.Model.SceneNode self, int message, int subMessage)
+        {
+            return false;
+        }
+
         /// <summary>
         /// This class is private and nested, so only types declared inside ConfigWatcher can derive
         /// from it.
@@ -76,6 +81,15 @@ namespace ConfigWatching
             private event FlightSimulation.CockpitView.StateChangedHandler StateChanged;
 
             private int priority;
+
+            public void SetValue(object value)
+            {
+            }
+
+            public object GetValue()
+            {
+                return null;
+            }
         }
 
         private class ArmyBehavior : ControllerBase

@@ -212,6 +212,11 @@ namespace Core.Model
 
         static int nodeCount;
 
+        public bool Check(SceneNode self, int message, int subMessage)
+        {
+            return false;
+        }
+
         /// <summary>
         /// Holds one minimum and one maximum per axis.
         /// </summary>

@@ -11,6 +11,11 @@ namespace Core.Scripting
         internal class Singleton : Core.SessionInfo, DocumentFactory.IDocumentFactory
         {
             internal static Singleton Instance;
+
+            public EntityBase Create(Game.Units.Data.UnitData unit)
+            {
+                return null;
+            }
         }
     }
 }
