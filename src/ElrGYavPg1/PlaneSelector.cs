@@ -37,6 +37,11 @@ namespace ElrGYavPg1
         public partial class PlaneEntry : IComparable
         {
             internal AircraftClass.SettingLoader unitRef;
+
+            public int CompareTo(object obj)
+            {
+                return 0;
+            }
         }
 
         private List<PlaneEntry> planes;

@@ -25,6 +25,11 @@ namespace Entities4
 		internal class EndpointRequest : Core.SessionInfo, DocumentFactory.IDocumentFactory
 		{
 			public EventRouter.Endpoint Target;
+
+			public Sim.Core.EntityBase Create(Game.Units.Data.UnitData unit)
+			{
+				return null;
+			}
 		}
 
 		/// <summary>

@@ -44,6 +44,11 @@ namespace Flight4
 			private EntityBase target;
 
 			private bool active;
+
+			public bool Accepts(EntityBase entity, double time)
+			{
+				return false;
+			}
 		}
 
 		internal class SharedHolder : SessionInfo
@@ -103,5 +108,9 @@ namespace Flight4
 		private RouteData route;
 
 		private bool arrived;
+
+		public void OnPlacement(int x, int y, OllV0Lk0qIRoZQ1xtyT.OrderSet orders)
+		{
+		}
 	}
 }

@@ -150,6 +150,9 @@ namespace FlightSimulation {
 			Sim.Core.EntityBase target;
 			double startTime;
 			double duration;
+			public bool Accepts(Sim.Core.EntityBase entity, double time){
+				return false;
+			}
 		}
 		bool texturesLoaded;
 		Sim.Core.EntityBase[] nearbyEntities;

@@ -28,5 +28,25 @@ namespace Forecasting
         /// IShotListener reference.
         /// </summary>
         bool Game.Events.Contracts.IShotListener.IsListening => true;
+
+        public void msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        {
+        }
+
+        public void msgCollisionAlert(Sim.Core.EntityBase entity)
+        {
+        }
+
+        public void msgCollisionRequest(Sim.Core.EntityBase other, ref bool accept)
+        {
+        }
+
+        void Game.Events.Contracts.IShotListener.msgShot(Atmosphere2 p0)
+        {
+        }
+
+        public void msgExplosion(App.Physics2.PhysicsModel model)
+        {
+        }
     }
 }

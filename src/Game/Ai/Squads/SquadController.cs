@@ -16,6 +16,11 @@ namespace Game.Ai.Squads
 				internal int priority;
 
 				internal Sim.Core.EntityBase target;
+
+				public bool Accepts(Sim.Core.EntityBase entity, double time)
+				{
+					return false;
+				}
 			}
 
 			/// <summary>
