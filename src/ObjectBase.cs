@@ -1,5 +1,6 @@
 public abstract partial class ObjectBase
 {
+    public class MovementState { }
     /// <summary>
     /// protected internal: open to derived classes and to any code in this assembly.
     /// </summary>

@@ -5,6 +5,7 @@ using cytevan.game.play;
 using cytevan.game.page;
 public class Statistics2
 {
+	public class PlayerStats { }
 	private int count;
 
 	private int total;

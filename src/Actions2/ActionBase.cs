@@ -9,6 +9,7 @@ namespace Actions2
 {
 	internal abstract partial class ActionBase
 	{
+		internal class ActionKind { }
 		public global::Math.Geometry.Point2 Context;
 
 		/// <summary>

@@ -219,6 +219,8 @@ namespace AircraftModel
 
         internal partial class TrackedAircraft : HumanClass.Controllable
         {
+            internal class mwHvaqNzQYX8l7V { }
+            internal class qu { }
             private HumanClass.TrackedAircraft.mwHvaqNzQYX8l7V state;
             /// <summary>
             /// Starts null explicitly.
@@ -235,6 +237,7 @@ namespace AircraftModel
 
         public partial class PropulsionSystem : Sim.Objects.MeshEntity
         {
+            internal class iFjREkfgCle9VIZ8Ld0 { }
             /// <summary>
             /// Consts are copied into callers at compile time, so changing either value needs every
             /// user rebuilt.
@@ -359,6 +362,7 @@ namespace AircraftModel
 
             public partial class Squadron
             {
+                public class ZAl25TeroGJIKbJ4g { }
                 public string Code;
 
                 public string name;
@@ -428,6 +432,7 @@ namespace AircraftModel
 
         internal partial class Maneuver : HumanClass.AircraftBase
         {
+            internal class eyss6HOtY2SFM { }
             #region Data
             /// <summary>
             /// All of these start at zero, so a new maneuver begins with no progress and no elapsed
@@ -532,6 +537,7 @@ namespace AircraftModel
 
         internal partial class Bomber : HumanClass.AircraftBase
         {
+            internal class qt { }
             private HumanClass.Bomber.qt target;
 
             #region Data
@@ -547,6 +553,7 @@ namespace AircraftModel
 
         internal partial class Escort : HumanClass.Controllable
         {
+            internal class ufK0ySGZagiH { }
             private HumanClass.Escort.ufK0ySGZagiH mode;
 
             private double range;

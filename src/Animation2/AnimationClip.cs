@@ -1,5 +1,6 @@
 namespace Animation2 {
     public partial class AnimationClip : Weather.GameUnit {
+        internal class KeyframeTimes { }
         private const double ScaleFactor = 2.2;
         private const double Limit = 20d;
         public double Duration;

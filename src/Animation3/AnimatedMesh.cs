@@ -10,6 +10,8 @@ namespace Animation3
 {
     public partial class AnimatedMesh : cytevan.core.WSMesh, Messaging.IMessageTimeout
     {
+        public class fagW2yNFEIGB { }
+        public class b5NG932rPwtciNZp3nY { }
         /// <summary>
         /// Subscribers must match this exact parameter order: the animation index first, then the
         /// two time values.

@@ -19,6 +19,7 @@ namespace Campaign
 
 		public class Briefing
 		{
+			internal class tHV9ePEWOVR { }
 			/// <summary>
 			/// ICloneable does not say whether a clone copies or shares reference fields such as
 			/// Location.

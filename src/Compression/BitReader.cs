@@ -2,6 +2,7 @@ namespace Compression
 {
 	internal partial class BitReader
 	{
+		internal class ReaderState { }
 		public BitReader.ReaderState Reader;
 
 		public byte[] Input;

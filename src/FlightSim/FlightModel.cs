@@ -4,6 +4,15 @@ namespace FlightSim
 {
 	public partial class FlightModel : Simulation4.AircraftState
 	{
+		internal class FlightPhase { }
+		internal class ControlSurface { }
+		internal class rY1oqYoL7w { }
+		internal class le { }
+		internal class lg { }
+		public class EngineState { }
+		public class ZDa3wXXCKRc4EF7uN { }
+		public class lj { }
+		public class RO1R4pO1a2 { }
 		/// <summary>
 		/// Step values run 0 to 6 without gaps. They are plain ints, so the compiler does not check
 		/// that a stored value is one of them.
@@ -814,6 +823,7 @@ namespace FlightSim
 
 		internal partial class ThrustModel : FlightModel.BaseSensor
 		{
+			internal class mc { }
 			private FlightModel.ThrustModel.mc mode;
 
 			private int stage;

@@ -2,6 +2,7 @@ namespace Fuzing
 {
     public partial class FuzeSettings
     {
+        internal class cNEtHezK0im { }
         /// <summary>
         /// Each member has an explicit value, so adding a fuze kind never renumbers the existing
         /// ones. InertiaStriker is 0, so it is also the default.

@@ -2,6 +2,7 @@ namespace LayoutSystem
 {
     public partial class LayoutOptions : App.Flags.FlagHost
     {
+        public class LayoutItem { }
         /// <summary>
         /// Const value 22 is copied into calling code when that code compiles.
         /// </summary>

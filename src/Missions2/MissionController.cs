@@ -4,6 +4,7 @@ namespace Missions2
 {
 	internal partial class MissionController : ModeSelection.ModeSelector
 	{
+		internal class pjBNLLqcbVDVRj { }
 		private CampaignData.CampaignLoader campaignLoader;
 		private MissionController.pjBNLLqcbVDVRj mode;		
 		private y06XFbXYQrW.ValueSlot valueSlot1;

@@ -9,6 +9,9 @@ namespace Radar
 {
 	internal partial class RadarSensor : App.Settings.MissionOptions
 	{
+		internal class RangeKind { }
+		internal class ScanKind { }
+		internal class LockKind { }
 		/// <summary>
 		/// ModeOff, ModeScan and ModeLock are plain int constants, not values of the RangeKind,
 		/// ScanKind or LockKind fields.

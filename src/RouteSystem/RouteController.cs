@@ -6,6 +6,8 @@ namespace RouteSystem
 {
     internal partial class RouteController : EntityBase, App.Ai.IPathProvider, App.Placement.IPlacementListener, Display.IDisplayToggle
     {
+        internal class RouteState { }
+        internal class RouteLink { }
         /// <summary>
         /// Start and end nodes use the same type as the waypoint start and end points.
         /// </summary>

@@ -76,6 +76,7 @@ namespace CameraViews {
         private static float yaw;
         private static float pitch;
         private partial class ViewActor : ActorBase {
+            internal class unhtwAbvEgjPsp8lp3e { }
             private ViewControl.ViewActor.unhtwAbvEgjPsp8lp3e mode;
         }
         private class ViewLabel : Tracking2.TrackManager.TrackLabel {
@@ -174,6 +175,7 @@ namespace History {
 }
 namespace GameConsole {
     internal partial class ConsoleHost : KeyboardControl.IKeyboardHandler {
+        internal class nh { }
         private const bool DefaultEcho = true;
         public ConsoleHost.nh State;
         /// <summary>
@@ -534,6 +536,7 @@ namespace StatusMessaging {
 }
 namespace Layouts {
     internal abstract partial class LayoutElement {
+        internal class ikZw7jAmb0vlv3Adl39 { }
         public float Width;
         public float Height;
         private static Math.Geometry.Point2 origin;
@@ -576,6 +579,8 @@ namespace Counters {
 }
 namespace FlightInput {
     internal static partial class FlightInputManager {
+        internal class xc { }
+        internal class xd { }
         /// <summary>
         /// The class is static, so the device, axis map and event lists are shared by every caller
         /// in the process.

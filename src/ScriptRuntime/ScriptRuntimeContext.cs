@@ -2,6 +2,7 @@ namespace ScriptRuntime
 {
     internal partial class ScriptRuntimeContext
     {
+        internal class ScriptState { }
         private ScriptRuntimeContext.ScriptState state;
         internal string scriptSource;
         internal static App.Motion.MotionState globalScope;

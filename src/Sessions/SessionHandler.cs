@@ -2,6 +2,7 @@ namespace Sessions
 {
     internal partial class SessionHandler : PlayerControl.IPlayerControl, KeyboardControl.IKeyboardHandler
     {
+        internal class EventSet { }
         /// <summary>
         /// The static timeout and default events are shared by every session handler.
         /// </summary>

@@ -16,6 +16,7 @@ using y06XFbXYQrW;
 
 namespace Simulation7 {
     internal partial class SimulationUnit : ModeSelection.ModeSelector {
+        internal class Yan8BSv5mrl1F4 { }
         public bool IsActive;
 
         public bool IsVisible6;

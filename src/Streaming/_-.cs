@@ -151,6 +151,10 @@ namespace Meshes
 {
 	internal class MeshBase
 	{
+		internal class MeshHandle { }
+		internal class MeshSample { }
+		internal class Segment { }
+		internal class rOuieFxWrYc528s { }
 		public class MeshPart
 		{
 			public bool IsVisible;

@@ -7,6 +7,7 @@ namespace Units
 	
 	public abstract partial class UnitBase : Listing
 	{
+		public class UnitOrders { }
 		/// <summary>
 		/// Orders and morale are visible to subclasses; strength stays private.
 		/// </summary>

@@ -10,6 +10,7 @@ namespace bctoc7Xl8Nm
 {
     internal partial class SharedMemoryBridge : CabinViews.CabinView, part.PlaneCabinInterface, part.CabinInterface
     {
+        internal class tq { }
         /// <summary>
         /// Step0 to Step8 name nine values in sequence. A new step needs a number not already used
         /// here.

@@ -7,6 +7,7 @@ namespace db
 {
     internal partial class BridgeClass : Sim.Core.EntityBase, bm.us
     {
+        internal class hiN2mWZIBbtfR2 { }
         private const float CellSize = 24f;
         private const float ScaleFactor = 2.1f;
         private const float MinStep = 0.05f;

@@ -6,6 +6,7 @@ namespace wCnSYRACUA4OX {
 
     public partial class DocumentStore
     {
+        public class CMayvyaD5iZZOfwtu3y { }
 
         private Simulation4.AircraftState state;
 

@@ -1,5 +1,6 @@
 namespace Aircraft.Model {
 	public class AircraftModel : Aircraft2.AircraftSystems {
+		public class TankConnection { }
 		/// <summary>
 		/// Members are numbered from 0 in declaration order, so inserting or reordering one shifts
 		/// every later numeric value.

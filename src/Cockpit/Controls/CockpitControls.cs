@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace Cockpit.Controls {
     internal partial class CockpitControls : ModeSelection.ModeSelector {
+        internal class EditorPanel { }
         /// <summary>
         /// Parts are held in three separate lists (available, selected, filtered), so the same
         /// PartBase can sit in more than one at once and must be removed from each on its own.

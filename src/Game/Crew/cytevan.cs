@@ -204,6 +204,7 @@ namespace Game.Resources
 
 		internal partial class SceneLoader : ModeSelection.ModeSelector
 		{
+			internal class YY8NjO4E6No3OOgoTY { }
 			private ResourceLoader.SceneLoader.YY8NjO4E6No3OOgoTY owner;
 
 			internal class SceneNode
