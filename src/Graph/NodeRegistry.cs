@@ -10,11 +10,11 @@ namespace Graph
 {
 	internal class NodeRegistry
 	{
-		private List<KeyBindings> bindings;
+		private List<egdeX9On6Udw5.KeyBindings> bindings;
 
 		/// <summary>
 		/// current holds one KeyBindings apart from the bindings list; both start null.
 		/// </summary>
-		private KeyBindings current;
+		private egdeX9On6Udw5.KeyBindings current;
 	}
 }

@@ -6,7 +6,7 @@ namespace d0aHUj6zeHQg
 {
 	internal class StationaryActor : ProxyBase, GroundStationary
 	{
-		protected Vehicle baseStructure;
+		protected Vehicles4.Vehicle baseStructure;
 
 		/// <summary>
 		/// When the structure is on the map, its own string is used. Otherwise the name depends on

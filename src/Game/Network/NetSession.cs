@@ -304,7 +304,7 @@ namespace Game.Network
 
 		private static ConnectionMonitor connectionMonitor;
 
-		private static Random random;
+		private static System.Random random;
 
 		/// <summary>
 		/// Always returns true.

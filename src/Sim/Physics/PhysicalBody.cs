@@ -35,7 +35,7 @@ namespace Sim.Physics
 
 		protected double timeStamp;
 
-		protected Vehicle Velocity;
+		protected global::Core.Physics2.Vehicle Velocity;
 
 		protected IEntity Rotation;
 

@@ -12,6 +12,6 @@ namespace Game.Missions.Data
 	/// </summary>
 	internal class MissionLog
 	{
-		private List<Vehicle> vehicles;
+		private List<WdqXGmHvv1wK0ONpu.Vehicle> vehicles;
 	}
 }
