@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace A6GpAn1g7v4Vv4r
+namespace App
 {
 	/// <summary>
 	/// Mode selector over a track layout; four toggles and an array of string route lists hold its

@@ -49,7 +49,7 @@ namespace An2V7bDqJIanR4UCsa
 
 		public Diagnostics2.DiagnosticRecord[] wheels;
 
-		public App.Net.NetworkMessage[] axles;
+		public NetworkMessage[] axles;
 
 		private double throttle;
 

@@ -30,7 +30,7 @@ namespace Simulation4
 
         public Simulation5.Farm Fuel;
 
-        public App.Aircraft.AircraftModel Landing;
+        public Aircraft.Model.AircraftModel Landing;
 
         /// <summary>
         /// Clock is the only auto-property on this class. Unlike the fields, it cannot be passed by

@@ -1,4 +1,4 @@
-namespace dBBkdumohTQb
+namespace App.Vehicles2
 {
     internal abstract class VehicleBase
     {

@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace App.Bridges
 {
-	internal sealed partial class BridgeCatalog : Core.Base.ObjectBase
+	internal sealed partial class BridgeCatalog : global::Core.Base.ObjectBase
 	{
 		/// <summary>
 		/// entries, selectedIndex, Bridges and IsLoaded are static and shared by every catalog.

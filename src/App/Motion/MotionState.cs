@@ -12,6 +12,6 @@ namespace App.Motion
 
 		public z4IQkgD879v.MissionUnit Orientation;
 
-		public Core.Model.SceneNode Velocity;
+		public global::Core.Model.SceneNode Velocity;
 	}
 }

@@ -4,7 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace App.SceneLoading
 {
-	internal class SceneBuilder : Core.Base.ObjectBase
+	internal class SceneBuilder : global::Core.Base.ObjectBase
 	{
 		private ArrayList pending;
 

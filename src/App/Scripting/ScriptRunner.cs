@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace App.Scripting
 {
-	internal partial class ScriptRunner : Core.Base.ObjectBase
+	internal partial class ScriptRunner : global::Core.Base.ObjectBase
 	{
 		internal static bool IsCompiled;
 

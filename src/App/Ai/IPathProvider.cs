@@ -1,0 +1,6 @@
+namespace App.Ai
+{
+	internal interface IPathProvider
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace App.Animals
+{
+	internal class AnimalKind
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace App.Collections
+{
+	public class IndexedList
+	{
+	}
+}

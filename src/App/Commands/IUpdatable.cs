@@ -1,0 +1,6 @@
+namespace App.Commands
+{
+	internal interface IUpdatable
+	{
+	}
+}

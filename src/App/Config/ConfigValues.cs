@@ -1,0 +1,6 @@
+namespace App.Config
+{
+	internal class ConfigValues
+	{
+	}
+}

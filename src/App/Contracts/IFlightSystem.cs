@@ -1,0 +1,6 @@
+namespace App.Contracts
+{
+	internal interface IFlightSystem
+	{
+	}
+}

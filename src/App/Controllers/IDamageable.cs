@@ -1,0 +1,6 @@
+namespace App.Controllers
+{
+	internal interface IDamageable
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace App.Files
+{
+	internal interface IFileLoader
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace App.Flags2
+{
+	internal class SearchFlags
+	{
+	}
+}

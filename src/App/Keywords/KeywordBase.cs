@@ -1,0 +1,6 @@
+namespace App.Keywords
+{
+	internal class KeywordBase
+	{
+	}
+}

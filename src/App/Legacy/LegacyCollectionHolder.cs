@@ -1,0 +1,6 @@
+namespace App.Legacy
+{
+	internal class LegacyCollectionHolder
+	{
+	}
+}

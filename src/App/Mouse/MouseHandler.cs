@@ -1,0 +1,6 @@
+namespace App.Mouse
+{
+	internal class MouseHandler
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace App.Rendering2
+{
+	internal class ViewportBase
+	{
+	}
+}

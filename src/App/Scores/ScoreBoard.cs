@@ -1,0 +1,6 @@
+namespace App.Scores
+{
+	internal class ScoreBoard
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace App.Settings
+{
+	internal class MissionOptions
+	{
+		internal class jz
+		{
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace App.Settings
+{
+	internal class WeaponKind
+	{
+	}
+}

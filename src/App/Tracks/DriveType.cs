@@ -1,0 +1,6 @@
+namespace App.Tracks
+{
+	internal struct DriveType
+	{
+	}
+}

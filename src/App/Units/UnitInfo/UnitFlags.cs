@@ -1,0 +1,6 @@
+namespace App.Units.UnitInfo
+{
+	internal class UnitFlags
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace App.ViewModels
+{
+	internal class TreeViewModel
+	{
+	}
+}

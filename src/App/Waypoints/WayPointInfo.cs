@@ -1,0 +1,6 @@
+namespace App.Waypoints
+{
+	public class WayPointInfo
+	{
+	}
+}
