@@ -1,0 +1,6 @@
+namespace App.GameBridge
+{
+	internal interface GameSingleIterface
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace App.Geometry2
+{
+	internal class XssfxlqJhL
+	{
+	}
+}
