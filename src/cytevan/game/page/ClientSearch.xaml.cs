@@ -9,5 +9,9 @@ namespace cytevan.game.page
 {
     public partial class ClientSearch : System.Windows.Controls.ContentControl
     {
+        public ClientSearch()
+        {
+            InitializeComponent();
+        }
     }
 }

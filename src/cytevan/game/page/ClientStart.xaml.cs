@@ -9,5 +9,9 @@ namespace cytevan.game.page
 {
     public partial class ClientStart : System.Windows.Controls.ContentControl
     {
+        public ClientStart()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -9,5 +9,9 @@ namespace cytevan.game.page
 {
     public partial class MarkingsEd : System.Windows.Controls.ContentControl
     {
+        public MarkingsEd()
+        {
+            InitializeComponent();
+        }
     }
 }

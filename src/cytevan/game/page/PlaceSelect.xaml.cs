@@ -6,5 +6,9 @@ namespace cytevan.game.page
 {
     public partial class PlaceSelect : System.Windows.Window
     {
+        public PlaceSelect()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -7,5 +7,9 @@ namespace cytevan.game.page
 {
     public partial class SingleMissBrief : System.Windows.Controls.ContentControl
     {
+        public SingleMissBrief()
+        {
+            InitializeComponent();
+        }
     }
 }
