@@ -80,11 +80,21 @@ namespace Game.Crew
 
 		private static global::Core.Model.SceneNode.NodeVisitor cachedVisitor;
 
+		public void Visit(Sim.Core.EntityBase entity)
+		{
+			CrewMembers.Add(entity);
+		}
+
 		private class CrewSeatWatcher : ce7OnQX3dJB.ModelFactoryBase
 		{
 			private CrewManager owner;
 
 			private fh._02CZn8DSrgEdwik7xF4.ScenarioOptions scenarioOptions;
+
+			public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+			{
+				return null;
+			}
 		}
 
 		/// <summary>
@@ -230,6 +240,92 @@ namespace Game.Resources
 				private Game.Geometry.PositionPair startPosition;
 
 				private Game.Geometry.PositionPair endPosition;
+
+				public TextToken CreateHandle()
+				{
+					return null;
+				}
+
+				public string GetName(TextToken token, bool full)
+				{
+					return null;
+				}
+
+				public TextToken FindHandle(string name, bool create)
+				{
+					return null;
+				}
+
+				public void Release(TextToken token)
+				{
+				}
+
+				public object GetItem(TextToken token, int index)
+				{
+					return null;
+				}
+
+				public int GetIndex(TextToken token)
+				{
+					return 0;
+				}
+
+				public bool IsValid(TextToken token)
+				{
+					return false;
+				}
+
+				public void Attach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+				{
+				}
+
+				public void Detach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+				{
+				}
+
+				public Game.Geometry.PositionPair GetBounds(TextToken token, bool first, bool second)
+				{
+					return null;
+				}
+
+				public string GetLabel(TextToken token, bool first, bool second)
+				{
+					return null;
+				}
+
+				public float GetWidth(TextToken token, bool first, bool second)
+				{
+					return 0;
+				}
+
+				public float GetHeight(TextToken token, bool first, bool second)
+				{
+					return 0;
+				}
+
+				public bool render(TextToken token, bool first, bool second, float x, float y)
+				{
+					return false;
+				}
+
+				public bool IsOpen(TextToken token)
+				{
+					return false;
+				}
+
+				public WICSFEVanc2.IValueHolder OpenStream(TextToken token, bool write)
+				{
+					return null;
+				}
+
+				public object GetData(TextToken token)
+				{
+					return null;
+				}
+
+				public void SetData(object data, TextToken token)
+				{
+				}
 			}
 		}
 		internal class LevelEntry
@@ -379,6 +475,12 @@ namespace Game.Physics
 		public static double sharedFactor;
 
 		public virtual bool IsLocked { get; }
+
+		public bool IsAlive { get; }
+
+		public void destroy()
+		{
+		}
 	}
 }
 namespace Game.Missions
@@ -397,6 +499,11 @@ namespace Game.Missions
 			public Type linkType;
 
 			public MissionStep linkStep;
+
+			public Sim.Core.EntityBase Create(Game.Units.Data.UnitData unit)
+			{
+				return null;
+			}
 		}
 		public class MissionStep : Sim.Labels.LocalizedText
 		{

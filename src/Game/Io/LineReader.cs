@@ -13,5 +13,10 @@ namespace Game.Io
 		private StreamReader reader;
 
 		private List<string> lines;
+
+		public void Dispose()
+		{
+			reader?.Dispose();
+		}
 	}
 }

@@ -310,5 +310,9 @@ namespace Game.Network
 		/// Always returns true.
 		/// </summary>
 		public bool IsReady => true;
+
+		public bool IsAlive => !isClosing;
+
+		public void destroy() => isClosing = true;
 	}
 }

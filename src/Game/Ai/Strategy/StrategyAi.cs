@@ -14,5 +14,10 @@ namespace Game.Ai.Strategy
 		private GameWorld gameWorld;
 
 		private Effect effect;
+
+		public ISectionFile FirstMissionFile()
+		{
+			return null;
+		}
 	}
 }

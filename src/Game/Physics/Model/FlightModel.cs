@@ -50,5 +50,13 @@ namespace Game.Physics.Model
 		private int index;
 
 		private MissionController.MotionState motionState;
+
+		public void msgCollision(EntityBase entity, string partA, string partB)
+		{
+		}
+
+		public void msgCollisionAlert(EntityBase entity)
+		{
+		}
 	}
 }

@@ -24,5 +24,9 @@ namespace Game.Resources.Streams
 		internal int chunkSize;
 
 		internal bool isOpen;
+
+		public void msgTimeOut(object p0)
+		{
+		}
 	}
 }
