@@ -21,6 +21,14 @@ internal class KeyBindingProfile : Pages.ScreenPage, KeyboardControl.IKeyboardHa
     private int scrollOffset;
     private int rowCount;
     private int columnCount;
+
+    public void SetKeyState(int key, bool pressed)
+    {
+    }
+
+    public void SendCharacter(char character)
+    {
+    }
     /// <summary>
     /// Through AssignedBinding, a BindingEntry is an EventKeyAssign and can be used wherever one is
     /// expected.

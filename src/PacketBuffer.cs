@@ -8,4 +8,9 @@ public partial class PacketBuffer : ICloneable
 	/// </summary>
 	public int length;
 	public byte[] payload;
+
+	public object Clone()
+	{
+		return MemberwiseClone();
+	}
 }

@@ -24,5 +24,9 @@ namespace HgPn01cGqKVvDcf4
         /// Read-only; only this class can change resistance.
         /// </summary>
         public float Resistance => this.resistance;
+
+        public override void Steer(double time)
+        {
+        }
     }
 }

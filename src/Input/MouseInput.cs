@@ -12,5 +12,9 @@ namespace Input
         private const int StateReleased = 2;
         private bool isCaptured;
         private MouseWinImpl mouse;
+
+        public void SetMouseCursor(CursorKind cursor)
+        {
+        }
     }
 }

@@ -6,5 +6,9 @@ namespace InputHandling
         /// Input source visible to subclasses, typed as a compass point.
         /// </summary>
         protected Maps.MapCompass.CompassPoint inputSource;
+
+        public override void Update()
+        {
+        }
     }
 }

@@ -12,6 +12,11 @@ namespace Loadouts
         public class LoadoutItem : Filtering.IFilter
         {
             internal int slotIndex;
+
+            public bool Accepts(Sim.Core.EntityBase entity, double time)
+            {
+                return false;
+            }
         }
 
     }

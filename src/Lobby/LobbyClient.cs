@@ -52,5 +52,52 @@ namespace Lobby
 		private Core.Base2.ComponentBase component;
 
 		private byte[] buffer;
+
+		public void SetBlocking(bool blocking)
+		{
+		}
+
+		public bool HasPendingData()
+		{
+			return false;
+		}
+
+		public void SendTo(NetworkMessage message, EndPoint endPoint)
+		{
+		}
+
+		public void Disconnect()
+		{
+			isConnected = false;
+		}
+
+		public bool IsConnected()
+		{
+			return isConnected;
+		}
+
+		public void Send(string text)
+		{
+		}
+
+		public void Send(byte[] data)
+		{
+		}
+
+		public void Join(Game.Network.NetSession session)
+		{
+		}
+
+		public void Invite(Game.Network.NetSession session, string message)
+		{
+		}
+
+		public void Kick(Game.Network.NetSession session, string reason)
+		{
+		}
+
+		public void msgTimeOut(object p0)
+		{
+		}
 	}
 }

@@ -27,5 +27,45 @@ namespace Maps
 		private Briefing briefing;
 
 		private int selectedIndex;
+
+		public void OnAxesChanged(int[] axes)
+		{
+		}
+
+		public void OnReset()
+		{
+		}
+
+		public void OnModeChanged(int mode)
+		{
+		}
+
+		public void OnItemsChanged(System.Collections.ArrayList items)
+		{
+		}
+
+		public void OnPause()
+		{
+		}
+
+		public void OnAirfieldSelected(Campaign.Airfield airfield, bool selected, Game.Positions.CrewPosition position)
+		{
+		}
+
+		public void OnButtonPressed(int button, Tracking3.TrackRecord record)
+		{
+		}
+
+		public void OnCalibrate()
+		{
+		}
+
+		public void OnButtonReleased(int button, Tracking3.TrackRecord record)
+		{
+		}
+
+		public void OnDisconnect()
+		{
+		}
 	}
 }

@@ -6,5 +6,29 @@ namespace Messaging2
 	{
         private string text;
 
+        public string GetName()
+        {
+            return null;
+        }
+
+        public Scheduling.ITaskRunner getTask(int index)
+        {
+            return null;
+        }
+
+        public Bytecode.ExecutionCode TaskStart(TaskModel.TaskBase task)
+        {
+            return default;
+        }
+
+        public bool TryRegister(System.Collections.Hashtable table)
+        {
+            return false;
+        }
+
+        public void Reset()
+        {
+        }
+
 	}
 }

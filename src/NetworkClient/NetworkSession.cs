@@ -39,5 +39,25 @@ namespace NetworkClient
         protected internal cytevan.Client.HostView Host;
 
         protected internal Entities3.GameEntity Session;
+
+        public void netConnectJoinTimeout(string address)
+        {
+        }
+
+        public void netConnectCanceled(string address)
+        {
+        }
+
+        public void netConnectCreated(Game.Network.NetSession session)
+        {
+        }
+
+        public void netConnectDestroying(Game.Network.NetSession session, string reason)
+        {
+        }
+
+        public void netConnectRequest(string address)
+        {
+        }
     }
 }

@@ -78,6 +78,14 @@ namespace Pathfinding {
         private static int retryLimit;
 
         private static PathSearch instance;
+
+        public void ApplyFormationState(bool enabled, int count, int[] slots, int[] indexes)
+        {
+        }
+
+        public void SetSlot(int slot, int index)
+        {
+        }
         private class NodeQueue
         {
 

@@ -15,5 +15,109 @@ namespace Players2
 		private string name;
 
 		private int id;
+
+		public int GetCurrentAmmo()
+		{
+			return 0;
+		}
+
+		public int GetSelectedWeapon()
+		{
+			return 0;
+		}
+
+		public bool IsWeaponAvailable(int weapon)
+		{
+			return false;
+		}
+
+		public string GetWeaponName(int weapon)
+		{
+			return null;
+		}
+
+		public bool IsTurretLocked(int weapon)
+		{
+			return false;
+		}
+
+		public bool IsTriggerHeld(int weapon)
+		{
+			return false;
+		}
+
+		public bool GetGunEnabled(int weapon)
+		{
+			return false;
+		}
+
+		public void SetGunEnabled(int weapon, bool enabled)
+		{
+		}
+
+		public int GetBeltLength(int weapon)
+		{
+			return 0;
+		}
+
+		public int GetReloadTime(int weapon)
+		{
+			return 0;
+		}
+
+		string Persistence2.IPersistable.name()
+		{
+			return name;
+		}
+
+		public bool IsEnabled()
+		{
+			return false;
+		}
+
+		public bool IsReady()
+		{
+			return false;
+		}
+
+		public void load(wX6beEuaec0ILPT.ImportBase source, string key)
+		{
+		}
+
+		public wX6beEuaec0ILPT.ImportBase GetSaveData()
+		{
+			return null;
+		}
+
+		public string GetDisplayName()
+		{
+			return null;
+		}
+
+		public void save()
+		{
+		}
+
+		public void save(wX6beEuaec0ILPT.ImportBase target, string key)
+		{
+		}
+
+		public int GetCount()
+		{
+			return 0;
+		}
+
+		public int GetIndex()
+		{
+			return 0;
+		}
+
+		public void SetIndex(int index)
+		{
+		}
+
+		public void MethodReset()
+		{
+		}
 	}
 }

@@ -8,5 +8,10 @@ namespace Game.Ui
 		/// This defaults to null until a caption is set.
 		/// </summary>
 		private string caption;
+
+		public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+		{
+			return null;
+		}
 	}
 }

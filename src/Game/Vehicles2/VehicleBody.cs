@@ -23,6 +23,34 @@ namespace Game.Vehicles2
 
 		private Sim.Core.EntityBase owner;
 
+		public void SetFlag(int index, bool value)
+		{
+		}
+
+		public void SetPosition(int x, int y, int z)
+		{
+		}
+
+		public void SetVelocity(int x, int y, int z)
+		{
+		}
+
+		public void SetKeyState(int key, bool pressed)
+		{
+		}
+
+		public void SendCharacter(char character)
+		{
+		}
+
+		public void msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+		{
+		}
+
+		public void msgCollisionAlert(Sim.Core.EntityBase entity)
+		{
+		}
+
 		/// <summary>
 		/// The handler holds its body, so the body stays reachable while the handler is referenced.
 		/// </summary>

@@ -14,5 +14,9 @@ namespace Game.Vehicles.Ground2
 		private float speed;
 
 		private MapCompass.CompassPoint direction;
+
+		public override void Update()
+		{
+		}
 	}
 }
