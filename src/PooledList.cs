@@ -18,6 +18,11 @@ public class PooledList : ICloneable
     private PooledNode tail;
     private int version;
     private PooledNode freeList;
+
+    public object Clone()
+    {
+        return MemberwiseClone();
+    }
     private class PooledNode : Mapping.IMapEntry, ICloneable
     {
         public int key;
@@ -26,5 +31,27 @@ public class PooledList : ICloneable
         public PooledNode left;
         public PooledNode right;
         public PooledNode parent;
+
+        public object getKey()
+        {
+            return key;
+        }
+
+        public object getValue()
+        {
+            return value;
+        }
+
+        public object setValue(object value)
+        {
+            object old = this.value;
+            this.value = value;
+            return old;
+        }
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

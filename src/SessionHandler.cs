@@ -7,4 +7,34 @@ internal class SessionHandler : App.Vehicles.Segment
     public const int ProtocolVersion = 1;
     private Sim.Core.EntityBase entity;
     private int counter;
+
+    internal override Sim.Core.EntityBase GetRoot()
+    {
+        return null;
+    }
+
+    internal override Sim.Core.EntityBase getOwner()
+    {
+        return entity;
+    }
+
+    internal override string GetName()
+    {
+        return null;
+    }
+
+    internal override bool CanStart(Tasks2.ITask task)
+    {
+        return false;
+    }
+
+    internal override Bytecode.ExecutionCode CreateStartState()
+    {
+        return default;
+    }
+
+    internal override Bytecode.ExecutionCode CreateStopState()
+    {
+        return default;
+    }
 }

@@ -83,6 +83,18 @@ namespace Gameplay
         private static Events2.EventHub.VoidAction handler18;
         private static Callbacks.CallbackHost.VoidCallback stopCallback;
 
+        public void SetFlag(int index, bool value)
+        {
+        }
+
+        public void SetPosition(int x, int y, int z)
+        {
+        }
+
+        public void SetVelocity(int x, int y, int z)
+        {
+        }
+
         /// <summary>
         /// BulletState, EmitterState, ParticleEmitter and EffectFrames all derive from
         /// Actors.Actor.
@@ -97,6 +109,14 @@ namespace Gameplay
         {
             private App.Collections.IndexedList members;
             private ArrayList entries;
+
+            public void ApplyFormationState(bool enabled, int count, int[] slots, int[] indexes)
+            {
+            }
+
+            public void SetSlot(int slot, int index)
+            {
+            }
         }
 
         private class EmitterState : Actors.Actor
@@ -115,6 +135,18 @@ namespace Gameplay
             private bool secondFlag;
             private bool thirdFlag;
             private zklCoDUjEbhc7X7HnT.ModelNode model;
+
+            public void SetFlag(int index, bool value)
+            {
+            }
+
+            public void SetPosition(int x, int y, int z)
+            {
+            }
+
+            public void SetVelocity(int x, int y, int z)
+            {
+            }
         }
 
         public class ShieldState : prSuy5o1ZeWCV45R8Z.ActorBase

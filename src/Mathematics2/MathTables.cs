@@ -43,6 +43,10 @@ namespace Mathematics2 {
             /// </summary>
             private class EntryComparer : System.Collections.IComparer {
                 private int column;
+
+                public int Compare(object x, object y) {
+                    return 0;
+                }
             }
         }
 

@@ -11,5 +11,10 @@ namespace PointRecords
         private int pointY;
         private float weight;
         private int index;
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

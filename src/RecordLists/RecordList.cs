@@ -8,5 +8,10 @@ namespace RecordLists
         /// Untyped list, so records must be cast when read back.
         /// </summary>
         private ArrayList records;
+
+        public bool Accepts(Sim.Core.EntityBase entity, double time)
+        {
+            return false;
+        }
     }
 }

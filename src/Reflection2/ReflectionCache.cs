@@ -9,5 +9,12 @@ namespace Reflection2 {
         public double Weight;
         public App.Rendering3.LayoutState Reference;
         public Radar.RadarSensor Info;
+
+        public void SetValue(object value) {
+        }
+
+        public object GetValue() {
+            return null;
+        }
     }
 }

@@ -27,6 +27,8 @@ namespace RenderPipeline {
 		public ShadowSettings viewportSettings;
 		public ViewportSettings viewport;
 		public Rendering3.MeshModel frameStats;
+		public void Tick(int ticks){
+		}
 
 		public event RenderHandler Rendering;public delegate void RenderHandler(Controls4.SceneRenderer render);
 		public event ContextResizedHandler ContextResized;

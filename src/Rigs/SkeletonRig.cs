@@ -30,6 +30,21 @@ namespace Rigs
 		private int frame;
 		private float scale;
 
+		public Game.Ammunition.AmmoFlags HitbyMask()
+		{
+			return 0;
+		}
+
+		public int chooseBulletType(Graphics.Swatch[] swatches)
+		{
+			return 0;
+		}
+
+		public int chooseShotpoint(Graphics.Swatch swatch)
+		{
+			return 0;
+		}
+
 		#region SkeletonRig_2
 		internal class RigBinding: LocalizedText
 		{
@@ -40,6 +55,11 @@ namespace Rigs
 		public class RigNode: SessionInfo, IDocumentFactory
 		{
 			public RigBinding Binding;
+
+			public EntityBase Create(Game.Units.Data.UnitData unit)
+			{
+				return null;
+			}
 		}
 		#endregion
 		#region SkeletonRig_4

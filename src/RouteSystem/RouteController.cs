@@ -57,9 +57,23 @@ namespace RouteSystem
         internal static RouteController.RouteCache routeCache;
         private DataRecords.RouteData routeData;
 
+        public void OnPlacement(int x, int y, OllV0Lk0qIRoZQ1xtyT.OrderSet orders)
+        {
+        }
+
+        public void SetDisplayEnabled(bool enabled)
+        {
+            isVisible = enabled;
+        }
+
         internal class RouteCache : Filtering.IFilter
         {
             private EntityBase owner;
+
+            public bool Accepts(EntityBase entity, double time)
+            {
+                return false;
+            }
         }
 
         /// <summary>
@@ -69,11 +83,21 @@ namespace RouteSystem
         private class ByDistanceComparer : IComparer
         {
             private Pathfinding2.PathfindingService service;
+
+            public int Compare(object x, object y)
+            {
+                return 0;
+            }
         }
 
         private class ByTimeComparer : IComparer
         {
             private Pathfinding2.PathfindingService service;
+
+            public int Compare(object x, object y)
+            {
+                return 0;
+            }
         }
 
         private class RouteVisitor : Actors.Actor

@@ -15,5 +15,29 @@ namespace Samples
 		/// </summary>
 		private int[] indices;
 		private int count;
+
+		public void SetFlag(int index, bool value)
+		{
+		}
+
+		public void SetPosition(int x, int y, int z)
+		{
+		}
+
+		public void SetVelocity(int x, int y, int z)
+		{
+		}
+
+		public void SetKeyState(int key, bool pressed)
+		{
+		}
+
+		public void SendCharacter(char character)
+		{
+		}
+
+		public void SetBounds(float minX, float minY, float minZ, float maxX, float maxY, float maxZ)
+		{
+		}
 	}
 }

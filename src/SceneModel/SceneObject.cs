@@ -10,6 +10,21 @@ namespace SceneModel
 
             public MeshData meshData;
 
+            public GQcxoIHDvc8JIYp00.IHookHandle GetHookHandle()
+            {
+                return null;
+            }
+
+            public Sessions3.ISessionState ResolveHook(Game.Units.Data.UnitData unit)
+            {
+                return null;
+            }
+
+            public Sim.Core.EntityBase Create(Game.Units.Data.UnitData unit)
+            {
+                return null;
+            }
+
             internal class NameEntry
             {
                 internal string name;
@@ -128,6 +143,49 @@ namespace SceneModel
         /// IShotListener reference.
         /// </summary>
         bool Game.Events.Contracts.IShotListener.IsListening => true;
+
+        public void msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        {
+        }
+
+        public void msgCollisionAlert(Sim.Core.EntityBase entity)
+        {
+        }
+
+        public void msgShot(Atmosphere2 p0)
+        {
+        }
+
+        public void msgExplosion(App.Physics2.PhysicsModel model)
+        {
+        }
+
+        public bool IsConnected()
+        {
+            return false;
+        }
+
+        public void SetConnected(bool p0)
+        {
+        }
+
+        public void Reset4()
+        {
+        }
+
+        public Sessions3.ISessionState Clone(bool p0)
+        {
+            return null;
+        }
+
+        public void Apply(OllV0Lk0qIRoZQ1xtyT.OrderSet p0)
+        {
+        }
+
+        public double getConstructionalThickness(string name)
+        {
+            return 0;
+        }
 
         /// <summary>
         /// As a nested class, it can reach SceneObject's private members through owner.

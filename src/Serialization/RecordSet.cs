@@ -8,5 +8,8 @@ namespace Serialization {
         internal string[] Names;
 
         internal int[] indices;
+
+        public void Visit(cytevan.core.IMesh mesh) {
+        }
     }
 }

@@ -13,6 +13,26 @@ namespace Sessions
         internal static SessionHandler.EventSet defaultEvents;
         private static Events2.EventHub.VoidAction onTick;
 
+        public void SetFlag(int index, bool value)
+        {
+        }
+
+        public void SetPosition(int x, int y, int z)
+        {
+        }
+
+        public void SetVelocity(int x, int y, int z)
+        {
+        }
+
+        public void SetKeyState(int key, bool pressed)
+        {
+        }
+
+        public void SendCharacter(char character)
+        {
+        }
+
         private class SessionSubscriber : Sim.Core.EntityBase
         {
             internal Widgets.WidgetBase subscription;

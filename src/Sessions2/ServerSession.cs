@@ -23,6 +23,11 @@ namespace Sessions2
 			private ServerSession owner;
 
 			private PlayerInfo player;
+
+			public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+			{
+				return null;
+			}
 		}
 
 		private class PlayerInfo

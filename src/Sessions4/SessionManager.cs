@@ -36,6 +36,9 @@ namespace Sessions4 {
         private class SessionHandler : ce7OnQX3dJB.ModelFactoryBase {
             private SessionManager owner;
             private AwfbLGjAhykP.Waypoint waypoint;
+            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag) {
+                return null;
+            }
         }
         internal class SessionEntry {
             public string name;
