@@ -52,6 +52,62 @@ namespace Missions5
         private Game.Campaign.CampaignUnit unit;
         #endregion
 
+        void Game.Events.Contracts.IShotListener.msgShot(Atmosphere2 p0)
+        {
+        }
+
+        Game.Ammunition.AmmoFlags Targeting.ITargetSelector.HitbyMask()
+        {
+            return 0;
+        }
+
+        int Targeting.ITargetSelector.chooseBulletType(Graphics.Swatch[] swatches)
+        {
+            return 0;
+        }
+
+        int Targeting.ITargetSelector.chooseShotpoint(Graphics.Swatch swatch)
+        {
+            return 0;
+        }
+
+        void App.Collisions.ICollisionListener.msgCollisionRequest(Sim.Core.EntityBase other, ref bool accept)
+        {
+        }
+
+        void Effects.IExplosionListener.msgExplosion(App.Physics2.PhysicsModel model)
+        {
+        }
+
+        string Accessors.IDisplayable.GetDisplayName()
+        {
+            return name;
+        }
+
+        bool Accessors.IDisplayable.IsEnabled()
+        {
+            return false;
+        }
+
+        Game.Campaign.CampaignUnit whUbIZKSY3VZ.IValueAccessor.Value()
+        {
+            return unit;
+        }
+
+        void whUbIZKSY3VZ.IValueAccessor.SetValue(Game.Campaign.CampaignUnit p0)
+        {
+            unit = p0;
+        }
+
+        bool AtzH9R09effUg.IUpdatable.IsReady()
+        {
+            return false;
+        }
+
+        void AtzH9R09effUg.IUpdatable.Update()
+        {
+        }
+
         /// <summary>
         /// Keeps a reference back to its controller, so the controller stays reachable while the
         /// task lives.
@@ -68,6 +124,11 @@ namespace Missions5
             /// changes.
             /// </summary>
             public MissionController.AircraftSpec Spec;
+
+            Sim.Core.EntityBase DocumentFactory.IDocumentFactory.Create(Game.Units.Data.UnitData unit)
+            {
+                return null;
+            }
         }
 
         /// <summary>

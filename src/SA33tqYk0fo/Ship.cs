@@ -179,6 +179,132 @@ namespace SA33tqYk0fo {
             get;
         }
 
+        double IAltitudeSource.Altitude3 {
+            get;
+        }
+
+        AmmoFlags IArmed.WeaponsMask() {
+            return 0;
+        }
+
+        float IArmed.AttackMaxDistance() {
+            return 0;
+        }
+
+        AmmoFlags ITargetSelector.HitbyMask() {
+            return 0;
+        }
+
+        int ITargetSelector.chooseBulletType(Graphics.Swatch[] swatches) {
+            return 0;
+        }
+
+        int ITargetSelector.chooseShotpoint(Graphics.Swatch swatch) {
+            return 0;
+        }
+
+        void ILoggable.Log() {
+        }
+
+        void IShotListener.msgShot(Atmosphere2 p0) {
+        }
+
+        double Gunnery.IWeaponController.GetAimError(Tuning.FlightController controller) {
+            return 0;
+        }
+
+        double Gunnery.IWeaponController.GetRange(Tuning.FlightController controller) {
+            return 0;
+        }
+
+        double Gunnery.IWeaponController.GetTargetRange(EntityBase target) {
+            return 0;
+        }
+
+        double Gunnery.IWeaponController.GetReloadTime() {
+            return 0;
+        }
+
+        int Gunnery.IWeaponController.SelectTarget(int index, EntityBase target, double range, Tuning.FlightController controller) {
+            return 0;
+        }
+
+        void Gunnery.IWeaponController.Q_GunMove(Tuning.FlightController controller) {
+        }
+
+        void Gunnery.IWeaponController.SetSafety(bool enabled, Tuning.FlightController controller) {
+        }
+
+        EntityBase Gunnery.IWeaponController.GetCurrentTarget(Tuning.FlightController controller) {
+            return currentTarget;
+        }
+
+        Gunnery.FiringSolution Gunnery.IWeaponController.ComputeSolution(Tuning.FlightController controller, EntityBase target, double time, bool lead) {
+            return null;
+        }
+
+        bool Gunnery.IWeaponController.GunStartShooting2(Tuning.FlightController controller) {
+            return false;
+        }
+
+        void Gunnery.IWeaponController.GunStartShooting(Tuning.FlightController controller) {
+        }
+
+        void Gunnery.IWeaponController.ResetGun(Tuning.FlightController controller) {
+        }
+
+        void Gunnery.IWeaponController.GunStopShooting(Tuning.FlightController controller) {
+        }
+
+        bool Gunnery.IWeaponController.IsReady(Tuning.FlightController controller) {
+            return false;
+        }
+
+        void Controls3.IEventSource.SetKeyState(int key, bool state) {
+        }
+
+        Airfield Controls3.IEventSource.GetHandler() {
+            return airfield;
+        }
+
+        void Controls3.IEventSource.SetHandler(Airfield value) {
+            airfield = value;
+        }
+
+        Controls3.EventFilter Controls3.IEventSource.GetFilter() {
+            return null;
+        }
+
+        void Controls3.IEventSource.SetFilter(Controls3.EventFilter value) {
+        }
+
+        Persistence.SaveData IPropertyHolder.GetPosition() {
+            return null;
+        }
+
+        EntityBase IPropertyHolder.GetOwner() {
+            return null;
+        }
+
+        void IPropertyHolder.SetOwner(EntityBase p0) {
+        }
+
+        bool TaskControl.IReadyCheck.IsReady() {
+            return false;
+        }
+
+        Models3.MeshObject[] ITileSource.GetTiles() {
+            return meshes;
+        }
+
+        bool ITileSource.HasTiles() {
+            return meshes != null;
+        }
+
+        double Materials2.IThicknessProvider.getConstructionalThickness(string name) {
+            return 0;
+        }
+
         /// <summary>
         /// Misc is 0, so an unset ShipClass reads as Misc.
         /// </summary>
@@ -229,6 +355,14 @@ namespace SA33tqYk0fo {
             internal Definitions.VehicleDefinition.SeatInfo[] seats;
 
             private string[] stringValues;
+
+            string[] IStringArrayHolder.Values() {
+                return stringValues;
+            }
+
+            void IStringArrayHolder.SetValues(string[] value) {
+                stringValues = value;
+            }
         }
 
         /// <summary>
@@ -246,6 +380,10 @@ namespace SA33tqYk0fo {
             SessionInfo,
             DocumentFactory.IDocumentFactory {
             private ShipDefinition definition;
+
+            EntityBase DocumentFactory.IDocumentFactory.Create(Game.Units.Data.UnitData unit) {
+                return null;
+            }
         }
 
         public class ShipOptions {
@@ -274,6 +412,9 @@ namespace SA33tqYk0fo {
             Sensors3.SensorFlags,
             IStartable {
             private ShipSubsystem subsystem;
+
+            void IStartable.Start() {
+            }
         }
 
         public class ShipComponent {

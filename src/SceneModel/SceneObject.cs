@@ -10,17 +10,17 @@ namespace SceneModel
 
             public MeshData meshData;
 
-            public GQcxoIHDvc8JIYp00.IHookHandle GetHookHandle()
+            GQcxoIHDvc8JIYp00.IHookHandle Hooks2.IHookSource.GetHookHandle()
             {
                 return null;
             }
 
-            public Sessions3.ISessionState ResolveHook(Game.Units.Data.UnitData unit)
+            Sessions3.ISessionState Hooks2.IHookSource.ResolveHook(Game.Units.Data.UnitData unit)
             {
                 return null;
             }
 
-            public Sim.Core.EntityBase Create(Game.Units.Data.UnitData unit)
+            Sim.Core.EntityBase DocumentFactory.IDocumentFactory.Create(Game.Units.Data.UnitData unit)
             {
                 return null;
             }
@@ -144,45 +144,45 @@ namespace SceneModel
         /// </summary>
         bool Game.Events.Contracts.IShotListener.IsListening => true;
 
-        public void msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
         {
         }
 
-        public void msgCollisionAlert(Sim.Core.EntityBase entity)
+        void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
         {
         }
 
-        public void msgShot(Atmosphere2 p0)
+        void Game.Events.Contracts.IShotListener.msgShot(Atmosphere2 p0)
         {
         }
 
-        public void msgExplosion(App.Physics2.PhysicsModel model)
+        void Effects.IExplosionListener.msgExplosion(App.Physics2.PhysicsModel model)
         {
         }
 
-        public bool IsConnected()
+        bool Sessions3.ISessionState.IsConnected()
         {
             return false;
         }
 
-        public void SetConnected(bool p0)
+        void Sessions3.ISessionState.SetConnected(bool p0)
         {
         }
 
-        public void Reset4()
+        void Sessions3.ISessionState.Reset4()
         {
         }
 
-        public Sessions3.ISessionState Clone(bool p0)
+        Sessions3.ISessionState Sessions3.ISessionState.Clone(bool p0)
         {
             return null;
         }
 
-        public void Apply(OllV0Lk0qIRoZQ1xtyT.OrderSet p0)
+        void Sessions3.ISessionState.Apply(OllV0Lk0qIRoZQ1xtyT.OrderSet p0)
         {
         }
 
-        public double getConstructionalThickness(string name)
+        double Materials2.IThicknessProvider.getConstructionalThickness(string name)
         {
             return 0;
         }

@@ -45,6 +45,10 @@ namespace Sim.Controllers
 
             private AutoPilot owner = null;
             public virtual bool IsComplete => CheckComplete();
+
+            public void Notify(ReadContext context)
+            {
+            }
         }
 
         private partial class EvasionState : IDestroyable
@@ -133,5 +137,13 @@ namespace Sim.Controllers
         private bool isRunning;
 
         private int retryCount;
+
+        public void OnEventPublished(NetSession session)
+        {
+        }
+
+        public void OnEventRemoved(NetSession session)
+        {
+        }
     }
 }

@@ -17,6 +17,18 @@ namespace Sim.Entities {
         private double speed;
         private int[] groupIds;
 
+        public void msgExplosion(App.Physics2.PhysicsModel model) {
+        }
+
+        public void msgCollisionRequest(Sim.Core.EntityBase other, ref bool accept) {
+        }
+
+        public void msgCollision(Sim.Core.EntityBase entity, string partA, string partB) {
+        }
+
+        public void msgCollisionAlert(Sim.Core.EntityBase entity) {
+        }
+
         internal class SimObjectRef : Actors.Actor {
             protected SimObject target;
         }
