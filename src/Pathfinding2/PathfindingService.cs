@@ -119,6 +119,75 @@ namespace Pathfinding2
             private Definitions.VehicleDefinition definition;
 
             private double lastUpdate;
+
+            protected override Definitions.VehicleDefinition GetDefinition()
+            {
+                return definition;
+            }
+
+            public override void Q_InterpEndMove()
+            {
+            }
+
+            public override void Reset3()
+            {
+            }
+
+            public override MissionPlanning.WaypointRecord GetBounds()
+            {
+                return null;
+            }
+
+            public override double Speed2()
+            {
+                return 0;
+            }
+
+            public override double Weight()
+            {
+                return 0;
+            }
+
+            public override double Length()
+            {
+                return 0;
+            }
+
+            public override double Height()
+            {
+                return 0;
+            }
+
+            public override bool IsInvalid()
+            {
+                return false;
+            }
+
+            public override bool IsTowed()
+            {
+                return false;
+            }
+
+            public override bool IsBraking()
+            {
+                return false;
+            }
+
+            public override void MoveTo(OllV0Lk0qIRoZQ1xtyT.OrderSet orders, bool flag = false)
+            {
+            }
+
+            protected override void SetGear(int gear)
+            {
+            }
+
+            public override void ApplyDamage(OllV0Lk0qIRoZQ1xtyT.OrderSet orders, Core.Network.Connection connection, short value, bool flag)
+            {
+            }
+
+            public override void Refresh()
+            {
+            }
         }
     }
 }

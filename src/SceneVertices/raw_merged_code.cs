@@ -146,6 +146,16 @@ namespace AircraftDamage {
             private bool visible;
             public double LastRenderTime;
         }
+        public void SetKeyState(int key, bool pressed) {
+        }
+        public void SendCharacter(char character) {
+        }
+        public void SetFlag(int index, bool value) {
+        }
+        public void SetPosition(int x, int y, int z) {
+        }
+        public void SetVelocity(int x, int y, int z) {
+        }
     }
 }
 namespace RecordNodes {
@@ -221,8 +231,17 @@ namespace GameConsole {
         /// Static, so one list of names is shared by every ConsoleHost.
         /// </summary>
         private static System.Collections.Generic.List<string> registeredNames;
+        public void SetKeyState(int key, bool pressed) {
+        }
+        public void SendCharacter(char character) {
+        }
         internal class TextWriterOutput : ConsoleHost.ConnectionBase {
             private System.IO.TextWriter writer;
+            public void Write(string text) {
+                writer.Write(text);
+            }
+            public void TrackSomeInitialize() {
+            }
         }
         internal interface IRefreshHandler {
             void Refresh();
@@ -234,6 +253,11 @@ namespace GameConsole {
         private class FileOutput : ConsoleHost.ConnectionBase {
             private System.IO.StreamWriter writer;
             private System.Globalization.DateTimeFormatInfo dateFormat;
+            public void Write(string text) {
+                writer.Write(text);
+            }
+            public void TrackSomeInitialize() {
+            }
         }
     }
 }
@@ -516,6 +540,18 @@ namespace Routes {
         private int[] indices;
         private int count;
         internal INavigable[] Points;
+        public int Evaluate(Zn404Icn3Mfq3q.INavigable navigable, bool flag) {
+            return 0;
+        }
+        public void Initialize(Zn404Icn3Mfq3q.INavigable navigable) {
+        }
+        public bool tick(Zn404Icn3Mfq3q.INavigable navigable) {
+            return false;
+        }
+        public void destroy() {
+        }
+        public void MoveTo(Zn404Icn3Mfq3q.INavigable navigable, double x, double y) {
+        }
     }
 }
 namespace StatusMessaging {
@@ -628,6 +664,8 @@ namespace ServerPlugins {
         private string missionName;
         private Entities3.GameEntity player;
         private Core.Effects.Effect effect;
+        public void msgNetExt(byte[] data, NetworkMessage message, System.Net.EndPoint endPoint) {
+        }
     }
 }
 namespace AxisBindings {
