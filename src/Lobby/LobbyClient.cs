@@ -99,5 +99,9 @@ namespace Lobby
 		public void msgTimeOut(object p0)
 		{
 		}
+
+		public void msgNetExt(byte[] data, NetworkMessage message, EndPoint endPoint)
+		{
+		}
 	}
 }

@@ -108,6 +108,10 @@ namespace Missions5
         {
         }
 
+        public void Log()
+        {
+        }
+
         /// <summary>
         /// Keeps a reference back to its controller, so the controller stays reachable while the
         /// task lives.

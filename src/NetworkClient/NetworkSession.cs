@@ -59,5 +59,9 @@ namespace NetworkClient
         public void netConnectRequest(string address)
         {
         }
+
+        public void msgNetExt(byte[] data, NetworkMessage message, EndPoint endPoint)
+        {
+        }
     }
 }

@@ -45,6 +45,15 @@ namespace Rigs
 			return 0;
 		}
 
+		public bool IsReady()
+		{
+			return false;
+		}
+
+		public void Update()
+		{
+		}
+
 		#region SkeletonRig_2
 		internal class RigBinding: LocalizedText
 		{

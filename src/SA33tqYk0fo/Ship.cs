@@ -183,6 +183,24 @@ namespace SA33tqYk0fo {
             get;
         }
 
+        public bool cartIsMaster() {
+            return false;
+        }
+
+        public CrewPosition[] cartStations => crewPositions;
+
+        public int cartCount {
+            get;
+        }
+
+        public bool cartIsMirrored() {
+            return false;
+        }
+
+        public Game.Network.NetSession cartMasterChannel() {
+            return null;
+        }
+
         AmmoFlags IArmed.WeaponsMask() {
             return 0;
         }

@@ -187,6 +187,21 @@ namespace SceneModel
             return 0;
         }
 
+        public void Log()
+        {
+        }
+
+        public bool IsValid
+        {
+            get;
+        }
+
+        public double Value
+        {
+            get;
+            set;
+        }
+
         /// <summary>
         /// As a nested class, it can reach SceneObject's private members through owner.
         /// </summary>

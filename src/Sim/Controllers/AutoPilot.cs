@@ -49,6 +49,12 @@ namespace Sim.Controllers
             public void Notify(ReadContext context)
             {
             }
+
+            public bool IsAlive { get; }
+
+            public void destroy()
+            {
+            }
         }
 
         private partial class EvasionState : IDestroyable
@@ -85,6 +91,12 @@ namespace Sim.Controllers
             private int counter;
 
             public virtual bool IsEngaged => CheckEngaged();
+
+            public bool IsAlive { get; }
+
+            public void destroy()
+            {
+            }
         }
 
         internal class GridCell
