@@ -12,8 +12,8 @@ namespace FMOD
     {
         public TAGTYPE type;
         public TAGDATATYPE datatype;
-        public System.IntPtr namePtr;
-        public System.IntPtr data;
+        public global::System.IntPtr namePtr;
+        public global::System.IntPtr data;
         public uint datalen;
 
         /// <summary>

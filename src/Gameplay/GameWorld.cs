@@ -11,7 +11,7 @@ using cytevan.game.world;
 using cytevan.core;
 using cytevan.fc;
 
-namespace Gameplay
+namespace cytevan.game
 {
     /// <summary>
     /// Acts both as a ticker and as a player control; ShipController below implements the same

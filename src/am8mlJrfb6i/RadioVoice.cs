@@ -31,7 +31,7 @@ namespace am8mlJrfb6i
             public static float VolumeScale;
             public RadioVoice owner;
             public Event voiceEvent;
-            public Sound soundHandle;
+            public FMOD.Sound soundHandle;
             public bool isQueued;
             public float startDelay;
         }

@@ -6,7 +6,7 @@ namespace Game.Audio
 	{
 		private static bool initialized;
 
-		private static Sound sound;
+		private static FMOD.Sound sound;
 
 		/// <summary>
 		/// Public and static, so any code can replace or stop the current channel.

@@ -1,0 +1,6 @@
+namespace cytevan.Client
+{
+	internal class HostView
+	{
+	}
+}

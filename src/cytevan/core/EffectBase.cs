@@ -1,0 +1,4 @@
+namespace cytevan.core {
+    public class EffectBase {
+    }
+}

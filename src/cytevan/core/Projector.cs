@@ -1,0 +1,4 @@
+namespace cytevan.core {
+    internal class Projector {
+    }
+}

@@ -1,0 +1,5 @@
+namespace cytevan.core {
+    public class WHMesh {
+        public virtual double Durability { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace cytevan.core {
+    internal class WLandscape {
+        public delegate void delegateAdvanceProgressStep();
+    }
+}

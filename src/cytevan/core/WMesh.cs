@@ -1,0 +1,5 @@
+namespace cytevan.core {
+    public class WMesh {
+        public virtual double Scale { get; set; }
+    }
+}

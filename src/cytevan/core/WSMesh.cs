@@ -1,0 +1,5 @@
+namespace cytevan.core {
+    public class WSMesh {
+        public virtual double Speed { get; set; }
+    }
+}

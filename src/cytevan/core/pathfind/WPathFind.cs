@@ -1,0 +1,4 @@
+namespace cytevan.core.pathfind {
+    internal class WPathFind {
+    }
+}

@@ -1,0 +1,6 @@
+namespace cytevan.game
+{
+    public interface IGame
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace cytevan.game
+{
+    internal interface IScriptRemote
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace cytevan.game.play
+{
+    internal abstract class CustomAirArmy
+    {
+        public abstract CustomAirGroup Selected { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace cytevan.game.play
+{
+    internal class EventKeyAssigns
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace cytevan.game.play
+{
+    public class PlaneWeaponSlotItems
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace cytevan.rts
+{
+	internal class JoyWinImpl
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace part
+{
+    public class Cabin
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace part
+{
+    internal class Turret
+    {
+    }
+}
