@@ -1,4 +1,0 @@
-namespace cytevan.core {
-    internal class WLand2D {
-    }
-}

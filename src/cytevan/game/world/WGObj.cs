@@ -1,0 +1,6 @@
+namespace cytevan.game.world
+{
+    internal class WGObj
+    {
+    }
+}
