@@ -1,3 +1,4 @@
+using CjPObG2dku6YET;
 using System;
 using System.Collections.Generic;
 using cytevan.game;

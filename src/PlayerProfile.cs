@@ -1,3 +1,4 @@
+using CjPObG2dku6YET;
 internal class PlayerProfile
 {
     public string name;

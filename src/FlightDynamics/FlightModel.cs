@@ -1,5 +1,6 @@
 using System.Collections;
 using Core.Model;
+using Airframe = AjUPUo8n90CyF.AircraftClass2;
 
 namespace FlightDynamics
 {
@@ -17,7 +18,7 @@ namespace FlightDynamics
         public Airframe.WingSection[] wingSections;
         public Records.RecordBase[] rotors;
         public Records.RecordBase primaryRotor;
-        public Damage.DamageModel sensorArray;
+        public DamageModel sensorArray;
         public SceneNode parentNode;
         public bool hasLanded;
         public SceneNode leftChild;

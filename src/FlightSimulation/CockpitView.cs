@@ -1,3 +1,4 @@
+using CjPObG2dku6YET;
 namespace FlightSimulation {
 	sealed internal partial class CockpitView {
 		/// <summary>

@@ -13,7 +13,7 @@ namespace NativeInterop
         private int readIndex;
         private int writeIndex;
         private ev.BufferState state;
-        private Pooling.PooledList headers;
+        private CjPObG2dku6YET.PooledList headers;
         private bool isDisposed;
 
         /// <summary>

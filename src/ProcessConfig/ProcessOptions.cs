@@ -5,7 +5,7 @@ namespace ProcessConfig
     /// </summary>
     internal class ProcessOptions
     {
-        private DataLoading.DataLoaderBase loader;
+        private DataLoaderBase loader;
         private string fileName;
         public int priority;
         public bool autoRestart;

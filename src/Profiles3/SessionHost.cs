@@ -1,3 +1,4 @@
+using CjPObG2dku6YET;
 using cytevan.game;
 using cytevan.game.world;
 

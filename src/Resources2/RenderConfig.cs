@@ -1,3 +1,4 @@
+using CjPObG2dku6YET;
 using cytevan.core;
 
 namespace Resources2

@@ -1,3 +1,4 @@
+using CjPObG2dku6YET;
 namespace SceneVertices {
     internal class TaggedVertex : Core.Scene.Vertex {
         public int Tag;
@@ -410,7 +411,7 @@ namespace Channels {
         private PooledList receiveList;
     }
 }
-namespace MissionSlots {
+namespace GpG4yW6zDm5r42fq8d {
     internal class FloatSlot : App.Settings.MissionOptions {
         public int Index;
         public int Count;

@@ -1,3 +1,4 @@
+using AircraftSpecs = AjUPUo8n90CyF;
 namespace Simulation4
 {
     /// <summary>

@@ -1,5 +1,5 @@
 using oQUAlnatzXpfvF3p;
-using Pooling;
+using CjPObG2dku6YET;
 using EventSinks;
 using Scheduling;
 using Lifecycle;

@@ -1,4 +1,4 @@
-using Pooling;
+using CjPObG2dku6YET;
 using Lifecycle;
 
 #pragma warning disable 1591

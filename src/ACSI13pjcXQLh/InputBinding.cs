@@ -1,0 +1,6 @@
+namespace ACSI13pjcXQLh
+{
+	internal class InputBinding
+	{
+	}
+}

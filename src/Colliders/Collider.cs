@@ -1,0 +1,6 @@
+namespace Colliders
+{
+	internal class Collider
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Contexts
+{
+	internal class ContextData
+	{
+	}
+}

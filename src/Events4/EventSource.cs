@@ -1,0 +1,6 @@
+namespace Events4
+{
+	internal class EventSource
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Game.Flight.Dynamics
+{
+	internal class FlightDynamics
+	{
+	}
+}

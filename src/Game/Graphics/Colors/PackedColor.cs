@@ -1,0 +1,9 @@
+namespace Game.Graphics.Colors
+{
+	internal class PackedColor
+	{
+		internal class NamedColor
+		{
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace Game.Scripting.Weapons
+{
+	internal class WeaponController
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Game.Units.Regiments
+{
+	public class RegimentDefinition
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Game.Vehicles.Ground
+{
+	internal class GroundVehicle
+	{
+	}
+}

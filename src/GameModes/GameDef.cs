@@ -1,0 +1,13 @@
+namespace GameModes
+{
+	internal class GameDef
+	{
+		internal class EventGame
+		{
+		}
+
+		internal class Chat
+		{
+		}
+	}
+}
