@@ -1,3 +1,4 @@
+namespace DNGcT23g77fJqj7;
 internal abstract class AiBehavior : Triggers4.TriggerAction
 {
     private cytevan.game.world.AiAction action;

@@ -1,3 +1,4 @@
+using balrJTqND2Ke0fkoN;
 internal class DamageEffect : MotionCurve
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using Fdsr49oYSaGhaWTSXA;
 internal class FlightState : Sim.Core.EntityBase, ILoggable
 {
     /// <summary>

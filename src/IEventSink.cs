@@ -1,3 +1,4 @@
+namespace EventSinks;
 internal interface IEventSink
 {
     /// <summary>

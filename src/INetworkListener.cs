@@ -1,4 +1,6 @@
+using DvwiZDWtXk;
 using System.Net;
+namespace EpgUv4mdLZlS2VZW;
 
 internal interface INetworkListener
 {

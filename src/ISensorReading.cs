@@ -1,3 +1,5 @@
+using Fdsr49oYSaGhaWTSXA;
+namespace E5RRMbHWqJCSr;
 internal interface ISensorReading : ILoggable
 {
     bool IsValid { get; }

@@ -1,3 +1,4 @@
+namespace CYvXwxQhkr;
 internal class MapCompass : Game.Base.ObjectBase
 {
     private InventoryItem item;

@@ -1,3 +1,4 @@
+namespace D3ysiFHIrI1hK;
 internal class MeshLoader
 {
     /// <summary>

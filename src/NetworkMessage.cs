@@ -1,3 +1,4 @@
+namespace DvwiZDWtXk;
 public abstract class NetworkMessage
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using DvwiZDWtXk;
 using App.Endpoints;
 
 internal class NetworkSendReceiveSteam : NetworkMessage

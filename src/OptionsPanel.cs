@@ -1,4 +1,5 @@
 using System.Collections;
+namespace BZ4F5faQz92pkTYo4;
 
 public class OptionsPanel
 {

@@ -5,6 +5,7 @@ using cytevan.game;
 
 namespace Aircraft2
 {
+	using AircraftModel = Aircraft.Model.AircraftModel;
 	/// <summary>
 	/// Abstract store of engine, control and combat state. Each setting has a protected backing
 	/// field and an abstract Get/Set pair. The overriding class decides range checks and whether a

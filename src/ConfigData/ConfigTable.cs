@@ -5,6 +5,6 @@ namespace ConfigData
         /// <summary>
         /// Static array shared by all callers, and null until it is assigned.
         /// </summary>
-        internal static Grids.GridCell[] entries;
+        internal static GridCell[] entries;
     }
 }

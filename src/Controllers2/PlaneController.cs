@@ -2,7 +2,7 @@ using System.Collections;
 using System.IO;
 using System.Net.Sockets;
 using System.Threading;
-using GM5TXhqZVgF.LuTI81qGJW;
+using static GM5TXhqZVgF.LuTI81qGJW;
 using Sim.Scenes;
 using App.NetEvents;
 using bh;

@@ -1,3 +1,4 @@
+using di = Game.Core;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using Fdsr49oYSaGhaWTSXA;
 using cytevan.game;
 using cytevan.game.play;
 using cytevan.game.world;

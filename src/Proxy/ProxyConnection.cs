@@ -1,3 +1,4 @@
+using di = Game.Core;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;

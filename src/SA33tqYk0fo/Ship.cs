@@ -1,8 +1,9 @@
+using GsFeoUngVYXTJTN;
 using System;
 using System.Collections.Generic;
 using Armaments;
 using Targeting;
-using Logging;
+using Fdsr49oYSaGhaWTSXA;
 using Game.Events.Contracts;
 using Game.Events.Lifecycle;
 using App.Collisions;

@@ -1,3 +1,5 @@
+using E3r2VHpIdlDuVbrI;
+using EpgUv4mdLZlS2VZW;
 using CjPObG2dku6YET;
 namespace SceneVertices {
     internal class TaggedVertex : Core.Scene.Vertex {
@@ -13,7 +15,7 @@ namespace StatsMessaging {
         private bool active;
     }
 }
-namespace Logging {
+namespace Fdsr49oYSaGhaWTSXA {
     internal interface ILoggable {
         void Log();
     }
@@ -458,7 +460,7 @@ namespace ControlGroups {
         public int Id;
     }
 }
-namespace GunSpecs {
+namespace GsFeoUngVYXTJTN {
     public class GunSpec {
         internal const int Undefined = -2;
         internal App.Units.UnitInfo.UnitFlags flags;

@@ -1,3 +1,4 @@
+using EyIenPfg87rl7ugM4MW = EventSinks;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -19,7 +19,7 @@ namespace cwtUrbZ78y
 
         internal string name;
 
-        internal GMY3lLgh1i2uO.DamageKind kind;
+        internal v8fvqk995jRZM.AircraftClass.DamageKind kind;
 
         internal int partIndex;
 

@@ -13,7 +13,7 @@ namespace jc
 
 		protected cytevan.game.IGame game;
 
-		protected CJStA59P8RuVf.AircraftSpec missionList;
+		protected AircraftSpec missionList;
 
 		protected ItemNode selectedItem;
 

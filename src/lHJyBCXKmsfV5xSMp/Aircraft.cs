@@ -1,3 +1,4 @@
+using GsFeoUngVYXTJTN;
 using cytevan.core;
 using Effects;
 using Sim.Physics;
@@ -14,7 +15,7 @@ using Avionics;
 using App.Axes;
 using Gunnery;
 using Targeting;
-using Logging;
+using Fdsr49oYSaGhaWTSXA;
 using Tuning;
 using Audio2;
 using Lighting2;

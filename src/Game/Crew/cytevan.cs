@@ -28,7 +28,7 @@ namespace Game.Crew
 
 		private string[] optionNames;
 
-		private fh._02CZn8DSrgEdwik7xF4.WaypointSet waypoints;
+		private fh.MissionDirector.WaypointSet waypoints;
 
 		private Reports.ReportRecord.ReportItem reportItem;
 
@@ -84,7 +84,7 @@ namespace Game.Crew
 		{
 			private CrewManager owner;
 
-			private fh._02CZn8DSrgEdwik7xF4.ScenarioOptions scenarioOptions;
+			private fh.MissionDirector.ScenarioOptions scenarioOptions;
 		}
 
 		/// <summary>
@@ -300,7 +300,7 @@ namespace Game.Resources
 }
 namespace Game.Campaign
 {
-	public class CampaignUnit : BuILgDgxFr.ObjectBase
+	public class CampaignUnit : global::ObjectBase
 	{
 		protected internal string unitName;
 

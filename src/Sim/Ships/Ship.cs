@@ -1,3 +1,4 @@
+using GsFeoUngVYXTJTN;
 using System;
 using System.Collections.Generic;
 using Effects;

@@ -1,0 +1,6 @@
+namespace Actions2
+{
+	public class ProjectileKind
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Actions2
+{
+	internal class fMutpv0Foyd
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Bounds2
+{
+	internal class HM3JMISI8m
+	{
+	}
+}

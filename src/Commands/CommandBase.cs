@@ -1,0 +1,9 @@
+namespace Commands
+{
+	internal class CommandBase
+	{
+		internal class Entry
+		{
+		}
+	}
+}

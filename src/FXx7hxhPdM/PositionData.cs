@@ -1,0 +1,6 @@
+namespace FXx7hxhPdM
+{
+	internal class PositionData
+	{
+	}
+}

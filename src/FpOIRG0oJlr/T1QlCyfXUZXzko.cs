@@ -1,0 +1,6 @@
+namespace FpOIRG0oJlr
+{
+	internal class T1QlCyfXUZXzko
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace GM5TXhqZVgF
+{
+	internal class LuTI81qGJW
+	{
+	}
+}

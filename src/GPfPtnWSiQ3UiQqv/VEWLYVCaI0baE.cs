@@ -1,0 +1,6 @@
+namespace GPfPtnWSiQ3UiQqv
+{
+	internal class VEWLYVCaI0baE
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace GQcxoIHDvc8JIYp00
+{
+	internal interface IHookHandle
+	{
+	}
+}

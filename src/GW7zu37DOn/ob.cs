@@ -1,0 +1,6 @@
+namespace GW7zu37DOn
+{
+	internal class ob
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace am8mlJrfb6i
+{
+	internal class iABVWobs7Apx
+	{
+	}
+}

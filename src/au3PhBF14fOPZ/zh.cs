@@ -1,0 +1,6 @@
+namespace au3PhBF14fOPZ
+{
+	internal class zh
+	{
+	}
+}

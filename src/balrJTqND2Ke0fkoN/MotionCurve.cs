@@ -1,0 +1,6 @@
+namespace balrJTqND2Ke0fkoN
+{
+	public class MotionCurve
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace bm
+{
+	internal interface us
+	{
+	}
+}

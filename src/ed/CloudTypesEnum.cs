@@ -1,0 +1,6 @@
+namespace ed
+{
+	internal class CloudTypesEnum
+	{
+	}
+}

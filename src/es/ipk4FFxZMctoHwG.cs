@@ -1,0 +1,6 @@
+namespace es
+{
+	internal class ipk4FFxZMctoHwG
+	{
+	}
+}

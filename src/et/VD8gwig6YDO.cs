@@ -1,0 +1,6 @@
+namespace et
+{
+	internal class VD8gwig6YDO
+	{
+	}
+}

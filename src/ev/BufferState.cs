@@ -1,0 +1,6 @@
+namespace ev
+{
+	internal class BufferState
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace ev
+{
+	internal class hWakyh8N4WPAbQ6
+	{
+	}
+}

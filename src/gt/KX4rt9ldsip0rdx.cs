@@ -1,0 +1,6 @@
+namespace gt
+{
+	internal class KX4rt9ldsip0rdx
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace gv
+{
+	internal interface lRtORIU5JCb
+	{
+	}
+}
