@@ -1,6 +1,10 @@
 namespace GQcxoIHDvc8JIYp00
 {
-	internal interface IPn3n2Weu2CEE7nD
+	internal class IPn3n2Weu2CEE7nD
 	{
+		public virtual string DisplayText
+		{
+			get;
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using bAF34gftejzBU7z;
 using ACSI13pjcXQLh;
 using App.Routing;
 using App.Waypoints;

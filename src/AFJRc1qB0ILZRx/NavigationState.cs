@@ -1,0 +1,6 @@
+namespace AFJRc1qB0ILZRx
+{
+	public class NavigationState
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace ActorTracking
+{
+	internal class HwzdzzmkCvINN
+	{
+	}
+}

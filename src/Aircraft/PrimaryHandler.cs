@@ -1,0 +1,6 @@
+namespace Aircraft
+{
+	internal class PrimaryHandler
+	{
+	}
+}

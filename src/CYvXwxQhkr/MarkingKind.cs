@@ -1,0 +1,6 @@
+namespace CYvXwxQhkr
+{
+	internal class MarkingKind
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace CampaignData
+{
+	internal class MBSBkRSBvKS30
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Controllers3
+{
+	internal class nmiR9NvSYWfzEf
+	{
+	}
+}

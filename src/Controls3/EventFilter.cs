@@ -1,0 +1,6 @@
+namespace Controls3
+{
+	internal class EventFilter
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Core.Scripting
+{
+	internal class ScriptContext
+	{
+	}
+}

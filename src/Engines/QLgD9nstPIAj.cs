@@ -1,0 +1,6 @@
+namespace Engines
+{
+	internal class QLgD9nstPIAj
+	{
+	}
+}

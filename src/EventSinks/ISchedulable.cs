@@ -1,0 +1,6 @@
+namespace EventSinks
+{
+	internal interface ISchedulable
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace GHFKcuk7q7qCpXg
+{
+	internal class Gm9wfxtZKBcDXy5
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace GVKWYWMCPDYLyt
+{
+	internal interface IMotionSource
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Game.Formations
+{
+	internal class FormationLayout
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Game.Interop.Missions
+{
+	internal interface ISectionFile
+	{
+	}
+}

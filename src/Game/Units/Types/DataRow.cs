@@ -1,0 +1,6 @@
+namespace Game.Units.Types
+{
+	public class DataRow
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace GhEdW0KbzxupI7EAdZG
+{
+	internal class SpecBase
+	{
+	}
+}

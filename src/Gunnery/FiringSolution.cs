@@ -1,0 +1,6 @@
+namespace Gunnery
+{
+	public class FiringSolution
+	{
+	}
+}

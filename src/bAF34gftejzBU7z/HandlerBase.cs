@@ -1,0 +1,6 @@
+namespace bAF34gftejzBU7z
+{
+	internal class HandlerBase
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace bj
+{
+	internal interface IBriefing
+	{
+	}
+}
