@@ -1,3 +1,4 @@
+namespace Game.Weapons;
 internal class WeaponSlot : Notifications.INotifier
 {
     /// <summary>

@@ -1,4 +1,6 @@
 using CjPObG2dku6YET;
+using Cameras;
+using ce7OnQX3dJB;
 namespace FlightSimulation {
 	sealed internal partial class CockpitView {
 		/// <summary>

@@ -2,7 +2,7 @@ using System.Collections;
 
 namespace Game.Collections
 {
-	internal class ScriptArguments : Missions.MissionSettings
+	internal class ScriptArguments : global::Missions.MissionSettings
 	{
 		private string[] rawArguments;
 

@@ -8,6 +8,6 @@ namespace Game.Remoting
 	/// </summary>
 	public class RemotePlayer : MarshalByRefObject, cytevan.game.IPlayer, cytevan.game.Player
 	{
-		protected internal Campaign.Airfield playerState;
+		protected internal global::Campaign.Airfield playerState;
 	}
 }

@@ -1,0 +1,4 @@
+namespace FlightSimulation {
+	internal class ViewState {
+	}
+}

@@ -1,0 +1,6 @@
+namespace et
+{
+	internal class Location
+	{
+	}
+}
