@@ -1,3 +1,6 @@
+using E3r2VHpIdlDuVbrI;
+using EpgUv4mdLZlS2VZW;
+using CjPObG2dku6YET;
 namespace SceneVertices {
     internal class TaggedVertex : Core.Scene.Vertex {
         public int Tag;
@@ -12,7 +15,7 @@ namespace StatsMessaging {
         private bool active;
     }
 }
-namespace Logging {
+namespace Fdsr49oYSaGhaWTSXA {
     internal interface ILoggable {
         void Log();
     }
@@ -436,7 +439,7 @@ namespace Channels {
         private PooledList receiveList;
     }
 }
-namespace MissionSlots {
+namespace GpG4yW6zDm5r42fq8d {
     internal class FloatSlot : App.Settings.MissionOptions {
         public int Index;
         public int Count;
@@ -483,7 +486,7 @@ namespace ControlGroups {
         public int Id;
     }
 }
-namespace GunSpecs {
+namespace GsFeoUngVYXTJTN {
     public class GunSpec {
         internal const int Undefined = -2;
         internal App.Units.UnitInfo.UnitFlags flags;
