@@ -4,4 +4,8 @@ internal class WeaponSlot : Notifications.INotifier
     /// Null until assigned; check before use.
     /// </summary>
     private NetworkClient.NetworkSession session;
+
+    public void Notify(App.Parsing.ReadContext context)
+    {
+    }
 }

@@ -24,5 +24,17 @@ namespace Simulation
         private double lastHitTime;
         private double respawnDelay;
         private bool isDestroyed;
+
+        public void msgCollisionRequest(Sim.Core.EntityBase other, ref bool accept)
+        {
+        }
+
+        public void msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        {
+        }
+
+        public void msgCollisionAlert(Sim.Core.EntityBase entity)
+        {
+        }
     }
 }

@@ -35,6 +35,15 @@ namespace Simulation2
             get;
         }
 
+        public bool IsAlive
+        {
+            get;
+        }
+
+        public void destroy()
+        {
+        }
+
         private class TrackPoint
         {
             public string Label;

@@ -9,5 +9,9 @@ namespace Singletons
 		/// Static, so every caller sees the same instance for the life of the AppDomain.
 		/// </summary>
 		private static Registry5 instance;
+
+		public override void Steer(double time)
+		{
+		}
 	}
 }

@@ -9,5 +9,9 @@ namespace Sources
 		/// Null until assigned.
 		/// </summary>
 		private MissionPlugin   plugin;
+
+		public void Notify(App.Parsing.ReadContext context)
+		{
+		}
 	}
 }

@@ -71,6 +71,11 @@ namespace Squadrons
 			private SquadronData owner;
 
 			private LayoutSlot slot;
+
+			public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+			{
+				return null;
+			}
 		}
 
 		/// <summary>

@@ -35,6 +35,10 @@ namespace Streaming
 			/// Reading (2) or Completed (4), and false for Idle, Seeking and Failed.
 			/// </summary>
 			public virtual bool IsComplete => (BufferOffset == 2 || BufferOffset == 4 || BufferOffset == 1);
+			public bool IsAlive { get; }
+			public void destroy()
+			{
+			}
 		}
 		public class WriteOperation : SylMmZCesrsVinckMUK.IDestroyable
 		{
@@ -63,6 +67,10 @@ namespace Streaming
       /// or Completed (4), and false for Idle, Flushing and Failed.
       /// </summary>
       public virtual bool IsReady => (SourceOffset == 2 || SourceOffset == 4 || SourceOffset == 1);
+			public bool IsAlive { get; }
+			public void destroy()
+			{
+			}
 		}
 		internal class PendingEntry
 		{
@@ -73,6 +81,37 @@ namespace Streaming
 		}
 		protected internal CjPObG2dku6YET.PooledList pool;
 		private byte[] buffer;
+		public void OnHit(App.Parsing.ReadContext log)
+		{
+		}
+		public void OnRepair(App.Parsing.ReadContext log)
+		{
+		}
+		public void OnDestroyed(App.Parsing.ReadContext log)
+		{
+		}
+		public string GetStatus(App.Parsing.ReadContext log)
+		{
+			return null;
+		}
+		public string GetLabel(App.Parsing.ReadContext log)
+		{
+			return null;
+		}
+		public bool IsActive(App.Parsing.ReadContext log)
+		{
+			return false;
+		}
+		public void Activate(App.Parsing.ReadContext log)
+		{
+		}
+		public void Deactivate(App.Parsing.ReadContext log)
+		{
+		}
+		public int GetValue(App.Parsing.ReadContext log, int snd)
+		{
+			return 0;
+		}
 	}
 }
 
@@ -89,6 +128,10 @@ namespace Requests
 		/// payload.
 		/// </summary>
 		public object Payload => payload;
+		public void Notify(App.Parsing.ReadContext context)
+		{
+			this.context = context;
+		}
 	}
 }
 

@@ -60,6 +60,11 @@ namespace Tuning
 		public class ControllerHandle: IFilter
 		{
 			private EntityBase target;
+
+			public bool Accepts(EntityBase entity, double time)
+			{
+				return entity == target;
+			}
 		}
 		#endregion
 	}

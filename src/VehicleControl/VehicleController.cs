@@ -62,6 +62,41 @@ namespace VehicleControl
         /// </summary>
         bool Game.Events.Contracts.IShotListener.IsListening => true;
 
+        void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        {
+        }
+
+        void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+        {
+        }
+
+        void App.Collisions.ICollisionListener.msgCollisionRequest(Sim.Core.EntityBase other, ref bool accept)
+        {
+        }
+
+        void Effects.IExplosionListener.msgExplosion(App.Physics2.PhysicsModel model)
+        {
+        }
+
+        Game.Ammunition.AmmoFlags Targeting.ITargetSelector.HitbyMask()
+        {
+            return default;
+        }
+
+        int Targeting.ITargetSelector.chooseBulletType(Graphics.Swatch[] swatches)
+        {
+            return 0;
+        }
+
+        int Targeting.ITargetSelector.chooseShotpoint(Graphics.Swatch swatch)
+        {
+            return 0;
+        }
+
+        void Game.Events.Contracts.IShotListener.msgShot(Atmosphere2 p0)
+        {
+        }
+
         private class VehicleOwnerLink : Actors.Actor
         {
             private VehicleController owner;

@@ -191,6 +191,11 @@ namespace Vehicles
         {
             private Sim.Core.EntityBase entity;
             private bool flag;
+
+            public bool Accepts(Sim.Core.EntityBase entity, double time)
+            {
+                return entity == this.entity;
+            }
         }
 
         /// <summary>
@@ -227,6 +232,92 @@ namespace Vehicles
         public double Distance
         {
             get;
+        }
+
+        public bool cartIsMaster()
+        {
+            return false;
+        }
+
+        public Game.Positions.CrewPosition[] cartStations
+        {
+            get;
+        }
+
+        public int cartCount
+        {
+            get;
+        }
+
+        public bool cartIsMirrored()
+        {
+            return false;
+        }
+
+        public Game.Network.NetSession cartMasterChannel()
+        {
+            return null;
+        }
+
+        public Models3.MeshObject[] GetTiles()
+        {
+            return null;
+        }
+
+        public bool HasTiles()
+        {
+            return false;
+        }
+
+        public void SetKeyState(int key, bool state)
+        {
+        }
+
+        public Campaign.Airfield GetHandler()
+        {
+            return airfield;
+        }
+
+        public void SetHandler(Campaign.Airfield value)
+        {
+            airfield = value;
+        }
+
+        public Controls3.EventFilter GetFilter()
+        {
+            return default;
+        }
+
+        public void SetFilter(Controls3.EventFilter value)
+        {
+        }
+
+        public bool IsReady()
+        {
+            return false;
+        }
+
+        public void Update()
+        {
+        }
+
+        public double Altitude3
+        {
+            get;
+        }
+
+        public void OnPlacement(int x, int y, OllV0Lk0qIRoZQ1xtyT.OrderSet orders)
+        {
+        }
+
+        public Game.Campaign.CampaignUnit Value()
+        {
+            return campaignUnit;
+        }
+
+        public void SetValue(Game.Campaign.CampaignUnit p0)
+        {
+            campaignUnit = p0;
         }
     }
 }

@@ -49,5 +49,17 @@ namespace Vehicles3
 		/// One static current vehicle, shared across all instances.
 		/// </summary>
 		private static Vehicle current;
+
+		public void SetFlag(int index, bool value)
+		{
+		}
+
+		public void SetPosition(int x, int y, int z)
+		{
+		}
+
+		public void SetVelocity(int x, int y, int z)
+		{
+		}
 	}
 }

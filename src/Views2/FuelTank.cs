@@ -5,6 +5,10 @@ namespace Views2
  public abstract class ViewBase : SylMmZCesrsVinckMUK.IDestroyable
  {
   public virtual bool IsVisible { get; }
+  public bool IsAlive { get; }
+  public void destroy()
+  {
+  }
  }
 }
 namespace boiemnZ6nkSwi5a
@@ -77,6 +81,10 @@ namespace Hosting3
   /// </summary>
   public Sim.Core.EntityBase Host { get; private set; }
   public virtual bool IsActive { get; }
+  public bool IsAlive { get; }
+  public void destroy()
+  {
+  }
  }
 }
 namespace Tracking2
@@ -189,6 +197,7 @@ namespace Rendering5
   private static cytevan.core.WRenderContext.delegateInvalidate invalidateHandler;
   private static cytevan.core.WRenderContext.delegateRestore restoreHandler;
   public nint WindowHandle { get; }
+  public System.IntPtr Handle => handle;
  }
 }
 namespace Lighting2
@@ -202,5 +211,9 @@ namespace Lighting2
   private bool visible;
   private Sim.Core.EntityBase owner;
   public bool IsEnabled { get; }
+  public bool IsAlive { get; }
+  public void destroy()
+  {
+  }
  }
 }

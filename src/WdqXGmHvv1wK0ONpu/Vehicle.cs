@@ -31,5 +31,15 @@ namespace WdqXGmHvv1wK0ONpu
             get => this.callSign;
             set => this.callSign = value;
         }
+
+        public void msgTimeOut(object p0)
+        {
+            this.isTimedOut = true;
+        }
+
+        public void SetDisplayEnabled(bool enabled)
+        {
+            this.isVisible = enabled;
+        }
     }
 }

@@ -12,5 +12,10 @@ namespace Windowing
 		private MessageHandler   handler;
 
 		internal delegate bool MessageHandler(SceneNode self, int message, int subMessage);
+
+		public bool Check(SceneNode self, int message, int subMessage)
+		{
+			return handler(self, message, subMessage);
+		}
 	}
 }

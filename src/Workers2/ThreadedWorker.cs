@@ -18,5 +18,29 @@ namespace Workers2
 		/// workerThread is null until created; isRunning and isReady both start false.
 		/// </summary>
 		private Thread workerThread;
+
+		public void SetFlag(int index, bool value)
+		{
+		}
+
+		public void SetPosition(int x, int y, int z)
+		{
+		}
+
+		public void SetVelocity(int x, int y, int z)
+		{
+		}
+
+		public void msgTimeOut(object p0)
+		{
+		}
+
+		public void SetKeyState(int key, bool pressed)
+		{
+		}
+
+		public void SendCharacter(char character)
+		{
+		}
 	}
 }

@@ -60,5 +60,15 @@ namespace aW2edVDjaJpyenuWs
         private double leadY;
         private double leadZ;
         private bool isAiming;
+        public override double Speed { get; set; }
+        public override double Heading { get; set; }
+        public override double Altitude { get; set; }
+        public override double Roll { get; set; }
+        public override double Pitch
+        {
+            get => pitch;
+            set => pitch = value;
+        }
+        public override bool IsEngaged { get; set; }
     }
 }

@@ -193,6 +193,11 @@ namespace fh
             private MissionDirector owner;
 
             private Placement2 placement;
+
+            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            {
+                return null;
+            }
         }
 
         /// <summary>
@@ -291,6 +296,11 @@ namespace fh
             {
                 Clear = 1
             }
+
+            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            {
+                return null;
+            }
         }
 
         /// <summary>
@@ -336,6 +346,10 @@ namespace fh
             internal int Rows;
 
             internal MissionDirector Owner;
+
+            public void Visit(Sim.Core.EntityBase entity)
+            {
+            }
         }
 
         private class RouteRecord
@@ -432,6 +446,11 @@ namespace fh
         private class OptionsBinding : ce7OnQX3dJB.ModelFactoryBase
         {
             private ScenarioOptions options;
+
+            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            {
+                return null;
+            }
         }
     }
 }

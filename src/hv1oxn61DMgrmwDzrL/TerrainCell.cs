@@ -28,5 +28,11 @@ namespace hv1oxn61DMgrmwDzrL
         internal virtual double Temperature { get; }
 
         public virtual bool IsPassable { get; }
+
+        public bool IsAlive { get; }
+
+        public void destroy()
+        {
+        }
     }
 }

@@ -6,5 +6,20 @@ namespace ir
 	internal abstract class EntityBase : hNWkaw2tthmVe.mk, Scheduling.ITaskRunner
 	{
 		private string name;
+
+		public string GetName()
+		{
+			return name;
+		}
+
+		public Bytecode.ExecutionCode TaskStart(App.Vehicles.Segment p0)
+		{
+			return default;
+		}
+
+		public Bytecode.ExecutionCode Tick(App.Vehicles.Segment p0)
+		{
+			return default;
+		}
 	}
 }

@@ -21,6 +21,11 @@ namespace Sim.Physics
 			private EntityBase target;
 
 			private bool isMatched;
+
+			public bool Accepts(EntityBase entity, double time)
+			{
+				return entity == target;
+			}
 		}
 
 		internal delegate bool ChunkFilter(string chunkName, int chunk_indx);
@@ -74,5 +79,15 @@ namespace Sim.Physics
 			set;
 		}
 		internal bool IsGrounded { get; set; }
+
+		public double GetWeight()
+		{
+			return 0;
+		}
+
+		public System.Collections.Generic.List<string> GetLabels()
+		{
+			return null;
+		}
 	}
 }

@@ -167,5 +167,17 @@ namespace Sim.Scenes
         public string SceneName { get; set; }
 
         public int MaxPlayers { get; set; }
+
+        public void OnEventPublished(Game.Network.NetSession session)
+        {
+        }
+
+        public void OnEventRemoved(Game.Network.NetSession session)
+        {
+        }
+
+        public void Start()
+        {
+        }
     }
 }

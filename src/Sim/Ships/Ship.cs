@@ -134,6 +134,11 @@ namespace Sim.Ships
         internal class ShipOwnerLink : SessionInfo, IDocumentFactory
         {
             protected ShipState Owner;
+
+            Sim.Core.EntityBase IDocumentFactory.Create(Game.Units.Data.UnitData unit)
+            {
+                return null;
+            }
         }
 
         internal class ShipState : LocalizedText, IStringArrayHolder
@@ -187,6 +192,63 @@ namespace Sim.Ships
             internal static string DefaultHull;
 
             private string[] tokens;
+
+            string[] IStringArrayHolder.Values()
+            {
+                return tokens;
+            }
+
+            void IStringArrayHolder.SetValues(string[] value)
+            {
+                tokens = value;
+            }
+        }
+
+        void IShotListener.msgShot(Atmosphere2 p0)
+        {
+        }
+
+        Game.Ammunition.AmmoFlags ITargetSelector.HitbyMask()
+        {
+            return default;
+        }
+
+        int ITargetSelector.chooseBulletType(Graphics.Swatch[] swatches)
+        {
+            return 0;
+        }
+
+        int ITargetSelector.chooseShotpoint(Graphics.Swatch swatch)
+        {
+            return 0;
+        }
+
+        void IExplosionListener.msgExplosion(App.Physics2.PhysicsModel model)
+        {
+        }
+
+        void App.Collisions.ICollisionListener.msgCollisionRequest(Sim.Core.EntityBase other, ref bool accept)
+        {
+        }
+
+        void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        {
+        }
+
+        void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+        {
+        }
+
+        double IAltitudeSource.Altitude3 { get; }
+
+        MeshObject[] ITileSource.GetTiles()
+        {
+            return null;
+        }
+
+        bool ITileSource.HasTiles()
+        {
+            return false;
         }
     }
 }

@@ -14,5 +14,94 @@ namespace Storage.Items
 		private Hashtable     items;
 
 		private ArrayList     receivers;
+
+		public TextToken CreateHandle()
+		{
+			return null;
+		}
+
+		public string GetName(TextToken token, bool full)
+		{
+			return null;
+		}
+
+		public TextToken FindHandle(string name, bool create)
+		{
+			return null;
+		}
+
+		public void Release(TextToken token)
+		{
+		}
+
+		public object GetItem(TextToken token, int index)
+		{
+			return null;
+		}
+
+		public int GetIndex(TextToken token)
+		{
+			return 0;
+		}
+
+		public bool IsValid(TextToken token)
+		{
+			return false;
+		}
+
+		public void Attach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+		{
+			receivers.Add(receiver);
+		}
+
+		public void Detach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+		{
+			receivers.Remove(receiver);
+		}
+
+		public Game.Geometry.PositionPair GetBounds(TextToken token, bool first, bool second)
+		{
+			return null;
+		}
+
+		public string GetLabel(TextToken token, bool first, bool second)
+		{
+			return null;
+		}
+
+		public float GetWidth(TextToken token, bool first, bool second)
+		{
+			return 0;
+		}
+
+		public float GetHeight(TextToken token, bool first, bool second)
+		{
+			return 0;
+		}
+
+		public bool render(TextToken token, bool first, bool second, float x, float y)
+		{
+			return false;
+		}
+
+		public bool IsOpen(TextToken token)
+		{
+			return false;
+		}
+
+		public WICSFEVanc2.IValueHolder OpenStream(TextToken token, bool write)
+		{
+			return null;
+		}
+
+		public object GetData(TextToken token)
+		{
+			return items[token];
+		}
+
+		public void SetData(object data, TextToken token)
+		{
+			items[token] = data;
+		}
 	}
 }

@@ -17,5 +17,17 @@ namespace UI.Tooltips
 		private int                 state;
 
 		private double              elapsed;
+
+		public void SetFlag(int index, bool value)
+		{
+		}
+
+		public void SetPosition(int x, int y, int z)
+		{
+		}
+
+		public void SetVelocity(int x, int y, int z)
+		{
+		}
 	}
 }
