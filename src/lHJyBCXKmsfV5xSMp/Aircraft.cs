@@ -126,6 +126,10 @@ namespace lHJyBCXKmsfV5xSMp
         private class AircraftOwnerBinding : SensorFlags, IStartable
         {
             private Aircraft Owner { get; }
+
+            void IStartable.Start()
+            {
+            }
         }
 
         internal class AircraftObserver : NativeHandle
@@ -152,6 +156,11 @@ namespace lHJyBCXKmsfV5xSMp
         internal class AircraftStateHolder : SessionInfo, IDocumentFactory
         {
             internal Aircraft.AircraftState State;
+
+            EntityBase IDocumentFactory.Create(Game.Units.Data.UnitData unit)
+            {
+                return null;
+            }
         }
 
         internal partial class AircraftState : LocalizedText
@@ -233,6 +242,162 @@ namespace lHJyBCXKmsfV5xSMp
             internal Statistics2 EndPoint;
 
             internal bool IsTracked;
+        }
+
+        void IExplosionListener.msgExplosion(App.Physics2.PhysicsModel model)
+        {
+        }
+
+        void IShotListener.msgShot(Atmosphere2 p0)
+        {
+        }
+
+        AmmoFlags IArmed.WeaponsMask()
+        {
+            return default;
+        }
+
+        float IArmed.AttackMaxDistance()
+        {
+            return 0;
+        }
+
+        double IAltitudeSource.Altitude3 { get; }
+
+        void ICollisionListener.msgCollisionRequest(EntityBase other, ref bool accept)
+        {
+        }
+
+        string IDisplayable.GetDisplayName()
+        {
+            return null;
+        }
+
+        bool IDisplayable.IsEnabled()
+        {
+            return false;
+        }
+
+        double IMotionAxes.GetAlpha()
+        {
+            return 0;
+        }
+
+        void IMotionAxes.SetAlpha(double value)
+        {
+        }
+
+        bool IMotionAxes.IsLocked()
+        {
+            return false;
+        }
+
+        double IMotionAxes.GetBeta()
+        {
+            return 0;
+        }
+
+        void IMotionAxes.SetBeta(double value)
+        {
+        }
+
+        bool IMotionAxes.IsHidden()
+        {
+            return false;
+        }
+
+        bool IMotionAxes.IsArmed()
+        {
+            return false;
+        }
+
+        bool IMotionAxes.IsOpen()
+        {
+            return false;
+        }
+
+        double IWeaponController.GetAimError(FlightController controller)
+        {
+            return 0;
+        }
+
+        double IWeaponController.GetRange(FlightController controller)
+        {
+            return Range;
+        }
+
+        double IWeaponController.GetTargetRange(EntityBase target)
+        {
+            return 0;
+        }
+
+        double IWeaponController.GetReloadTime()
+        {
+            return 0;
+        }
+
+        int IWeaponController.SelectTarget(int index, EntityBase target, double range, FlightController controller)
+        {
+            return 0;
+        }
+
+        void IWeaponController.Q_GunMove(FlightController controller)
+        {
+        }
+
+        void IWeaponController.SetSafety(bool enabled, FlightController controller)
+        {
+        }
+
+        EntityBase IWeaponController.GetCurrentTarget(FlightController controller)
+        {
+            return null;
+        }
+
+        FiringSolution IWeaponController.ComputeSolution(FlightController controller, EntityBase target, double time, bool lead)
+        {
+            return default;
+        }
+
+        bool IWeaponController.GunStartShooting2(FlightController controller)
+        {
+            return false;
+        }
+
+        void IWeaponController.GunStartShooting(FlightController controller)
+        {
+        }
+
+        void IWeaponController.ResetGun(FlightController controller)
+        {
+        }
+
+        void IWeaponController.GunStopShooting(FlightController controller)
+        {
+        }
+
+        bool IWeaponController.IsReady(FlightController controller)
+        {
+            return false;
+        }
+
+        AmmoFlags ITargetSelector.HitbyMask()
+        {
+            return default;
+        }
+
+        int ITargetSelector.chooseBulletType(Graphics.Swatch[] swatches)
+        {
+            return 0;
+        }
+
+        int ITargetSelector.chooseShotpoint(Graphics.Swatch swatch)
+        {
+            return 0;
+        }
+
+        void ILoggable.Log()
+        {
         }
     }
 }

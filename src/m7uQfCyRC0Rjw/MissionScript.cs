@@ -37,6 +37,19 @@ namespace m7uQfCyRC0Rjw
         /// </summary>
         bool IShotListener.IsListening => true;
 
+        void IShotListener.msgShot(Atmosphere2 p0)
+        {
+        }
+
+        void IExplosionListener.msgExplosion(App.Physics2.PhysicsModel model)
+        {
+        }
+
+        double IThicknessProvider.getConstructionalThickness(string name)
+        {
+            return 0;
+        }
+
         internal DataLoaderBase CurrentState
         {
             get => this.currentState;
@@ -56,6 +69,11 @@ namespace m7uQfCyRC0Rjw
         internal class MissionLog : Core.SessionInfo, DocumentFactory.IDocumentFactory
         {
             private string text;
+
+            EntityBase DocumentFactory.IDocumentFactory.Create(Game.Units.Data.UnitData unit)
+            {
+                return null;
+            }
         }
     }
 }

@@ -247,6 +247,9 @@ namespace v8fvqk995jRZM
    private CrewMember[] crew;
    private TelemetryRecord record;
    private HolderBox[][] holders;
+   void IStartable.Start()
+   {
+   }
   }
   /// <summary>
   /// caseSPECIAL is 0 and is the default value. The remaining members are numbered implicitly in
@@ -357,6 +360,10 @@ namespace v8fvqk995jRZM
    /// key/value pair being applied.
    /// </summary>
    private delegate void PropertySetter(ObjectsSpawnedHandlerClass part, AircraftDefinition p, DataLoaderBase f, string key, string value);
+   Sim.Core.EntityBase IDocumentFactory.Create(Game.Units.Data.UnitData unit)
+   {
+    return null;
+   }
   }
   private class ValueHolder : NativeHandle
   {
@@ -545,5 +552,67 @@ namespace v8fvqk995jRZM
   private bool flag5;
   private BinaryNode root1;
   private BinaryNode root2;
+  Game.Ammunition.AmmoFlags IArmed.WeaponsMask()
+  {
+   return default;
+  }
+  float IArmed.AttackMaxDistance()
+  {
+   return 0;
+  }
+  Game.Ammunition.AmmoFlags ITargetSelector.HitbyMask()
+  {
+   return default;
+  }
+  int ITargetSelector.chooseBulletType(Graphics.Swatch[] swatches)
+  {
+   return 0;
+  }
+  int ITargetSelector.chooseShotpoint(Graphics.Swatch swatch)
+  {
+   return 0;
+  }
+  int IBulletEmitterProvider.bulletEmitterIndex(IWeaponControl weapon)
+  {
+   return 0;
+  }
+  IWeaponControl IBulletEmitterProvider.bulletEmitterByIndex(int index, out global::Game.Positions.CrewPosition position)
+  {
+   position = null;
+   return null;
+  }
+  bool ICartSource.cartIsMaster()
+  {
+   return false;
+  }
+  global::Game.Positions.CrewPosition[] ICartSource.cartStations => positions;
+  int ICartSource.cartCount => positionCount;
+  bool ICartSource.cartIsMirrored()
+  {
+   return false;
+  }
+  Game.Network.NetSession ICartSource.cartMasterChannel()
+  {
+   return null;
+  }
+  void IShotListener.msgShot(Atmosphere2 p0)
+  {
+  }
+  double IThicknessProvider.getConstructionalThickness(string name)
+  {
+   return 0;
+  }
+  void App.Collisions.ICollisionListener.msgCollisionRequest(Sim.Core.EntityBase other, ref bool accept)
+  {
+  }
+  void IExplosionListener.msgExplosion(App.Physics2.PhysicsModel model)
+  {
+  }
+  void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+  {
+  }
+  void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+  {
+  }
  }
 }

@@ -52,9 +52,76 @@ namespace zG64ojOaX1Gr
         /// </summary>
         public int TorpedoCount => this.hull != null ? this.hull.I4k72s2wSjTbO().T3v0uiBo4.Length : 0;
 
+        void IShotListener.msgShot(Atmosphere2 p0)
+        {
+        }
+
+        void IExplosionListener.msgExplosion(App.Physics2.PhysicsModel model)
+        {
+        }
+
+        void ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        {
+        }
+
+        void ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+        {
+        }
+
+        bool IReadyCheck.IsReady()
+        {
+            return false;
+        }
+
+        bool ICartSource.cartIsMaster()
+        {
+            return false;
+        }
+
+        CrewPosition[] ICartSource.cartStations => this.weapons;
+
+        int ICartSource.cartCount { get; }
+
+        bool ICartSource.cartIsMirrored()
+        {
+            return false;
+        }
+
+        Game.Network.NetSession ICartSource.cartMasterChannel()
+        {
+            return null;
+        }
+
+        void IEventSource.SetKeyState(int key, bool state)
+        {
+        }
+
+        Airfield IEventSource.GetHandler()
+        {
+            return this.homeAirfield;
+        }
+
+        void IEventSource.SetHandler(Airfield value)
+        {
+            this.homeAirfield = value;
+        }
+
+        EventFilter IEventSource.GetFilter()
+        {
+            return default;
+        }
+
+        void IEventSource.SetFilter(EventFilter value)
+        {
+        }
+
         private class ShipObserver : oQUAlnatzXpfvF3p.I09frobmAx, Game.Events.Lifecycle.IStartable
         {
             private Ship ship;
+
+            void Game.Events.Lifecycle.IStartable.Start()
+            {
+            }
         }
 
         private class ShipWatcher : oQUAlnatzXpfvF3p.I09frobmAx
