@@ -112,6 +112,12 @@ namespace Streaming
 		{
 			return 0;
 		}
+		public void OnEventPublished(Game.Network.NetSession session)
+		{
+		}
+		public void OnEventRemoved(Game.Network.NetSession session)
+		{
+		}
 	}
 }
 

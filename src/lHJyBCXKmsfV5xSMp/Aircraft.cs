@@ -399,5 +399,14 @@ namespace lHJyBCXKmsfV5xSMp
         void ILoggable.Log()
         {
         }
+
+        public bool IsReady()
+        {
+            return false;
+        }
+
+        public void Update()
+        {
+        }
     }
 }
