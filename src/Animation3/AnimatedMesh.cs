@@ -10,6 +10,8 @@ namespace Animation3
 {
     public partial class AnimatedMesh : cytevan.core.WSMesh, Messaging.IMessageTimeout
     {
+        public class fagW2yNFEIGB { }
+        public class b5NG932rPwtciNZp3nY { }
         /// <summary>
         /// Subscribers must match this exact parameter order: the animation index first, then the
         /// two time values.
@@ -40,6 +42,10 @@ namespace Animation3
         {
             get;
             set;
+        }
+
+        public void msgTimeOut(object p0)
+        {
         }
 
         /// <summary>

@@ -1,3 +1,6 @@
+using CjPObG2dku6YET;
+using Cameras;
+using ce7OnQX3dJB;
 namespace FlightSimulation {
 	sealed internal partial class CockpitView {
 		/// <summary>
@@ -150,6 +153,9 @@ namespace FlightSimulation {
 			Sim.Core.EntityBase target;
 			double startTime;
 			double duration;
+			public bool Accepts(Sim.Core.EntityBase entity, double time){
+				return false;
+			}
 		}
 		bool texturesLoaded;
 		Sim.Core.EntityBase[] nearbyEntities;

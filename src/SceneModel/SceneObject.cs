@@ -10,6 +10,21 @@ namespace SceneModel
 
             public MeshData meshData;
 
+            GQcxoIHDvc8JIYp00.IHookHandle Hooks2.IHookSource.GetHookHandle()
+            {
+                return null;
+            }
+
+            Sessions3.ISessionState Hooks2.IHookSource.ResolveHook(Game.Units.Data.UnitData unit)
+            {
+                return null;
+            }
+
+            Sim.Core.EntityBase DocumentFactory.IDocumentFactory.Create(Game.Units.Data.UnitData unit)
+            {
+                return null;
+            }
+
             internal class NameEntry
             {
                 internal string name;
@@ -128,6 +143,64 @@ namespace SceneModel
         /// IShotListener reference.
         /// </summary>
         bool Game.Events.Contracts.IShotListener.IsListening => true;
+
+        void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        {
+        }
+
+        void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+        {
+        }
+
+        void Game.Events.Contracts.IShotListener.msgShot(Atmosphere2 p0)
+        {
+        }
+
+        void Effects.IExplosionListener.msgExplosion(App.Physics2.PhysicsModel model)
+        {
+        }
+
+        bool Sessions3.ISessionState.IsConnected()
+        {
+            return false;
+        }
+
+        void Sessions3.ISessionState.SetConnected(bool p0)
+        {
+        }
+
+        void Sessions3.ISessionState.Reset4()
+        {
+        }
+
+        Sessions3.ISessionState Sessions3.ISessionState.Clone(bool p0)
+        {
+            return null;
+        }
+
+        void Sessions3.ISessionState.Apply(OllV0Lk0qIRoZQ1xtyT.OrderSet p0)
+        {
+        }
+
+        double Materials2.IThicknessProvider.getConstructionalThickness(string name)
+        {
+            return 0;
+        }
+
+        public void Log()
+        {
+        }
+
+        public bool IsValid
+        {
+            get;
+        }
+
+        public double Value
+        {
+            get;
+            set;
+        }
 
         /// <summary>
         /// As a nested class, it can reach SceneObject's private members through owner.

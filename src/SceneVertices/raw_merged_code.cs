@@ -1,3 +1,6 @@
+using E3r2VHpIdlDuVbrI;
+using EpgUv4mdLZlS2VZW;
+using CjPObG2dku6YET;
 namespace SceneVertices {
     internal class TaggedVertex : Core.Scene.Vertex {
         public int Tag;
@@ -12,7 +15,7 @@ namespace StatsMessaging {
         private bool active;
     }
 }
-namespace Logging {
+namespace Fdsr49oYSaGhaWTSXA {
     internal interface ILoggable {
         void Log();
     }
@@ -76,6 +79,7 @@ namespace CameraViews {
         private static float yaw;
         private static float pitch;
         private partial class ViewActor : ActorBase {
+            internal class unhtwAbvEgjPsp8lp3e { }
             private ViewControl.ViewActor.unhtwAbvEgjPsp8lp3e mode;
         }
         private class ViewLabel : Tracking2.TrackManager.TrackLabel {
@@ -146,6 +150,16 @@ namespace AircraftDamage {
             private bool visible;
             public double LastRenderTime;
         }
+        public void SetKeyState(int key, bool pressed) {
+        }
+        public void SendCharacter(char character) {
+        }
+        public void SetFlag(int index, bool value) {
+        }
+        public void SetPosition(int x, int y, int z) {
+        }
+        public void SetVelocity(int x, int y, int z) {
+        }
     }
 }
 namespace RecordNodes {
@@ -174,6 +188,7 @@ namespace History {
 }
 namespace GameConsole {
     internal partial class ConsoleHost : KeyboardControl.IKeyboardHandler {
+        internal class nh { }
         private const bool DefaultEcho = true;
         public ConsoleHost.nh State;
         /// <summary>
@@ -221,8 +236,17 @@ namespace GameConsole {
         /// Static, so one list of names is shared by every ConsoleHost.
         /// </summary>
         private static System.Collections.Generic.List<string> registeredNames;
+        public void SetKeyState(int key, bool pressed) {
+        }
+        public void SendCharacter(char character) {
+        }
         internal class TextWriterOutput : ConsoleHost.ConnectionBase {
             private System.IO.TextWriter writer;
+            public void Write(string text) {
+                writer.Write(text);
+            }
+            public void TrackSomeInitialize() {
+            }
         }
         internal interface IRefreshHandler {
             void Refresh();
@@ -234,6 +258,11 @@ namespace GameConsole {
         private class FileOutput : ConsoleHost.ConnectionBase {
             private System.IO.StreamWriter writer;
             private System.Globalization.DateTimeFormatInfo dateFormat;
+            public void Write(string text) {
+                writer.Write(text);
+            }
+            public void TrackSomeInitialize() {
+            }
         }
     }
 }
@@ -410,7 +439,7 @@ namespace Channels {
         private PooledList receiveList;
     }
 }
-namespace MissionSlots {
+namespace GpG4yW6zDm5r42fq8d {
     internal class FloatSlot : App.Settings.MissionOptions {
         public int Index;
         public int Count;
@@ -457,7 +486,7 @@ namespace ControlGroups {
         public int Id;
     }
 }
-namespace GunSpecs {
+namespace GsFeoUngVYXTJTN {
     public class GunSpec {
         internal const int Undefined = -2;
         internal App.Units.UnitInfo.UnitFlags flags;
@@ -516,6 +545,18 @@ namespace Routes {
         private int[] indices;
         private int count;
         internal Zn404Icn3Mfq3q.INavigable[] Points;
+        public int Evaluate(Zn404Icn3Mfq3q.INavigable navigable, bool flag) {
+            return 0;
+        }
+        public void Initialize(Zn404Icn3Mfq3q.INavigable navigable) {
+        }
+        public bool tick(Zn404Icn3Mfq3q.INavigable navigable) {
+            return false;
+        }
+        public void destroy() {
+        }
+        public void MoveTo(Zn404Icn3Mfq3q.INavigable navigable, double x, double y) {
+        }
     }
 }
 namespace StatusMessaging {
@@ -534,6 +575,7 @@ namespace StatusMessaging {
 }
 namespace Layouts {
     internal abstract partial class LayoutElement {
+        internal class ikZw7jAmb0vlv3Adl39 { }
         public float Width;
         public float Height;
         private static Math.Geometry.Point2 origin;
@@ -576,6 +618,8 @@ namespace Counters {
 }
 namespace FlightInput {
     internal static partial class FlightInputManager {
+        internal class xc { }
+        internal class xd { }
         /// <summary>
         /// The class is static, so the device, axis map and event lists are shared by every caller
         /// in the process.
@@ -628,6 +672,8 @@ namespace ServerPlugins {
         private string missionName;
         private Entities3.GameEntity player;
         private Core.Effects.Effect effect;
+        public void msgNetExt(byte[] data, NetworkMessage message, System.Net.EndPoint endPoint) {
+        }
     }
 }
 namespace AxisBindings {

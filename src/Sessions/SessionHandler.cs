@@ -2,6 +2,7 @@ namespace Sessions
 {
     internal partial class SessionHandler : PlayerControl.IPlayerControl, KeyboardControl.IKeyboardHandler
     {
+        internal class EventSet { }
         /// <summary>
         /// The static timeout and default events are shared by every session handler.
         /// </summary>
@@ -12,6 +13,26 @@ namespace Sessions
         private static bool isInitialized;
         internal static SessionHandler.EventSet defaultEvents;
         private static Events2.EventHub.VoidAction onTick;
+
+        public void SetFlag(int index, bool value)
+        {
+        }
+
+        public void SetPosition(int x, int y, int z)
+        {
+        }
+
+        public void SetVelocity(int x, int y, int z)
+        {
+        }
+
+        public void SetKeyState(int key, bool pressed)
+        {
+        }
+
+        public void SendCharacter(char character)
+        {
+        }
 
         private class SessionSubscriber : Sim.Core.EntityBase
         {

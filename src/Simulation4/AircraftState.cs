@@ -1,3 +1,4 @@
+using AircraftSpecs = AjUPUo8n90CyF;
 namespace Simulation4
 {
     /// <summary>
@@ -30,7 +31,7 @@ namespace Simulation4
 
         public Simulation5.Farm Fuel;
 
-        public App.Aircraft.AircraftModel Landing;
+        public Aircraft.Model.AircraftModel Landing;
 
         /// <summary>
         /// Clock is the only auto-property on this class. Unlike the fields, it cannot be passed by

@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace App.Bridges
 {
-	internal sealed partial class BridgeCatalog : Core.Base.ObjectBase
+	internal sealed partial class BridgeCatalog : global::Core.Base.ObjectBase
 	{
 		/// <summary>
 		/// entries, selectedIndex, Bridges and IsLoaded are static and shared by every catalog.
@@ -37,6 +37,11 @@ namespace App.Bridges
 			public string Path;
 
 			internal SessionInfo Bridge;
+
+			public int CompareTo(object obj)
+			{
+				return 0;
+			}
 		}
 
 		/// <summary>

@@ -12,6 +12,6 @@ namespace App.Motion
 
 		public MissionUnit Orientation;
 
-		public Core.Model.SceneNode Velocity;
+		public global::Core.Model.SceneNode Velocity;
 	}
 }

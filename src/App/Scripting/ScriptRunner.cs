@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace App.Scripting
 {
-	internal partial class ScriptRunner : Core.Base.ObjectBase
+	internal partial class ScriptRunner : global::Core.Base.ObjectBase
 	{
 		internal static bool IsCompiled;
 
@@ -70,6 +70,11 @@ namespace App.Scripting
 			private double start;
 
 			private double end;
+
+			public bool Accepts(Sim.Core.EntityBase entity, double time)
+			{
+				return false;
+			}
 		}
 	}
 }

@@ -304,11 +304,15 @@ namespace Game.Network
 
 		private static ConnectionMonitor connectionMonitor;
 
-		private static Random random;
+		private static System.Random random;
 
 		/// <summary>
 		/// Always returns true.
 		/// </summary>
 		public bool IsReady => true;
+
+		public bool IsAlive => !isClosing;
+
+		public void destroy() => isClosing = true;
 	}
 }

@@ -1,0 +1,10 @@
+namespace GQcxoIHDvc8JIYp00
+{
+	internal class IPn3n2Weu2CEE7nD
+	{
+		public virtual string DisplayText
+		{
+			get;
+		}
+	}
+}
