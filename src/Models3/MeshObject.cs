@@ -3,6 +3,7 @@ using cytevan.game.world;
 using cytevan.core;
 using cytevan.math;
 using zklCoDUjEbhc7X7HnT;
+using Avionics;
 
 namespace Models3
 {

@@ -5,6 +5,9 @@ using cytevan.game.world;
 using cytevan.math;
 using cytevan.game.page;
 using kc5icucZfs93;
+using LveUfetcAOooCQ;
+using WICSFEVanc2;
+using XD0eRpyung;
 
 namespace Options2
 {

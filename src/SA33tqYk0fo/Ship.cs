@@ -21,7 +21,7 @@ using zklCoDUjEbhc7X7HnT;
 using yEsAkp2CxJfC6gKRTs9;
 using Campaign;
 using Navigation;
-using et;
+using Positioning;
 using Geometry.Bounds;
 using Models;
 using Meshes;

@@ -4,6 +4,7 @@ using KeyboardControl;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using Messaging;
+using Samples;
 
 namespace Workers2
 {

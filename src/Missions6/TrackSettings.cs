@@ -1,0 +1,6 @@
+namespace Missions6
+{
+	internal class TrackSettings
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Oa0ebhBxAVLtJCoL
+{
+	internal interface IStreamSource
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace P1LqTZAkGp1sqT5
+{
+	internal class InputStateBase
+	{
+	}
+}

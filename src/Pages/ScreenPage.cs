@@ -1,0 +1,6 @@
+namespace Pages
+{
+	internal class ScreenPage
+	{
+	}
+}

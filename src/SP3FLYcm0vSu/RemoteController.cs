@@ -1,0 +1,6 @@
+namespace SP3FLYcm0vSu
+{
+	internal class RemoteController
+	{
+	}
+}

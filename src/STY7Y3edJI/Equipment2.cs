@@ -1,0 +1,6 @@
+namespace STY7Y3edJI
+{
+	public class Equipment2
+	{
+	}
+}

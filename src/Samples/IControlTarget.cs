@@ -1,0 +1,6 @@
+namespace Samples
+{
+	internal interface IControlTarget
+	{
+	}
+}

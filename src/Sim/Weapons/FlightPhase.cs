@@ -1,0 +1,6 @@
+namespace Sim.Weapons
+{
+	internal class FlightPhase
+	{
+	}
+}

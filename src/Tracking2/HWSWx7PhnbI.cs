@@ -1,0 +1,6 @@
+namespace Tracking2
+{
+	internal class HWSWx7PhnbI
+	{
+	}
+}

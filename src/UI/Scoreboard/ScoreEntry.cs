@@ -1,0 +1,6 @@
+namespace UI.Scoreboard
+{
+	internal class ScoreEntry
+	{
+	}
+}

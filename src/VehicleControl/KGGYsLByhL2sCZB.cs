@@ -1,0 +1,6 @@
+namespace VehicleControl
+{
+	internal class KGGYsLByhL2sCZB
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace WindowHosting
+{
+	internal class HostState
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace YBtvdBoMRv
+{
+	internal class CursorKind
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace YDANWT68EDiLnAo7
+{
+	internal class HandleBase
+	{
+	}
+}

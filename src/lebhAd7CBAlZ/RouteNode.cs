@@ -1,0 +1,6 @@
+namespace lebhAd7CBAlZ
+{
+	internal class RouteNode
+	{
+	}
+}

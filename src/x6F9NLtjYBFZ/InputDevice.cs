@@ -1,0 +1,6 @@
+namespace x6F9NLtjYBFZ
+{
+	internal class InputDevice
+	{
+	}
+}

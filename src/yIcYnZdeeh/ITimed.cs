@@ -1,0 +1,6 @@
+namespace yIcYnZdeeh
+{
+	internal interface ITimed
+	{
+	}
+}

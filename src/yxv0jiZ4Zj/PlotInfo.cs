@@ -1,0 +1,6 @@
+namespace yxv0jiZ4Zj
+{
+	public class PlotInfo
+	{
+	}
+}
