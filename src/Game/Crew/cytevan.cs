@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Input;
 using System.Xml.Serialization;
+using kc5icucZfs93;
 
 namespace Game.Crew
 {

@@ -1,0 +1,6 @@
+namespace oQUAlnatzXpfvF3p
+{
+	public class I09frobmAx
+	{
+	}
+}
