@@ -5,7 +5,7 @@ using cytevan.math;
 
 namespace Timers
 {
-	internal class InputState : EntityBase
+	internal class InputState : Sim.Core.EntityBase
 	{
 		private InputState.InputMode mode;
 

@@ -1,6 +1,0 @@
-namespace P1LqTZAkGp1sqT5
-{
-	internal class PointerInfo
-	{
-	}
-}

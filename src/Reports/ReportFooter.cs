@@ -1,0 +1,6 @@
+namespace Reports
+{
+	internal class ReportFooter
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace STY7Y3edJI
-{
-	public class Equipment2
-	{
-	}
-}

@@ -1,0 +1,6 @@
+namespace Tuning
+{
+	internal class Configuration2
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Views
+{
+	internal class urSayi6hXDGe5Rt
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace x6F9NLtjYBFZ
-{
-	internal class InputDevice
-	{
-	}
-}

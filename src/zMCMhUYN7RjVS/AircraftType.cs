@@ -1,0 +1,6 @@
+namespace zMCMhUYN7RjVS
+{
+	public class AircraftType
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace zMCMhUYN7RjVS
+{
+	internal class oh
+	{
+	}
+}
