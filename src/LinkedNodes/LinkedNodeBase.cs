@@ -1,6 +1,6 @@
 namespace LinkedNodes
 {
-	internal class LinkedNodeBase
-	{
-	}
+    internal class LinkedNodeBase
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace Missions6
 {
-	internal class TrackSettings
-	{
-	}
+    internal class TrackSettings
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace SA33tqYk0fo
 {
-	public class SoundSource
-	{
-	}
+    public class SoundSource
+    {
+    }
 }

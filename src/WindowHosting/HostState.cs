@@ -1,6 +1,6 @@
 namespace WindowHosting
 {
-	internal class HostState
-	{
-	}
+    internal class HostState
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace WindowHosting
 {
-	internal class SelectedItem
-	{
-	}
+    internal class SelectedItem
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace hv1oxn61DMgrmwDzrL
 {
-	internal class WLand2D
-	{
-	}
+    internal class WLand2D
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace oQUAlnatzXpfvF3p
 {
-	public class I09frobmAx
-	{
-	}
+    public class I09frobmAx
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace oQUAlnatzXpfvF3p
 {
-	public class ObjectOwner
-	{
-	}
+    public class ObjectOwner
+    {
+    }
 }

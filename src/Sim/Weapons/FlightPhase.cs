@@ -1,6 +1,6 @@
 namespace Sim.Weapons
 {
-	internal class FlightPhase
-	{
-	}
+    internal class FlightPhase
+    {
+    }
 }
