@@ -10,7 +10,7 @@ namespace Units4
 	{
 		internal ed.CloudTypesEnum CloudType;
 
-		internal Waypoint Placement;
+		internal AwfbLGjAhykP.Waypoint Placement;
 
 		/// <summary>
 		/// Origin and Destination share one type; both start unassigned.
