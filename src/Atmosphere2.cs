@@ -1,3 +1,4 @@
+namespace CgWDvQZ4OQOW;
 public class Atmosphere2
 {
     public const double Coefficient = 0.0512;

@@ -1,4 +1,5 @@
 using Fdsr49oYSaGhaWTSXA;
+namespace B6EGgtVQFX8KOE;
 internal class FlightState : Sim.Core.EntityBase, ILoggable
 {
     /// <summary>

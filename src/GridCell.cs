@@ -1,3 +1,4 @@
+namespace E6C3LfifRXIdpXJzb;
 /// <summary>
 /// default(GridCell) is column 0, row 0, indistinguishable from a real cell there.
 /// </summary>

@@ -1,3 +1,4 @@
+namespace E6O6SY0INJ;
 public class ScenarioSettings
 {
     public bool enableWeather;

@@ -1,3 +1,4 @@
+namespace BP4gbJ1ngtnEOZ;
 internal abstract partial class VehicleBase
 {
     public Math.Geometry.Point2 Engine;

@@ -1,3 +1,4 @@
+using Grids = E6C3LfifRXIdpXJzb;
 namespace ConfigData
 {
     internal class ConfigTable
@@ -5,6 +6,6 @@ namespace ConfigData
         /// <summary>
         /// Static array shared by all callers, and null until it is assigned.
         /// </summary>
-        internal static GridCell[] entries;
+        internal static Grids.GridCell[] entries;
     }
 }

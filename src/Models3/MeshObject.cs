@@ -2,6 +2,7 @@ using cytevan.game;
 using cytevan.game.world;
 using cytevan.core;
 using cytevan.math;
+using Avionics;
 
 namespace Models3
 {

@@ -1,4 +1,4 @@
-namespace dpwsPw3nkOlsRmlp
+namespace Avionics
 {
     internal interface IFlightData
     {

@@ -28,7 +28,7 @@ using Core;
 using DocumentFactory;
 using PhysicsState;
 using Game.Ammunition;
-using Exporting;
+using ex;
 using Ballistics;
 using Measures;
 

@@ -1,0 +1,6 @@
+namespace Detection
+{
+	public class RadarUnit
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Flight2
+{
+	public class ControlInput
+	{
+	}
+}

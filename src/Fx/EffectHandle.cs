@@ -1,0 +1,6 @@
+namespace Fx
+{
+	public class EffectHandle
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Game.Flight
+{
+	internal class RoutePoint
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace GameModes
+{
+	internal class ArmiesCollection
+	{
+	}
+}
