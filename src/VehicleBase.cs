@@ -1,6 +1,7 @@
 namespace BP4gbJ1ngtnEOZ;
 internal abstract partial class VehicleBase
 {
+    internal class VehicleSettings { }
     public Math.Geometry.Point2 Engine;
     /// <summary>
     /// Static field: one value shared by every VehicleBase and every subclass.

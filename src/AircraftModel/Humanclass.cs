@@ -215,10 +215,57 @@ namespace AircraftModel
         {
             get;
         }
+
+        public Game.Positions.CrewPosition[] cartStations
+        {
+            get { return crewPositions; }
+        }
+
+        public int cartCount
+        {
+            get { return 0; }
+        }
         #endregion
+
+        public void msgCollisionRequest(Sim.Core.EntityBase other, ref bool accept)
+        {
+        }
+
+        public bool cartIsMaster()
+        {
+            return false;
+        }
+
+        public bool cartIsMirrored()
+        {
+            return false;
+        }
+
+        public Game.Network.NetSession cartMasterChannel()
+        {
+            return null;
+        }
+
+        public void msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        {
+        }
+
+        public void msgCollisionAlert(Sim.Core.EntityBase entity)
+        {
+        }
+
+        public void msgExplosion(App.Physics2.PhysicsModel model)
+        {
+        }
+
+        void Game.Events.Contracts.IShotListener.msgShot(Atmosphere2 p0)
+        {
+        }
 
         internal partial class TrackedAircraft : HumanClass.Controllable
         {
+            internal class mwHvaqNzQYX8l7V { }
+            internal class qu { }
             private HumanClass.TrackedAircraft.mwHvaqNzQYX8l7V state;
             /// <summary>
             /// Starts null explicitly.
@@ -235,6 +282,7 @@ namespace AircraftModel
 
         public partial class PropulsionSystem : Sim.Objects.MeshEntity
         {
+            internal class iFjREkfgCle9VIZ8Ld0 { }
             /// <summary>
             /// Consts are copied into callers at compile time, so changing either value needs every
             /// user rebuilt.
@@ -359,6 +407,7 @@ namespace AircraftModel
 
             public partial class Squadron
             {
+                public class ZAl25TeroGJIKbJ4g { }
                 public string Code;
 
                 public string name;
@@ -424,10 +473,16 @@ namespace AircraftModel
         internal partial class ObserverLink : Core.SessionInfo, DocumentFactory.IDocumentFactory
         {
             private HumanClass.MissionData data;
+
+            public Sim.Core.EntityBase Create(Game.Units.Data.UnitData unit)
+            {
+                return null;
+            }
         }
 
         internal partial class Maneuver : HumanClass.AircraftBase
         {
+            internal class eyss6HOtY2SFM { }
             #region Data
             /// <summary>
             /// All of these start at zero, so a new maneuver begins with no progress and no elapsed
@@ -532,6 +587,7 @@ namespace AircraftModel
 
         internal partial class Bomber : HumanClass.AircraftBase
         {
+            internal class qt { }
             private HumanClass.Bomber.qt target;
 
             #region Data
@@ -547,6 +603,7 @@ namespace AircraftModel
 
         internal partial class Escort : HumanClass.Controllable
         {
+            internal class ufK0ySGZagiH { }
             private HumanClass.Escort.ufK0ySGZagiH mode;
 
             private double range;
@@ -605,6 +662,11 @@ namespace AircraftModel
             public System.Collections.Generic.List<string> Tags;
 
             public System.Collections.Generic.List<string> Aliases;
+
+            public object Clone()
+            {
+                return MemberwiseClone();
+            }
         }
 
         internal class Interceptor : HumanClass.AircraftBase

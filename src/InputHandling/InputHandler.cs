@@ -5,6 +5,10 @@ namespace InputHandling
         /// <summary>
         /// Input source visible to subclasses, typed as a compass point.
         /// </summary>
-        protected Maps.MapCompass.CompassPoint inputSource;
+        protected CYvXwxQhkr.MapCompass.CompassPoint inputSource;
+
+        public override void Update()
+        {
+        }
     }
 }

@@ -79,6 +79,7 @@ namespace CameraViews {
         private static float yaw;
         private static float pitch;
         private partial class ViewActor : ActorBase {
+            internal class unhtwAbvEgjPsp8lp3e { }
             private ViewControl.ViewActor.unhtwAbvEgjPsp8lp3e mode;
         }
         private class ViewLabel : Tracking2.TrackManager.TrackLabel {
@@ -135,7 +136,7 @@ namespace DataTypes {
         public const int KindFive = 5;
         public const int KindSix = 6;
         public const int KindSeven = 7;
-        public static DataLoaderBase Loader;
+        public static yEsAkp2CxJfC6gKRTs9.DataLoaderBase Loader;
         protected internal int kind;
         protected static App.Collections.IndexedList registry;
     }
@@ -148,6 +149,16 @@ namespace AircraftDamage {
             private DamageController owner;
             private bool visible;
             public double LastRenderTime;
+        }
+        public void SetKeyState(int key, bool pressed) {
+        }
+        public void SendCharacter(char character) {
+        }
+        public void SetFlag(int index, bool value) {
+        }
+        public void SetPosition(int x, int y, int z) {
+        }
+        public void SetVelocity(int x, int y, int z) {
         }
     }
 }
@@ -177,6 +188,7 @@ namespace History {
 }
 namespace GameConsole {
     internal partial class ConsoleHost : KeyboardControl.IKeyboardHandler {
+        internal class nh { }
         private const bool DefaultEcho = true;
         public ConsoleHost.nh State;
         /// <summary>
@@ -224,8 +236,17 @@ namespace GameConsole {
         /// Static, so one list of names is shared by every ConsoleHost.
         /// </summary>
         private static System.Collections.Generic.List<string> registeredNames;
+        public void SetKeyState(int key, bool pressed) {
+        }
+        public void SendCharacter(char character) {
+        }
         internal class TextWriterOutput : ConsoleHost.ConnectionBase {
             private System.IO.TextWriter writer;
+            public void Write(string text) {
+                writer.Write(text);
+            }
+            public void TrackSomeInitialize() {
+            }
         }
         internal interface IRefreshHandler {
             void Refresh();
@@ -237,6 +258,11 @@ namespace GameConsole {
         private class FileOutput : ConsoleHost.ConnectionBase {
             private System.IO.StreamWriter writer;
             private System.Globalization.DateTimeFormatInfo dateFormat;
+            public void Write(string text) {
+                writer.Write(text);
+            }
+            public void TrackSomeInitialize() {
+            }
         }
     }
 }
@@ -519,6 +545,18 @@ namespace Routes {
         private int[] indices;
         private int count;
         internal INavigable[] Points;
+        public int Evaluate(Zn404Icn3Mfq3q.INavigable navigable, bool flag) {
+            return 0;
+        }
+        public void Initialize(Zn404Icn3Mfq3q.INavigable navigable) {
+        }
+        public bool tick(Zn404Icn3Mfq3q.INavigable navigable) {
+            return false;
+        }
+        public void destroy() {
+        }
+        public void MoveTo(Zn404Icn3Mfq3q.INavigable navigable, double x, double y) {
+        }
     }
 }
 namespace StatusMessaging {
@@ -537,6 +575,7 @@ namespace StatusMessaging {
 }
 namespace Layouts {
     internal abstract partial class LayoutElement {
+        internal class ikZw7jAmb0vlv3Adl39 { }
         public float Width;
         public float Height;
         private static Math.Geometry.Point2 origin;
@@ -579,6 +618,8 @@ namespace Counters {
 }
 namespace FlightInput {
     internal static partial class FlightInputManager {
+        internal class xc { }
+        internal class xd { }
         /// <summary>
         /// The class is static, so the device, axis map and event lists are shared by every caller
         /// in the process.
@@ -631,6 +672,8 @@ namespace ServerPlugins {
         private string missionName;
         private Entities3.GameEntity player;
         private Core.Effects.Effect effect;
+        public void msgNetExt(byte[] data, NetworkMessage message, System.Net.EndPoint endPoint) {
+        }
     }
 }
 namespace AxisBindings {

@@ -6,8 +6,8 @@ namespace Simulation
     /// </summary>
     internal class SimulationEntity : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, Messages2.ICollisionListener
     {
-        private Particles.ParticleSettings particleSettings;
-        private Orders.OrderSet orders;
+        private ip.ParticleSettings particleSettings;
+        private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;
         protected Effects3.ActorController positionVector;
         protected Effects3.ActorController velocityVector;
         protected Sim.Core.EntityBase orientation;
@@ -24,5 +24,17 @@ namespace Simulation
         private double lastHitTime;
         private double respawnDelay;
         private bool isDestroyed;
+
+        public void msgCollisionRequest(Sim.Core.EntityBase other, ref bool accept)
+        {
+        }
+
+        public void msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        {
+        }
+
+        public void msgCollisionAlert(Sim.Core.EntityBase entity)
+        {
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace Simulation4
 
         public Simulation5.Farm Fuel;
 
-        public App.Aircraft.AircraftModel Landing;
+        public Aircraft.Model.AircraftModel Landing;
 
         /// <summary>
         /// Clock is the only auto-property on this class. Unlike the fields, it cannot be passed by
@@ -61,7 +61,7 @@ namespace Simulation4
 
         public Sensing.SensorSuite Sensors;
 
-        public Storage.DocumentStore Controls;
+        public wCnSYRACUA4OX.DocumentStore Controls;
 
         /// <summary>
         /// Mass through Elapsed are protected internal, so derived types in other assemblies can
@@ -1030,7 +1030,7 @@ namespace Simulation4
             /// Null until a list is created. A List grows as items are added, unlike the
             /// fixed-length arrays around it.
             /// </summary>
-            public System.Collections.Generic.List<Instruments.TelemetryReader.SensorMode> HandlerList;
+            public System.Collections.Generic.List<Telemetry.TelemetryReader.SensorMode> HandlerList;
 
             public Aircraft.Model.AircraftModel.SwitchType ValueAL;
 

@@ -45,6 +45,16 @@ namespace Sim.Controllers
 
             private AutoPilot owner = null;
             public virtual bool IsComplete => CheckComplete();
+
+            public void Notify(ReadContext context)
+            {
+            }
+
+            public bool IsAlive { get; }
+
+            public void destroy()
+            {
+            }
         }
 
         private partial class EvasionState : IDestroyable
@@ -81,6 +91,12 @@ namespace Sim.Controllers
             private int counter;
 
             public virtual bool IsEngaged => CheckEngaged();
+
+            public bool IsAlive { get; }
+
+            public void destroy()
+            {
+            }
         }
 
         internal class GridCell
@@ -133,5 +149,13 @@ namespace Sim.Controllers
         private bool isRunning;
 
         private int retryCount;
+
+        public void OnEventPublished(NetSession session)
+        {
+        }
+
+        public void OnEventRemoved(NetSession session)
+        {
+        }
     }
 }
