@@ -1,6 +1,5 @@
 using OllV0Lk0qIRoZQ1xtyT;
 using yxv0jiZ4Zj;
-namespace CgWDvQZ4OQOW;
 public class Atmosphere2
 {
     public const double Coefficient = 0.0512;

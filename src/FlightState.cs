@@ -1,5 +1,4 @@
 using Fdsr49oYSaGhaWTSXA;
-namespace B6EGgtVQFX8KOE;
 internal class FlightState : Sim.Core.EntityBase, ILoggable
 {
     /// <summary>

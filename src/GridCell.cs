@@ -1,4 +1,3 @@
-namespace E6C3LfifRXIdpXJzb;
 /// <summary>
 /// default(GridCell) is column 0, row 0, indistinguishable from a real cell there.
 /// </summary>

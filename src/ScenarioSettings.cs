@@ -1,4 +1,3 @@
-namespace E6O6SY0INJ;
 public class ScenarioSettings
 {
     public bool enableWeather;

@@ -1,4 +1,3 @@
-using Grids = E6C3LfifRXIdpXJzb;
 namespace ConfigData
 {
     internal class ConfigTable
@@ -6,6 +5,6 @@ namespace ConfigData
         /// <summary>
         /// Static array shared by all callers, and null until it is assigned.
         /// </summary>
-        internal static Grids.GridCell[] entries;
+        internal static GridCell[] entries;
     }
 }

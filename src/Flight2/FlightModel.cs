@@ -2,7 +2,6 @@ using System.Collections;
 using System.Windows.Controls;
 using System.Windows;
 using Events2;
-using B6EGgtVQFX8KOE;
 
 namespace Flight2
 {

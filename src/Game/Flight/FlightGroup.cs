@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using bAF34gftejzBU7z;
-using E6C3LfifRXIdpXJzb;
 using ACSI13pjcXQLh;
 using App.Routing;
 using App.Waypoints;

@@ -1,6 +1,6 @@
 namespace Game.Flight
 {
-	internal class RoutePoint
+	public class RoutePoint
 	{
 	}
 }

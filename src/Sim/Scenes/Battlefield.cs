@@ -9,6 +9,7 @@ using Game.Events.Lifecycle;
 using Scheduling;
 using SceneHosting;
 using Crypto;
+using Files2;
 using ysEoOTYqtYIOC;
 using Campaign;
 using Geometry3;

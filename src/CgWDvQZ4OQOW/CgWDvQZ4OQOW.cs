@@ -1,0 +1,4 @@
+// Files of the program import this namespace; none of them names a type of it.
+namespace CgWDvQZ4OQOW
+{
+}

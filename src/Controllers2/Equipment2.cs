@@ -1,0 +1,6 @@
+namespace Controllers2
+{
+	public class Equipment2
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace Detection
-{
-	public class RadarUnit
-	{
-	}
-}
