@@ -1,3 +1,4 @@
+using DvwiZDWtXk;
 namespace An2V7bDqJIanR4UCsa
 {
 	internal class VehiclePhysics

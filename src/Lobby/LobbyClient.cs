@@ -1,6 +1,7 @@
 namespace Lobby
 {
 	using App.Networking;
+	using DvwiZDWtXk;
 	using System.Net;
 	using System.Net.Sockets;
 

@@ -8,6 +8,7 @@ using cytevan.game.world;
 using SP3FLYcm0vSu;
 using ce7OnQX3dJB;
 using EpgUv4mdLZlS2VZW;
+using DvwiZDWtXk;
 using App.NetEvents;
 
 namespace NetworkClient

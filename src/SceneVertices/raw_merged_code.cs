@@ -1,5 +1,6 @@
 using E3r2VHpIdlDuVbrI;
 using EpgUv4mdLZlS2VZW;
+using DvwiZDWtXk;
 using CjPObG2dku6YET;
 namespace SceneVertices {
     internal class TaggedVertex : Core.Scene.Vertex {

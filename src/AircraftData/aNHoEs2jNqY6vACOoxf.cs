@@ -1,0 +1,6 @@
+namespace AircraftData
+{
+	internal class aNHoEs2jNqY6vACOoxf
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Core.Input
+{
+	internal class InputStateBase
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Core.Services
+{
+	internal class HandleBase
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace EventQueue
+{
+	internal class GameEventId
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Flight
+{
+	internal class XpW5prXl43
+	{
+	}
+}

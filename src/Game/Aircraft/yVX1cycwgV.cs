@@ -1,0 +1,6 @@
+namespace Game.Aircraft
+{
+	internal class yVX1cycwgV
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Game.Network
+{
+	internal class StatsCollector
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Game.Ui.Hud
+{
+	internal class WCfgIntCore
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace egdeX9On6Udw5
+{
+	internal class InputDevice
+	{
+	}
+}
