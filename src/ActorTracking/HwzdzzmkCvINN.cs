@@ -1,6 +1,6 @@
 namespace ActorTracking
 {
-	internal class HwzdzzmkCvINN
-	{
-	}
+    internal class HwzdzzmkCvINN
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace Aircraft
 {
-	internal class PrimaryHandler
-	{
-	}
+    internal class PrimaryHandler
+    {
+    }
 }

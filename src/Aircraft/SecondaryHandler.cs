@@ -1,6 +1,6 @@
 namespace Aircraft
 {
-	internal class SecondaryHandler
-	{
-	}
+    internal class SecondaryHandler
+    {
+    }
 }

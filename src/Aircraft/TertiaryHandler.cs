@@ -1,6 +1,6 @@
 namespace Aircraft
 {
-	internal class TertiaryHandler
-	{
-	}
+    internal class TertiaryHandler
+    {
+    }
 }

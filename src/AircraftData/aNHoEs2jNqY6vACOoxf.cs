@@ -1,6 +1,6 @@
 namespace AircraftData
 {
-	internal class aNHoEs2jNqY6vACOoxf
-	{
-	}
+    internal class aNHoEs2jNqY6vACOoxf
+    {
+    }
 }

@@ -1,6 +1,4 @@
-namespace Bounds2
-{
-	internal class HM3JMISI8m
-	{
-	}
+namespace Bounds2 {
+    internal class HM3JMISI8m {
+    }
 }

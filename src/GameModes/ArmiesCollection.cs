@@ -1,6 +1,6 @@
 namespace GameModes
 {
-	internal class ArmiesCollection
-	{
-	}
+    internal class ArmiesCollection
+    {
+    }
 }

@@ -454,6 +454,7 @@ namespace GpG4yW6zDm5r42fq8d {
     }
 }
 namespace Clouds {
+    using cPiFrN63HVCuE;
     internal class CloudLayerInfo : CloudLayer {
         /// <summary>
         /// A byte, so density runs from 0 to 255 with no fractional or negative values.

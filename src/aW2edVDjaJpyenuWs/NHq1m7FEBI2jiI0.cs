@@ -1,6 +1,6 @@
 namespace aW2edVDjaJpyenuWs
 {
-	public class NHq1m7FEBI2jiI0
-	{
-	}
+    public class NHq1m7FEBI2jiI0
+    {
+    }
 }

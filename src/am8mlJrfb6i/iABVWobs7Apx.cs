@@ -1,6 +1,6 @@
 namespace am8mlJrfb6i
 {
-	internal class iABVWobs7Apx
-	{
-	}
+    internal class iABVWobs7Apx
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace bj
 {
-	internal interface IBriefing
-	{
-	}
+    internal interface IBriefing
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace bj
 {
-	internal interface IBriefingSlide
-	{
-	}
+    internal interface IBriefingSlide
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace btIFemh24Z0CSD
 {
-	internal class ujuF8RriBjcmeff
-	{
-	}
+    internal class ujuF8RriBjcmeff
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace Core.Input
 {
-	internal class InputStateBase
-	{
-	}
+    internal class InputStateBase
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace Core.Input
 {
-	internal class PointerInfo
-	{
-	}
+    internal class PointerInfo
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace Core.Scripting
 {
-	internal class ScriptContext
-	{
-	}
+    internal class ScriptContext
+    {
+    }
 }

@@ -1,6 +1,6 @@
 namespace Core.Services
 {
-	internal class HandleBase
-	{
-	}
+    internal class HandleBase
+    {
+    }
 }
