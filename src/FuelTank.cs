@@ -1,3 +1,4 @@
+using AtzH9R09effUg;
 internal class FuelTank : App.Rendering2.ViewportBase, IUpdatable
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using ce7OnQX3dJB;
 using System.Collections.Generic;
 
 internal sealed class MissionRunner : ModeSelection.ModeSelector

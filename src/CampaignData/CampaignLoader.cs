@@ -1,6 +1,7 @@
 namespace CampaignData
 {
     using Game.Geometry;
+    using kc5icucZfs93;
     using System;
     using System.Collections.Generic;
 

@@ -1,3 +1,4 @@
+using ARaiWRebjQBB0RMT;
 using Fdsr49oYSaGhaWTSXA;
 using cytevan.game;
 using cytevan.game.play;

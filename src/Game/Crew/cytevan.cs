@@ -131,6 +131,7 @@ namespace Game.Crew
 }
 namespace Game.Resources
 {
+	using kc5icucZfs93;
 	internal sealed partial class ResourceLoader : global::Core.Base.ObjectBase
 	{
 		private ResourceLoader.SceneLoader sceneLoader;
