@@ -1,4 +1,4 @@
-using yEsAkp2CxJfC6gKRTs9;
+using DataLoading = yEsAkp2CxJfC6gKRTs9;
 namespace ProcessConfig
 {
     /// <summary>
@@ -6,7 +6,7 @@ namespace ProcessConfig
     /// </summary>
     internal class ProcessOptions
     {
-        private DataLoaderBase loader;
+        private DataLoading.DataLoaderBase loader;
         private string fileName;
         public int priority;
         public bool autoRestart;
