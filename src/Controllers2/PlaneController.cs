@@ -3,6 +3,7 @@ using System.IO;
 using System.Net.Sockets;
 using System.Threading;
 using static GM5TXhqZVgF.LuTI81qGJW;
+using static GameConsole.ConsoleHost;
 using Sim.Scenes;
 using App.NetEvents;
 using bh;

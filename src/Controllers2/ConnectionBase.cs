@@ -1,6 +1,0 @@
-namespace Controllers2
-{
-	public class ConnectionBase
-	{
-	}
-}
