@@ -1,5 +1,6 @@
 using ce7OnQX3dJB;
 using System.Collections.Generic;
+using y06XFbXYQrW;
 
 internal sealed class MissionRunner : ModeSelection.ModeSelector
 {

@@ -4,6 +4,7 @@ using cytevan.core;
 using cytevan.math;
 using Avionics;
 using zklCoDUjEbhc7X7HnT;
+using Avionics;
 
 namespace Models3
 {

@@ -9,7 +9,7 @@ using Game.Events.Lifecycle;
 using App.Collisions;
 using App.Layouts;
 using Effects;
-using Logistics;
+using OllV0Lk0qIRoZQ1xtyT;
 using Game.Ai.Properties;
 using Game.Scripting;
 using Game.Positions;
@@ -17,7 +17,6 @@ using Game.Ammunition;
 using Sensing;
 using Tiles;
 using Orders;
-using OllV0Lk0qIRoZQ1xtyT;
 using zklCoDUjEbhc7X7HnT;
 using yEsAkp2CxJfC6gKRTs9;
 using Campaign;
@@ -30,11 +29,11 @@ using Sim.Entities;
 using Sim.Core;
 using Core;
 using Core.Network;
-using Stats;
+using cwtUrbZ78y;
 using Fx;
 using Audio;
 using Subsystems;
-using ShipData;
+using d6pjYZGkRvEuTyavDVS;
 using Ballistics;
 using Damage;
 using Loading;
@@ -52,7 +51,7 @@ namespace SA33tqYk0fo {
         IExplosionListener,
         Gunnery.IWeaponController,
         Controls3.IEventSource,
-        ICartSource,
+        iw.ICartSource,
         IPropertyHolder,
         IAltitudeSource,
         TaskControl.IReadyCheck,
@@ -425,7 +424,7 @@ namespace SA33tqYk0fo {
             public double heading;
             public double arrivalTime;
             internal double distance;
-            internal Waypoint waypoint;
+            internal AwfbLGjAhykP.Waypoint waypoint;
             internal int flags;
             internal int index;
         }
@@ -460,7 +459,7 @@ namespace SA33tqYk0fo {
         }
 
         class SubsystemRef :
-            ViewBase {
+            ARaiWRebjQBB0RMT.ViewBase {
             internal ShipSubsystem subsystem;
         }
 

@@ -79,7 +79,7 @@ namespace CameraViews {
         private static bool locked;
         private static float yaw;
         private static float pitch;
-        private partial class ViewActor : ActorBase {
+        private partial class ViewActor : prSuy5o1ZeWCV45R8Z.ActorBase {
             internal class unhtwAbvEgjPsp8lp3e { }
             private ViewControl.ViewActor.unhtwAbvEgjPsp8lp3e mode;
         }
@@ -546,7 +546,7 @@ namespace Routes {
         private const int MaxPoints = 64;
         private int[] indices;
         private int count;
-        internal INavigable[] Points;
+        internal Zn404Icn3Mfq3q.INavigable[] Points;
         public int Evaluate(Zn404Icn3Mfq3q.INavigable navigable, bool flag) {
             return 0;
         }

@@ -1,5 +1,5 @@
 using CjPObG2dku6YET;
-using Lifecycle;
+using SylMmZCesrsVinckMUK;
 
 #pragma warning disable 1591
 
