@@ -2,7 +2,6 @@ using cytevan.game;
 using cytevan.game.world;
 using cytevan.core;
 using cytevan.math;
-using Avionics;
 using zklCoDUjEbhc7X7HnT;
 using Avionics;
 

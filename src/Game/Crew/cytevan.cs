@@ -132,7 +132,6 @@ namespace Game.Crew
 }
 namespace Game.Resources
 {
-	using kc5icucZfs93;
 	internal sealed partial class ResourceLoader : global::Core.Base.ObjectBase
 	{
 		private ResourceLoader.SceneLoader sceneLoader;
