@@ -1,3 +1,4 @@
+using n4gIvAiUurho;
 namespace CYvXwxQhkr;
 internal class MapCompass : Game.Base.ObjectBase
 {

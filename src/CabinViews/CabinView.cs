@@ -1,3 +1,4 @@
+using iw;
 namespace CabinViews {
 	public class CabinView : Sim.Core.EntityBase, part.CabinInterface {
 		/// <summary>

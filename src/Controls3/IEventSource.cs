@@ -1,3 +1,4 @@
+using iw;
 namespace Controls3
 {
 	internal interface IEventSource : ICartSource

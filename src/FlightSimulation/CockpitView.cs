@@ -1,6 +1,9 @@
 using CjPObG2dku6YET;
 using Cameras;
 using ce7OnQX3dJB;
+using XD0eRpyung;
+using hv1oxn61DMgrmwDzrL;
+using ZWTY7Yix6iANqakiZp;
 namespace FlightSimulation {
 	sealed internal partial class CockpitView {
 		/// <summary>

@@ -515,6 +515,7 @@ namespace ChatKeywords {
     }
 }
 namespace ClientConfiguration {
+    using iu;
     internal class ClientConfig : GameConfig {
         public App.Mouse.MouseHandler MouseHandler;
         public Input.MouseInput MouseInput;
