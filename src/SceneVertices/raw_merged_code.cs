@@ -1,5 +1,6 @@
 using E3r2VHpIdlDuVbrI;
 using EpgUv4mdLZlS2VZW;
+using DvwiZDWtXk;
 using CjPObG2dku6YET;
 namespace SceneVertices {
     internal class TaggedVertex : Core.Scene.Vertex {
@@ -453,6 +454,7 @@ namespace GpG4yW6zDm5r42fq8d {
     }
 }
 namespace Clouds {
+    using cPiFrN63HVCuE;
     internal class CloudLayerInfo : CloudLayer {
         /// <summary>
         /// A byte, so density runs from 0 to 255 with no fractional or negative values.
@@ -513,6 +515,7 @@ namespace ChatKeywords {
     }
 }
 namespace ClientConfiguration {
+    using iu;
     internal class ClientConfig : GameConfig {
         public App.Mouse.MouseHandler MouseHandler;
         public Input.MouseInput MouseInput;

@@ -1,0 +1,6 @@
+namespace Game.Flight
+{
+	public class RoutePoint
+	{
+	}
+}
