@@ -1,6 +1,6 @@
 using System.Windows.Documents;
 
-internal class TableRenderer : MissionScreen
+internal class TableRenderer : jc.MissionScreen
 {
     private bool isHeader;
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 
-internal class TimedValue : EntityBase
+internal class TimedValue : Sim.Core.EntityBase
 {
 	/// <summary>
 	/// Being const, the value 1 is copied into callers at compile time.

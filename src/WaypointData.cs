@@ -1,7 +1,7 @@
 using App.Collections;
 using Core.Model;
 
-internal class WaypointData : EntityBase
+internal class WaypointData : Sim.Core.EntityBase
 {
 	private string[] names;
 	private int first;

@@ -15,7 +15,7 @@ using yEsAkp2CxJfC6gKRTs9;
 
 namespace Controllers2
 {
-	public abstract class PlaneController
+	internal abstract class PlaneController
 	{
 		/// <summary>
 		/// The link runs separate listen and read threads. Queue and ArrayList are not
