@@ -408,5 +408,52 @@ namespace lHJyBCXKmsfV5xSMp
         public void Update()
         {
         }
+
+        public bool IsLanding()
+        {
+            return false;
+        }
+
+        public EntityBase GetPosition()
+        {
+            return null;
+        }
+
+        public double GetSpeed2()
+        {
+            return 0;
+        }
+
+        public double GetAltitude2()
+        {
+            return 0;
+        }
+
+        public double GetHeading()
+        {
+            return 0;
+        }
+
+        public double GetPitch()
+        {
+            return 0;
+        }
+
+        public double GetRoll()
+        {
+            return 0;
+        }
+
+        public LightSource GetState()
+        {
+            return light;
+        }
+
+        public void SetPosition(double x, double y, double z)
+        {
+            lastX = x;
+            lastY = y;
+            lastZ = z;
+        }
     }
 }

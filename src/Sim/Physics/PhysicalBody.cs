@@ -89,5 +89,38 @@ namespace Sim.Physics
 		{
 			return null;
 		}
+
+		public AFJRc1qB0ILZRx.NavigationState State { get; private set; }
+
+		public double Speed { get; }
+
+		public int Heading { get; set; }
+
+		public double GetSpeed()
+		{
+			return Speed;
+		}
+
+		public void SetState(AFJRc1qB0ILZRx.NavigationState state)
+		{
+			State = state;
+		}
+
+		public double GetAltitude()
+		{
+			return Altitude;
+		}
+
+		public void SetAltitude(double altitude)
+		{
+		}
+
+		public void Navigate(IEntity entity)
+		{
+		}
+
+		public void Reset()
+		{
+		}
 	}
 }

@@ -250,5 +250,15 @@ namespace Sim.Ships
         {
             return false;
         }
+
+        public CampaignUnit Value()
+        {
+            return campaignUnit;
+        }
+
+        public void SetValue(CampaignUnit p0)
+        {
+            campaignUnit = p0;
+        }
     }
 }
