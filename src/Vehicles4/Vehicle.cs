@@ -16,14 +16,18 @@ namespace Vehicles4
 
 		internal object JUI2TisFkVJ7O6pD8NN;
 
+		internal int nameKind;
+
+		internal int actorType;
+
 		internal int wj8klpELlOd0uPahdER()
 		{
-			return 0;
+			return nameKind;
 		}
 
 		internal int Xebj9sua4YW()
 		{
-			return 0;
+			return actorType;
 		}
 	}
 }

@@ -1,6 +1,6 @@
 namespace cytevan.game.world
 {
-    internal class AiGroundActorType
+    internal enum AiGroundActorType
     {
     }
 }
