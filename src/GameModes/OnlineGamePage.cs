@@ -38,5 +38,45 @@ namespace GameModes
         private gnyOs4GSr9Y72A.mKWb9Io2ugXuS2 serverState;
 
         private WindowHosting.WindowHost windowHost;
+
+        public void OnAxesChanged(int[] axes)
+        {
+        }
+
+        public void OnReset()
+        {
+        }
+
+        public void OnModeChanged(int mode)
+        {
+        }
+
+        public void OnItemsChanged(System.Collections.ArrayList items)
+        {
+        }
+
+        public void OnPause()
+        {
+        }
+
+        public void OnAirfieldSelected(Campaign.Airfield airfield, bool selected, Game.Positions.CrewPosition position)
+        {
+        }
+
+        public void OnButtonPressed(int button, Tracking3.TrackRecord record)
+        {
+        }
+
+        public void OnCalibrate()
+        {
+        }
+
+        public void OnButtonReleased(int button, Tracking3.TrackRecord record)
+        {
+        }
+
+        public void OnDisconnect()
+        {
+        }
     }
 }

@@ -25,5 +25,49 @@ namespace Models3
 		private App.Geometry.Bounds2 bounds;
 
 		private static float scale;
+
+		public bool IsLanding()
+		{
+			return false;
+		}
+
+		public Sim.Core.EntityBase GetPosition()
+		{
+			return null;
+		}
+
+		public double GetSpeed2()
+		{
+			return 0;
+		}
+
+		public double GetAltitude2()
+		{
+			return 0;
+		}
+
+		public double GetHeading()
+		{
+			return 0;
+		}
+
+		public double GetPitch()
+		{
+			return 0;
+		}
+
+		public double GetRoll()
+		{
+			return 0;
+		}
+
+		public Lighting2.LightSource GetState()
+		{
+			return null;
+		}
+
+		public void SetPosition(double x, double y, double z)
+		{
+		}
 	}
 }

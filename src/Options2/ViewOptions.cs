@@ -65,5 +65,9 @@ namespace Options2
 		public float Contrast;
 
 		private Quaternion orientation;
+
+		public void Receive(Storage.Abstractions.IDataStore obj)
+		{
+		}
 	}
 }

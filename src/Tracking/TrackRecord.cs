@@ -8,5 +8,9 @@ namespace Tracking
     {
         public Models2.ModelData.ModelBounds trackPoint;
         public string trackName;
+
+        public void Log()
+        {
+        }
     }
 }

@@ -18,5 +18,11 @@ namespace Tracking3 {
 		public bool HasPendingUpdates {
 			get;
 		}
+		public bool IsAlive {
+			get { return isActive; }
+		}
+		public void destroy() {
+			isActive = false;
+		}
 	}
 }

@@ -35,5 +35,66 @@ namespace oQUAlnatzXpfvF3p
         /// Base objects always report expired. Subclasses override this to report otherwise.
         /// </summary>
         public virtual bool IsExpired => true;
+
+        public bool IsAlive => !IsExpired;
+
+        public void destroy()
+        {
+        }
+
+        public string name()
+        {
+            return null;
+        }
+
+        public bool IsEnabled()
+        {
+            return false;
+        }
+
+        public bool IsReady()
+        {
+            return false;
+        }
+
+        public void load(wX6beEuaec0ILPT.ImportBase source, string key)
+        {
+        }
+
+        public wX6beEuaec0ILPT.ImportBase GetSaveData()
+        {
+            return null;
+        }
+
+        public string GetDisplayName()
+        {
+            return null;
+        }
+
+        public void save()
+        {
+        }
+
+        public void save(wX6beEuaec0ILPT.ImportBase target, string key)
+        {
+        }
+
+        public int GetCount()
+        {
+            return 0;
+        }
+
+        public int GetIndex()
+        {
+            return 0;
+        }
+
+        public void SetIndex(int index)
+        {
+        }
+
+        public void MethodReset()
+        {
+        }
     }
 }
