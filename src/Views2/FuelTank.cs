@@ -6,9 +6,11 @@ namespace Views2
  {
   public virtual bool IsVisible { get; }
   public bool IsAlive { get; }
+  protected internal ViewDescriptor descriptor;
   public void destroy()
   {
   }
+  public ViewDescriptor GetDescriptor() => descriptor;
  }
 }
 namespace boiemnZ6nkSwi5a

@@ -46,6 +46,8 @@ namespace Sim.Controllers
             private AutoPilot owner = null;
             public virtual bool IsComplete => CheckComplete();
 
+            private bool CheckComplete() => Step == StepFour;
+
             public void Notify(ReadContext context)
             {
             }
@@ -91,6 +93,8 @@ namespace Sim.Controllers
             private int counter;
 
             public virtual bool IsEngaged => CheckEngaged();
+
+            private bool CheckEngaged() => Step != StepUnset && !isPaused;
 
             public bool IsAlive { get; }
 

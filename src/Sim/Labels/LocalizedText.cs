@@ -1,3 +1,5 @@
+using System.Linq;
+
 #pragma warning disable 1591
 
 namespace Sim.Labels
@@ -13,5 +15,7 @@ namespace Sim.Labels
         /// Rebuilt on every read. Cache the result if it is read repeatedly.
         /// </summary>
         public virtual string DisplayText => BuildDisplayText();
+
+        protected string BuildDisplayText() => string.Join(System.Environment.NewLine, new[] { Title, Description, Notes }.Where(text => !string.IsNullOrEmpty(text)));
     }
 }

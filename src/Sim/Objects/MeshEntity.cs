@@ -16,6 +16,8 @@ namespace Sim.Objects
         /// </summary>
         public virtual double BoundingRadius => ComputeBoundingRadius();
         public virtual bool IsVisible { get; set; }
+
+        protected double ComputeBoundingRadius() => mesh.Radius;
         public virtual double DsUNOwdg2QWW8N { get; }
     }
 }

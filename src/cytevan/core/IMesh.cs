@@ -1,4 +1,5 @@
 namespace cytevan.core {
     internal interface IMesh {
+        double Radius { get; }
     }
 }

@@ -1,5 +1,6 @@
 namespace cytevan.core {
-    public class WMesh {
+    public class WMesh : IMesh {
         public virtual double Scale { get; set; }
+        public double Radius { get; set; }
     }
 }

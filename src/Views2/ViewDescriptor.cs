@@ -1,0 +1,7 @@
+namespace Views2
+{
+ public class ViewDescriptor
+ {
+  public bool Armored;
+ }
+}
