@@ -8,4 +8,8 @@ internal class FlightState : Sim.Core.EntityBase, ILoggable
     internal double Speed;
     internal double Altitude2;
     internal bool IsGrounded;
+
+    public void Log()
+    {
+    }
 }

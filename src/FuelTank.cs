@@ -5,4 +5,13 @@ internal class FuelTank : App.Rendering2.ViewportBase, IUpdatable
     /// A new tank reads 0.0 until level is set.
     /// </summary>
     private double level;
+
+    public bool IsReady()
+    {
+        return false;
+    }
+
+    public void Update()
+    {
+    }
 }

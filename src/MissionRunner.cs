@@ -57,5 +57,10 @@ internal sealed class MissionRunner : ModeSelection.ModeSelector
         private MissionRunner runner;
         private int count;
         private int limit;
+
+        public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+        {
+            return null;
+        }
     }
 }

@@ -44,6 +44,15 @@ namespace Controllers2
 			private Thread listenThread;
 
 			private Thread readThread;
+
+			public void Write(string text)
+			{
+				writer.Write(text);
+			}
+
+			public void TrackSomeInitialize()
+			{
+			}
 		}
 
 		/// <summary>

@@ -41,5 +41,9 @@ namespace Entities4
 		{
 			public bool IsRetrying;
 		}
+
+		public void Log()
+		{
+		}
 	}
 }

@@ -128,6 +128,9 @@ namespace FlightSimulation {
 	
 		private class ViewBinding:ModelFactoryBase{
 			CockpitView owner;
+			public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag){
+				return null;
+			}
 		}
 		bool zoomActive;
 		double zoomStart;

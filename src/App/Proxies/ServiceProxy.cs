@@ -33,5 +33,9 @@ namespace App.Proxies
 				return null;
 			}
 		}
+
+		public void Log()
+		{
+		}
 	}
 }

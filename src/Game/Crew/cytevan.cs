@@ -533,6 +533,10 @@ namespace Game.Missions
 				}
 			}
 		}
+
+		public void Log()
+		{
+		}
 	}
 }
 namespace Game.Vehicles

@@ -80,6 +80,12 @@ namespace Sim.Core
 
         private static int idSeed;
 
+        public bool IsAlive { get; }
+
+        public void destroy()
+        {
+        }
+
         /// <summary>
         /// Recomputed through GetOverloadingFactor on every read. Nothing is cached here.
         /// </summary>

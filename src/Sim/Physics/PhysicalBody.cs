@@ -80,6 +80,7 @@ namespace Sim.Physics
 			set;
 		}
 		internal bool IsGrounded { get; set; }
+		public virtual double Mass { get; }
 
 		public double GetWeight()
 		{

@@ -10,6 +10,12 @@ namespace Sim.Sensors
         protected internal PooledList Bounds;
 
         protected internal int Channel = 0;
+
+        public bool IsAlive { get; }
+
+        public void destroy()
+        {
+        }
         /// <summary>
         /// Evaluated through CheckDetection on each read and never stored.
         /// </summary>
