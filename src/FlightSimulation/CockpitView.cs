@@ -238,24 +238,24 @@ namespace FlightSimulation {
 		/// in declaration order, and all views share it. Any code in this class can still replace
 		/// it.
 		/// </summary>
-		private static Events2.EventHub.VoidAction gearAction = new Events2.EventHub.VoidAction();
-		private static Events2.EventHub.VoidAction flapsAction = new Events2.EventHub.VoidAction();
-		private static Events2.EventHub.VoidAction canopyAction = new Events2.EventHub.VoidAction();
-		private static Events2.EventHub.VoidAction landingAction = new Events2.EventHub.VoidAction();
-		private static Events2.EventHub.VoidAction transitionAction = new Events2.EventHub.VoidAction();
-		private static Events2.EventHub.VoidAction resetAction = new Events2.EventHub.VoidAction();
-		private static Events2.EventHub.VoidAction disposeAction = new Events2.EventHub.VoidAction();
-		static Callbacks.CallbackHost.VoidCallback startCallback = new Callbacks.CallbackHost.VoidCallback();
-		static Callbacks.CallbackHost.VoidCallback stopCallback = new Callbacks.CallbackHost.VoidCallback();
-		static Callbacks.CallbackHost.VoidCallback pauseCallback = new Callbacks.CallbackHost.VoidCallback();
-		static Callbacks.CallbackHost.VoidCallback resumeCallback = new Callbacks.CallbackHost.VoidCallback();
-		static Callbacks.CallbackHost.VoidCallback loadCallback = new Callbacks.CallbackHost.VoidCallback();
-		static Callbacks.CallbackHost.VoidCallback unloadCallback = new Callbacks.CallbackHost.VoidCallback();
-		static Core.Model.SceneNode.NodeVisitor meshVisitor = new Core.Model.SceneNode.NodeVisitor();
-		static Core.Model.SceneNode.NodeVisitor gearVisitor = new Core.Model.SceneNode.NodeVisitor();
-		static Core.Model.SceneNode.NodeVisitor mirrorVisitor = new Core.Model.SceneNode.NodeVisitor();
-		static Core.Model.SceneNode.NodeVisitor gaugeVisitor = new Core.Model.SceneNode.NodeVisitor();
-		static Core.Model.SceneNode.NodeVisitor canopyVisitor = new Core.Model.SceneNode.NodeVisitor();
-		static Core.Model.SceneNode.NodeVisitor lightVisitor = new Core.Model.SceneNode.NodeVisitor();
+		private static Events2.EventHub.VoidAction gearAction = new Events2.EventHub.VoidAction(delegate { });
+		private static Events2.EventHub.VoidAction flapsAction = new Events2.EventHub.VoidAction(delegate { });
+		private static Events2.EventHub.VoidAction canopyAction = new Events2.EventHub.VoidAction(delegate { });
+		private static Events2.EventHub.VoidAction landingAction = new Events2.EventHub.VoidAction(delegate { });
+		private static Events2.EventHub.VoidAction transitionAction = new Events2.EventHub.VoidAction(delegate { });
+		private static Events2.EventHub.VoidAction resetAction = new Events2.EventHub.VoidAction(delegate { });
+		private static Events2.EventHub.VoidAction disposeAction = new Events2.EventHub.VoidAction(delegate { });
+		static Callbacks.CallbackHost.VoidCallback startCallback = new Callbacks.CallbackHost.VoidCallback(delegate { });
+		static Callbacks.CallbackHost.VoidCallback stopCallback = new Callbacks.CallbackHost.VoidCallback(delegate { });
+		static Callbacks.CallbackHost.VoidCallback pauseCallback = new Callbacks.CallbackHost.VoidCallback(delegate { });
+		static Callbacks.CallbackHost.VoidCallback resumeCallback = new Callbacks.CallbackHost.VoidCallback(delegate { });
+		static Callbacks.CallbackHost.VoidCallback loadCallback = new Callbacks.CallbackHost.VoidCallback(delegate { });
+		static Callbacks.CallbackHost.VoidCallback unloadCallback = new Callbacks.CallbackHost.VoidCallback(delegate { });
+		static Core.Model.SceneNode.NodeVisitor meshVisitor = new Core.Model.SceneNode.NodeVisitor(delegate { });
+		static Core.Model.SceneNode.NodeVisitor gearVisitor = new Core.Model.SceneNode.NodeVisitor(delegate { });
+		static Core.Model.SceneNode.NodeVisitor mirrorVisitor = new Core.Model.SceneNode.NodeVisitor(delegate { });
+		static Core.Model.SceneNode.NodeVisitor gaugeVisitor = new Core.Model.SceneNode.NodeVisitor(delegate { });
+		static Core.Model.SceneNode.NodeVisitor canopyVisitor = new Core.Model.SceneNode.NodeVisitor(delegate { });
+		static Core.Model.SceneNode.NodeVisitor lightVisitor = new Core.Model.SceneNode.NodeVisitor(delegate { });
 	}
 }

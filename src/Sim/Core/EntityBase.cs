@@ -91,5 +91,9 @@ namespace Sim.Core
         /// </summary>
         public virtual double Altitude => GetOverloadingFactor();
         public virtual bool IsActive => GetCapabilityTurret();
+
+        protected virtual double GetOverloadingFactor() => Position.Depth;
+
+        protected virtual bool GetCapabilityTurret() => Weapon != null;
     }
 }

@@ -20,5 +20,7 @@ namespace Sim.Sensors
         /// Evaluated through CheckDetection on each read and never stored.
         /// </summary>
         public virtual bool IsDetecting => CheckDetection();
+
+        protected virtual bool CheckDetection() => Bounds != null;
     }
 }
