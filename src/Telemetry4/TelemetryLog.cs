@@ -18,6 +18,10 @@ namespace Telemetry4
         private TelemetryLog.Sample[] samples;
         #endregion
 
+        internal TelemetryLog.Sample[] T3v0uiBo4 => samples;
+
+        internal TelemetryLog I4k72s2wSjTbO() => this;
+
         internal class Sample
         {
             private int value;

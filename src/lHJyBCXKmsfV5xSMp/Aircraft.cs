@@ -223,6 +223,8 @@ namespace lHJyBCXKmsfV5xSMp
             internal double Damage;
 
             internal GunSpec History;
+
+            internal double GetRangeFactor() => FuelCapacity;
         }
 
         internal class AircraftSensorLink : Actor

@@ -95,14 +95,14 @@ namespace Sim.Ships
         /// <summary>
         /// π/6 radians is 30 degrees, about 0.524.
         /// </summary>
-        private double maxRoll = Math.PI / 6.0;
+        private double maxRoll = System.Math.PI / 6.0;
 
         private CrewRoster crewRoster;
 
         /// <summary>
         /// Also π/6, or 30 degrees.
         /// </summary>
-        private double maxPitch = Math.PI / 6.0;
+        private double maxPitch = System.Math.PI / 6.0;
 
         protected ActorController Waypoint;
 
@@ -122,6 +122,8 @@ namespace Sim.Ships
         /// The 0.04 is passed as a literal that matches DraftFactor, so change both together.
         /// </summary>
         internal double Draft => ComputeDraft(this, 0.04);
+
+        private static double ComputeDraft(Ship ship, double factor) => ship.State2.Length * factor;
         /// <summary>
         /// This explicit implementation always returns false, so a ship never reports that it is
         /// listening for shots.
