@@ -28,6 +28,8 @@ namespace cytevan
 		[STAThread]
 		static void Main(string[] args)
 		{
+			iu.GameConfig.commandArgs = args;
+			iu.GameConfig.instance = new iu.GameConfig();
 			System.Windows.Forms.Application.Run(new ServerSelectionUI.ServerSelectionForm());
 		}
 	}
