@@ -10,6 +10,7 @@ namespace Program.Tests
         [Fact]
         public void MainShowsTheServerDialogAndReturnsOnOk()
         {
+            var args = new[] { "-server" };
             ServerSelectionForm shown = null;
             int controls = 0, columns = 0;
             bool buttons = false;
@@ -28,12 +29,14 @@ namespace Program.Tests
             timer.Start();
 
             typeof(cytevan.Launch).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
-                .Invoke(null, new object[] { new string[0] });
+                .Invoke(null, new object[] { args });
 
             Assert.NotNull(shown);
             Assert.Equal(27, controls);
             Assert.Equal(2, columns);
             Assert.True(buttons);
+            Assert.Same(args, iu.GameConfig.commandArgs);
+            Assert.NotNull(iu.GameConfig.instance);
             Assert.Equal(DialogResult.OK, shown.DialogResult);
         }
     }

@@ -1,0 +1,30 @@
+using Game.Events.Contracts;
+using Telemetry4;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class CraftTests
+    {
+        [Fact]
+        public void AircraftRangeScalesItsStateAndItListensUnlessIgnoringShots()
+        {
+            var aircraft = new lHJyBCXKmsfV5xSMp.Aircraft();
+            Fields.Set(aircraft, "state", new lHJyBCXKmsfV5xSMp.Aircraft.AircraftState { FuelCapacity = 1.5f });
+            Assert.Equal(33, aircraft.Range, 6);
+            Assert.True(((IShotListener)aircraft).IsListening);
+            Fields.Set(aircraft, "ignoreShots", true);
+            Assert.False(((IShotListener)aircraft).IsListening);
+        }
+
+        [Fact]
+        public void ShipCountsTorpedoesThroughItsHull()
+        {
+            var ship = new zG64ojOaX1Gr.Ship();
+            Assert.Equal(0, ship.TorpedoCount);
+            ship.hull = new TelemetryLog();
+            Fields.Set(ship.hull, "samples", new TelemetryLog.Sample[3]);
+            Assert.Equal(3, ship.TorpedoCount);
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using cytevan.game;
+using cytevan.game.world;
+using d0aHUj6zeHQg;
+using Pathfinding2;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class ScriptObjectTests
+    {
+        static StationaryActor Actor(Vehicles4.Vehicle structure)
+        {
+            var actor = new StationaryActor();
+            Fields.Set(actor, "baseStructure", structure);
+            return actor;
+        }
+
+        [Fact]
+        public void StationaryDisplayNameFollowsTheMapAndTheNameKind()
+        {
+            var structure = new Vehicles4.Vehicle { ZQU2TafPyg4fyYNm6v2 = "on map", HaA2RnkKTg6ZbLPRQaA = "kind zero", KAp2X00R9WlQxEo3Era = "other kind", JUI2TisFkVJ7O6pD8NN = new object() };
+            var actor = Actor(structure);
+            Assert.True(actor.isVisibleOnMap);
+            Assert.Equal("on map", actor.displayName);
+
+            structure.JUI2TisFkVJ7O6pD8NN = null;
+            Assert.False(actor.isVisibleOnMap);
+            Assert.Equal("kind zero", actor.displayName);
+
+            structure.nameKind = 2;
+            Assert.Equal("other kind", actor.displayName);
+        }
+
+        [Fact]
+        public void StationaryDescribesItselfFromItsBaseStructure()
+        {
+            var actor = Actor(new Vehicles4.Vehicle { FOi2Vn11Z5niYoVC87u = "bunker", DT92tD0jkX9Z7218UhJ = "icons/bunker", s3T2AIXt20PPVVJ9kV3 = "models/bunker", actorType = 3 });
+            Assert.Equal("bunker", actor.description);
+            Assert.Equal("icons/bunker", actor.iconPath);
+            Assert.Equal("models/bunker", actor.modelName);
+            Assert.Equal((AiGroundActorType)3, actor.actorType);
+        }
+
+        [Fact]
+        public void PathRequestGivesItsParamsAndAFreshBridgeArray()
+        {
+            var request = new PathfindingService.PathWorker.PathRequest { engineLost = 0.25, bridges = new List<AiBridge> { new AiBridge(), new AiBridge() } };
+            var state = new RecalcPathState();
+            Fields.Set(request, "state", state);
+            IRecalcPathParams recalc = request;
+
+            Assert.Same(state, recalc.State);
+            Assert.Equal(0.25, recalc.EngineLost);
+            var bridges = recalc.Bridges;
+            Assert.Equal(request.bridges, bridges);
+            bridges[0] = null;
+            Assert.NotNull(recalc.Bridges[0]);
+        }
+    }
+}
