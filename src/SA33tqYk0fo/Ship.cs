@@ -21,7 +21,7 @@ using zklCoDUjEbhc7X7HnT;
 using yEsAkp2CxJfC6gKRTs9;
 using Campaign;
 using Navigation;
-using Positioning;
+using et;
 using Geometry.Bounds;
 using Models;
 using Meshes;

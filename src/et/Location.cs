@@ -1,6 +1,6 @@
 namespace et
 {
-	internal class Location
+	public class Location
 	{
 	}
 }

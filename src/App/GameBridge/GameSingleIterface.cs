@@ -1,6 +1,0 @@
-namespace App.GameBridge
-{
-	internal interface GameSingleIterface
-	{
-	}
-}

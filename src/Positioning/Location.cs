@@ -1,6 +1,0 @@
-namespace Positioning
-{
-	public class Location
-	{
-	}
-}
