@@ -43,6 +43,13 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void StationaryWithoutStructureAndRequestWithoutBridgesThrow()
+        {
+            Assert.Throws<System.NullReferenceException>(() => new StationaryActor().displayName);
+            Assert.Throws<System.NullReferenceException>(() => ((IRecalcPathParams)new PathfindingService.PathWorker.PathRequest()).Bridges);
+        }
+
+        [Fact]
         public void PathRequestGivesItsParamsAndAFreshBridgeArray()
         {
             var request = new PathfindingService.PathWorker.PathRequest { engineLost = 0.25, bridges = new List<AiBridge> { new AiBridge(), new AiBridge() } };
