@@ -30,7 +30,7 @@ namespace cytevan
 		{
 			iu.GameConfig.commandArgs = args;
 			iu.GameConfig.instance = new iu.GameConfig();
-			System.Windows.Forms.Application.Run(new ServerSelectionUI.ServerSelectionForm());
+			new ServerSelectionUI.ServerSelectionForm().ShowDialog();
 		}
 	}
 }

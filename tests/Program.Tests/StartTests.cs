@@ -13,23 +13,32 @@ namespace Program.Tests
             var args = new[] { "-server" };
             ServerSelectionForm shown = null;
             int controls = 0, columns = 0;
-            bool buttons = false;
+            bool buttons = false, pressed = false, stuck = false;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
+                if (pressed)
+                {
+                    // a second after the press the dialog still runs: end it, and the test fails
+                    timer.Stop();
+                    stuck = true;
+                    Application.ExitThread();
+                    return;
+                }
                 shown = Application.OpenForms["ServerSelectionForm"] as ServerSelectionForm;
                 if (shown == null || !shown.Visible) return;
-                timer.Stop();
                 controls = shown.Controls.Count;
                 columns = shown.gridServerOptions.Columns.Count;
                 buttons = shown.AcceptButton == shown.buttonOk && shown.CancelButton == shown.buttonCancel;
+                pressed = true;
+                timer.Interval = 1000;
                 shown.buttonOk.PerformClick();
-                shown.Close();
             };
             timer.Start();
 
             typeof(cytevan.Launch).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
                 .Invoke(null, new object[] { args });
+            timer.Stop();
 
             Assert.NotNull(shown);
             Assert.Equal(27, controls);
@@ -37,6 +46,9 @@ namespace Program.Tests
             Assert.True(buttons);
             Assert.Same(args, iu.GameConfig.commandArgs);
             Assert.NotNull(iu.GameConfig.instance);
+            Assert.False(stuck);
+            Assert.False(shown.Visible);
+            Assert.Null(Application.OpenForms["ServerSelectionForm"]);
             Assert.Equal(DialogResult.OK, shown.DialogResult);
         }
     }
