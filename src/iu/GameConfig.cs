@@ -173,11 +173,11 @@ namespace iu
 
 			public uint pageSize;
 
-			public uint minimumApplicationAddress;
+			public IntPtr minimumApplicationAddress;
 
-			public uint maximumApplicationAddress;
+			public IntPtr maximumApplicationAddress;
 
-			public uint activeProcessorMask;
+			public UIntPtr activeProcessorMask;
 
 			public uint numberOfProcessors;
 
@@ -185,9 +185,9 @@ namespace iu
 
 			public uint allocationGranularity;
 
-			public uint processorLevel;
+			public ushort processorLevel;
 
-			public uint processorRevision;
+			public ushort processorRevision;
 		}
 	}
 }
