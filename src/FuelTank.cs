@@ -1,4 +1,4 @@
-using AtzH9R09effUg;
+using Updating;
 internal class FuelTank : App.Rendering2.ViewportBase, IUpdatable
 {
     /// <summary>

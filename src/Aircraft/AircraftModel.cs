@@ -337,9 +337,9 @@ namespace Aircraft
 
         internal y06XFbXYQrW.ValueSlot valueSlot4;
 
-        internal ACSI13pjcXQLh.InputBinding binding1;
+        internal InputBindings.InputBinding binding1;
 
-        internal ACSI13pjcXQLh.InputBinding binding2;
+        internal InputBindings.InputBinding binding2;
 
         internal y06XFbXYQrW.ValueSlot valueSlot5;
 
@@ -359,7 +359,7 @@ namespace Aircraft
 
         internal App.UiState.ToggleState toggle8;
 
-        internal ACSI13pjcXQLh.InputBinding binding3;
+        internal InputBindings.InputBinding binding3;
 
         internal CampaignData.CampaignLoader loader15;
 
@@ -425,9 +425,9 @@ namespace Aircraft
 
         internal App.UiState.ToggleState[] toggles6;
 
-        internal ACSI13pjcXQLh.InputBinding[] bindings1;
+        internal InputBindings.InputBinding[] bindings1;
 
-        internal ACSI13pjcXQLh.InputBinding[] bindings2;
+        internal InputBindings.InputBinding[] bindings2;
 
         internal CampaignData.CampaignLoader[] loaderGroup6;
 
@@ -435,7 +435,7 @@ namespace Aircraft
 
         internal App.UiState.ToggleState[] toggles7;
 
-        internal ACSI13pjcXQLh.InputBinding[] bindings3;
+        internal InputBindings.InputBinding[] bindings3;
 
         internal Reports.ReportRecord.ReportItem[] reportItems;
 

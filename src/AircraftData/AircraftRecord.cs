@@ -1,6 +1,6 @@
 namespace AircraftData
 {
-    using ACSI13pjcXQLh;
+    using InputBindings;
     using App.Collections;
     using App.Settings;
     using App.UiState;

@@ -5,7 +5,7 @@ using cytevan.game.world;
 using cytevan.GP;
 using cytevan.game.play;
 
-namespace Zeas7EWmuysbORjaEMQ
+namespace Airframes
 {
     public class AirframeMesh : cytevan.core.WHMesh
     {

@@ -8,7 +8,7 @@ namespace Behaviors
 		/// </summary>
 		public abstract void Update();
 
-		protected CYvXwxQhkr.MapCompass owner;
+		protected MapMarkings.MapCompass owner;
 
 		private bool isActive;
 	}

@@ -9,7 +9,7 @@ namespace CommandSettings
         public static int instanceCount;
         public double scale;
         public int level;
-        public Aee6OonmllbIjm29I.TargetType2 color;
+        public TargetTypes.TargetType2 color;
         private object[] arguments;
     }
 }

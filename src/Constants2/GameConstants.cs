@@ -32,9 +32,9 @@ namespace Constants2
 
         private static XLAND.IW_BaseElement[] elements;
 
-        private static tAhZPQBIMiQa991y.TrackInfo primaryTrack;
+        private static VehicleTracks.TrackInfo primaryTrack;
 
-        private static tAhZPQBIMiQa991y.TrackInfo secondaryTrack;
+        private static VehicleTracks.TrackInfo secondaryTrack;
 
         private static int lastKey;
 

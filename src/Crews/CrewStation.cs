@@ -9,7 +9,7 @@ namespace Crews
         private class CrewTask : dEkxfPvHrAvM.MissionSettings
         {
             private CrewStation station;
-            private ACSI13pjcXQLh.InputBinding binding;
+            private InputBindings.InputBinding binding;
             private string taskName;
         }
         private class CrewRole : Missions.MissionSettings
@@ -33,7 +33,7 @@ namespace Crews
         private CampaignData.CampaignLoader primaryLoader;
         private CampaignData.CampaignLoader secondaryLoader;
         private CampaignData.CampaignLoader tertiaryLoader;
-        private ACSI13pjcXQLh.InputBinding inputBinding;
+        private InputBindings.InputBinding inputBinding;
         private CrewRole firstRole;
         private CrewRole secondRole;
         private CrewRole thirdRole;

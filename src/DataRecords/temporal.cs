@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace DataRecords{ class RouteData{ internal  string Title; internal  string[] Names; internal  string[] Codes; internal  string[] Aliases; internal  Game.Campaign.CampaignUnit Position; internal  CjPObG2dku6YET.PooledList Heading; internal  bool[] Flags; } }
 namespace Controllers{ using System.Collections.Generic; internal  class TrackController : ModeSelection.ModeSelector{
  private FlightSimulation.CockpitView cockpitView;
- private ACSI13pjcXQLh.InputBinding inputBinding;
+ private InputBindings.InputBinding inputBinding;
  private App.Readiness.ReadinessTracker primaryTracker;
  private App.Readiness.ReadinessTracker secondaryTracker;
 } }
@@ -214,7 +214,7 @@ namespace Layouts{ using System; using System.IO; using System.Text;  internal c
 }  }
 namespace Tiles{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics;using System.Runtime.InteropServices; internal interface ITileSource{Models3.MeshObject[] GetTiles();bool HasTiles();} }
 namespace Targets{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics; internal enum TargetKind{ Armor, Vehicle, Train, Ship }}
-namespace R1jvngQewRc{ using System; using System.IO; using System.Text;  using ACSI13pjcXQLh; using GpG4yW6zDm5r42fq8d; using App.Readiness; using y06XFbXYQrW; internal class CloudTypeFlatOvercast : Vehicle.VehicleSpec{
+namespace R1jvngQewRc{ using System; using System.IO; using System.Text;  using InputBindings; using GpG4yW6zDm5r42fq8d; using App.Readiness; using y06XFbXYQrW; internal class CloudTypeFlatOvercast : Vehicle.VehicleSpec{
  /// <summary>
  /// density is a byte, so it ranges from 0 to 255 and wraps on overflow in an unchecked context.
  /// </summary>
@@ -269,12 +269,12 @@ namespace Airfields{using System;using System.Collections.Generic;using System.I
  public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag){ return null; }} private int slotCount;
  private  class SlotInfo{public string name;} private List<pbqyZLipSIQE.SortieLog> sortieLogs;private static float[] offsets;
  private int activeIndex;private bool loaded;private int lastUpdate;private Reports.ReportRecord.ReportItem arrivalReport;
- private  y06XFbXYQrW.ValueSlot firstSlot;private ACSI13pjcXQLh.InputBinding firstBinding;private ACSI13pjcXQLh.InputBinding secondBinding;
+ private  y06XFbXYQrW.ValueSlot firstSlot;private InputBindings.InputBinding firstBinding;private InputBindings.InputBinding secondBinding;
  /// <summary>
  /// Vector2D is a struct, so assigning location copies X and Y. Changing the copy does not update
  /// the original.
  /// </summary>
- internal  struct Vector2D{internal double X;internal double Y;} private CampaignData.CampaignLoader campaignLoader;private App.Readiness.ReadinessTracker primaryTracker;private App.Readiness.ReadinessTracker secondaryTracker;private ACSI13pjcXQLh.InputBinding thirdBinding;private ACSI13pjcXQLh.InputBinding fourthBinding;private  App.UiState.ToggleState firstToggle;private App.UiState.ToggleState secondToggle;private y06XFbXYQrW.ValueSlot secondSlot;private Reports.ReportRecord.ReportItem departureReport;private AirdromeController.SlotInfo[] slots;private  class TimeWindow:IxrCuuUDJQIm.Ki6V3EXujsxdqGKOXBm{internal int Start;internal int End;internal int Step;internal bool Repeat;}} }
+ internal  struct Vector2D{internal double X;internal double Y;} private CampaignData.CampaignLoader campaignLoader;private App.Readiness.ReadinessTracker primaryTracker;private App.Readiness.ReadinessTracker secondaryTracker;private InputBindings.InputBinding thirdBinding;private InputBindings.InputBinding fourthBinding;private  App.UiState.ToggleState firstToggle;private App.UiState.ToggleState secondToggle;private y06XFbXYQrW.ValueSlot secondSlot;private Reports.ReportRecord.ReportItem departureReport;private AirdromeController.SlotInfo[] slots;private  class TimeWindow:IxrCuuUDJQIm.Ki6V3EXujsxdqGKOXBm{internal int Start;internal int End;internal int Step;internal bool Repeat;}} }
 namespace Widgets{using System;using System.Diagnostics;using System.Windows.Forms;using cytevan.game;using cytevan.game.world; 
  internal abstract class WidgetBase: Sim.Weapons.MissileBase, yIcYnZdeeh.kf{private Game.Positions.CrewPosition crewPosition;private int index;private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;} }
 namespace Triggers{using System;using System.IO;using System.Xml;using System.Collections;using System.Text;using cytevan.game;using cytevan.game.world; internal  class TriggerRule: TriggerSystem.TriggerBase{

@@ -1,4 +1,4 @@
-using ARaiWRebjQBB0RMT;
+using SelectableViews;
 using Fdsr49oYSaGhaWTSXA;
 using cytevan.game;
 using cytevan.game.play;

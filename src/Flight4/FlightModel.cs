@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using ARaiWRebjQBB0RMT;
+using SelectableViews;
 using Actors;
 using App.Ai;
 using App.Placement;

@@ -1,6 +1,6 @@
 using System.Collections;
 using Core.Model;
-using Airframe = AjUPUo8n90CyF.AircraftClass2;
+using Airframe = AirframeData.AircraftClass2;
 
 namespace FlightDynamics
 {

@@ -592,7 +592,7 @@ namespace FlightSim
 		/// Get-only auto-property: it can be set only in a constructor or initializer, and stays
 		/// fixed after that.
 		/// </summary>
-		protected internal Zeas7EWmuysbORjaEMQ.AirframeMesh cockpitView { get; }
+		protected internal Airframes.AirframeMesh cockpitView { get; }
 
 		internal class ThrottleCommand : FlightModel.PhysicsBody
 		{

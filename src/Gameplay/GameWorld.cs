@@ -101,7 +101,7 @@ namespace cytevan.game
         /// </summary>
         private class BulletState : Actors.Actor
         {
-            private Zeas7EWmuysbORjaEMQ.AirframeMesh mesh;
+            private Airframes.AirframeMesh mesh;
             private double lifetime;
         }
 
@@ -181,7 +181,7 @@ namespace cytevan.game
 
         private class EffectFrames : Actors.Actor
         {
-            private Zeas7EWmuysbORjaEMQ.AirframeMesh mesh;
+            private Airframes.AirframeMesh mesh;
             /// <summary>
             /// defaultScale and framePrefix are static and shared by all EffectFrames; scale and
             /// alpha are set per instance.

@@ -5,7 +5,7 @@ namespace InputHandling
         /// <summary>
         /// Input source visible to subclasses, typed as a compass point.
         /// </summary>
-        protected CYvXwxQhkr.MapCompass.CompassPoint inputSource;
+        protected MapMarkings.MapCompass.CompassPoint inputSource;
 
         public override void Update()
         {

@@ -36,7 +36,7 @@ namespace Missions2
 		private class MissionCommand : dEkxfPvHrAvM.MissionSettings
 		{
 			private MissionController owner;
-			private ACSI13pjcXQLh.InputBinding binding;
+			private InputBindings.InputBinding binding;
 			private string text;
 		}
 	}

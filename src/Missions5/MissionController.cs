@@ -7,7 +7,7 @@ using System.Timers;
 
 namespace Missions5
 {
-    internal partial class MissionController : Sim.Objects.MeshEntity, Game.Events.Contracts.IShotListener, Targeting.ITargetSelector, App.Collisions.ICollisionListener, Effects.IExplosionListener, Accessors.IDisplayable, whUbIZKSY3VZ.IValueAccessor, AtzH9R09effUg.IUpdatable, Fdsr49oYSaGhaWTSXA.ILoggable
+    internal partial class MissionController : Sim.Objects.MeshEntity, Game.Events.Contracts.IShotListener, Targeting.ITargetSelector, App.Collisions.ICollisionListener, Effects.IExplosionListener, Accessors.IDisplayable, whUbIZKSY3VZ.IValueAccessor, Updating.IUpdatable, Fdsr49oYSaGhaWTSXA.ILoggable
     {
         internal MissionController.AircraftSpec Spec;
 
@@ -99,12 +99,12 @@ namespace Missions5
             unit = p0;
         }
 
-        bool AtzH9R09effUg.IUpdatable.IsReady()
+        bool Updating.IUpdatable.IsReady()
         {
             return false;
         }
 
-        void AtzH9R09effUg.IUpdatable.Update()
+        void Updating.IUpdatable.Update()
         {
         }
 

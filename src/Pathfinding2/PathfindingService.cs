@@ -16,7 +16,7 @@ namespace Pathfinding2
 
         internal List<Physics4.VehicleState> vehicleStates;
 
-        private Aee6OonmllbIjm29I.TargetType2 target;
+        private TargetTypes.TargetType2 target;
 
         private static Mathematics2.MathTables.SortBuffer[] sortBuffers;
 

@@ -424,7 +424,7 @@ namespace SA33tqYk0fo {
             public double heading;
             public double arrivalTime;
             internal double distance;
-            internal AwfbLGjAhykP.Waypoint waypoint;
+            internal RouteWaypoints.Waypoint waypoint;
             internal int flags;
             internal int index;
         }
@@ -459,7 +459,7 @@ namespace SA33tqYk0fo {
         }
 
         class SubsystemRef :
-            ARaiWRebjQBB0RMT.ViewBase {
+            SelectableViews.ViewBase {
             internal ShipSubsystem subsystem;
         }
 

@@ -49,7 +49,7 @@ namespace Scene
 
 		private Reports.ReportRecord.ReportItem viewport;
 
-		private ACSI13pjcXQLh.InputBinding cursor;
+		private InputBindings.InputBinding cursor;
 
 		private UI.Controls.Button2 button;
 

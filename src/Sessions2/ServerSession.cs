@@ -63,8 +63,8 @@ namespace Sessions2
 		/// <summary>
 		/// Primary and secondary cursors are separate input bindings.
 		/// </summary>
-		internal ACSI13pjcXQLh.InputBinding primaryCursor;
+		internal InputBindings.InputBinding primaryCursor;
 
-		internal ACSI13pjcXQLh.InputBinding secondaryCursor;
+		internal InputBindings.InputBinding secondaryCursor;
 	}
 }

@@ -17,10 +17,10 @@ namespace Sessions4 {
         private int spawnIndex;
         private UI.Controls.Button2 button;
         private Reports.ReportRecord.ReportItem reportItem1;
-        private ACSI13pjcXQLh.InputBinding binding1;
-        private ACSI13pjcXQLh.InputBinding binding2;
-        private ACSI13pjcXQLh.InputBinding binding3;
-        private ACSI13pjcXQLh.InputBinding binding4;
+        private InputBindings.InputBinding binding1;
+        private InputBindings.InputBinding binding2;
+        private InputBindings.InputBinding binding3;
+        private InputBindings.InputBinding binding4;
         private y06XFbXYQrW.ValueSlot slot1;
         private y06XFbXYQrW.ValueSlot slot2;
         private y06XFbXYQrW.ValueSlot slot3;
@@ -35,7 +35,7 @@ namespace Sessions4 {
         /// </summary>
         private class SessionHandler : ce7OnQX3dJB.ModelFactoryBase {
             private SessionManager owner;
-            private AwfbLGjAhykP.Waypoint waypoint;
+            private RouteWaypoints.Waypoint waypoint;
             public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag) {
                 return null;
             }

@@ -1,4 +1,4 @@
-using AircraftSpecs = AjUPUo8n90CyF;
+using AircraftSpecs = AirframeData;
 namespace Simulation4
 {
     /// <summary>

@@ -1,7 +1,7 @@
 namespace Simulation5
 {
     using Simulation4;
-    using Zeas7EWmuysbORjaEMQ;
+    using Airframes;
     using FlightSim;
     using lebhAd7CBAlZ;
     using yxv0jiZ4Zj;

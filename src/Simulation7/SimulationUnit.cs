@@ -11,7 +11,7 @@ using App.UiState;
 using App.Config;
 using XD0eRpyung;
 using IUQnxkm7jUWSSSswVn3;
-using ACSI13pjcXQLh;
+using InputBindings;
 using y06XFbXYQrW;
 
 namespace Simulation7 {
@@ -103,7 +103,7 @@ namespace Simulation7 {
 
         public y06XFbXYQrW.ValueSlot Secondary;
 
-        public ACSI13pjcXQLh.InputBinding Color;
+        public InputBindings.InputBinding Color;
 
         public CampaignData.CampaignLoader Bounds;
 

@@ -1,4 +1,4 @@
-using AtzH9R09effUg;
+using Updating;
 using Sim.Objects;
 
 namespace Spawning2

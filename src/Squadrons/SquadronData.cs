@@ -120,7 +120,7 @@ namespace Squadrons
 
 		internal Reports.ReportRecord.ReportItem Channel;
 
-		internal ACSI13pjcXQLh.InputBinding Track;
+		internal InputBindings.InputBinding Track;
 
 		internal CampaignData.CampaignLoader Shader;
 
@@ -130,9 +130,9 @@ namespace Squadrons
 
 		internal CampaignData.CampaignLoader Pen;
 
-		internal ACSI13pjcXQLh.InputBinding Binding;
+		internal InputBindings.InputBinding Binding;
 
-		internal ACSI13pjcXQLh.InputBinding Camera;
+		internal InputBindings.InputBinding Camera;
 
 		internal App.Readiness.ReadinessTracker Trail;
 

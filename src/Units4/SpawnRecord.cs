@@ -10,7 +10,7 @@ namespace Units4
 	{
 		internal ed.CloudTypesEnum CloudType;
 
-		internal AwfbLGjAhykP.Waypoint Placement;
+		internal RouteWaypoints.Waypoint Placement;
 
 		/// <summary>
 		/// Origin and Destination share one type; both start unassigned.

@@ -1,4 +1,4 @@
-using AFJRc1qB0ILZRx;
+using NavigationStates;
 using System.Drawing.Drawing2D;
 using Entities2;
 using System.Runtime.CompilerServices;

@@ -81,9 +81,9 @@ namespace bctoc7Xl8Nm
         {
             internal string Name;
 
-            internal Zeas7EWmuysbORjaEMQ.AirframeMesh StartPoint;
+            internal Airframes.AirframeMesh StartPoint;
 
-            internal Zeas7EWmuysbORjaEMQ.AirframeMesh EndPoint;
+            internal Airframes.AirframeMesh EndPoint;
 
             internal SharedMemoryBridge.OwnerLink Link;
 

@@ -1,6 +1,6 @@
 namespace btIFemh24Z0CSD
 {
-    internal class ToggleView : ARaiWRebjQBB0RMT.ViewBase
+    internal class ToggleView : SelectableViews.ViewBase
     {
         public bool IsEnabled;
     }

@@ -18,7 +18,7 @@ namespace ci23Mqvdhg5ja
 
         internal int regionId;
 
-        internal Aee6OonmllbIjm29I.TargetType2 targetType;
+        internal TargetTypes.TargetType2 targetType;
 
         /// <summary>
         /// The list is not created here, so it stays null until assigned.

@@ -14,7 +14,7 @@ namespace fh
         /// </summary>
         private static readonly string[] sectionNames;
 
-        private static readonly Aee6OonmllbIjm29I.TargetType2[] targetTypes;
+        private static readonly TargetTypes.TargetType2[] targetTypes;
 
         private static readonly int defaultIndex;
 
@@ -67,7 +67,7 @@ namespace fh
 
         private y06XFbXYQrW.ValueSlot slot2;
 
-        private ACSI13pjcXQLh.InputBinding binding1;
+        private InputBindings.InputBinding binding1;
 
         private y06XFbXYQrW.ValueSlot slot3;
 
@@ -113,17 +113,17 @@ namespace fh
 
         private y06XFbXYQrW.ValueSlot slot10;
 
-        private ACSI13pjcXQLh.InputBinding binding2;
+        private InputBindings.InputBinding binding2;
 
         private y06XFbXYQrW.ValueSlot slot11;
 
-        private ACSI13pjcXQLh.InputBinding binding3;
+        private InputBindings.InputBinding binding3;
 
         private y06XFbXYQrW.ValueSlot slot12;
 
         private y06XFbXYQrW.ValueSlot slot13;
 
-        private ACSI13pjcXQLh.InputBinding binding4;
+        private InputBindings.InputBinding binding4;
 
         private y06XFbXYQrW.ValueSlot slot14;
 
@@ -139,7 +139,7 @@ namespace fh
 
         private y06XFbXYQrW.ValueSlot slot17;
 
-        private ACSI13pjcXQLh.InputBinding binding5;
+        private InputBindings.InputBinding binding5;
 
         private Infantry.InfantryUnit.UnitOrder unitOrder;
 
@@ -239,11 +239,11 @@ namespace fh
 
             internal y06XFbXYQrW.ValueSlot Landing;
 
-            internal ACSI13pjcXQLh.InputBinding Destination;
+            internal InputBindings.InputBinding Destination;
 
             internal y06XFbXYQrW.ValueSlot Departure;
 
-            internal ACSI13pjcXQLh.InputBinding Hold;
+            internal InputBindings.InputBinding Hold;
 
             internal y06XFbXYQrW.ValueSlot Alternate;
 
@@ -251,7 +251,7 @@ namespace fh
 
             internal y06XFbXYQrW.ValueSlot Extra;
 
-            internal ACSI13pjcXQLh.InputBinding Backup;
+            internal InputBindings.InputBinding Backup;
 
             internal y06XFbXYQrW.ValueSlot Fallback;
 
@@ -319,7 +319,7 @@ namespace fh
 
             internal CampaignData.CampaignLoader Spread;
 
-            internal ACSI13pjcXQLh.InputBinding Margin;
+            internal InputBindings.InputBinding Margin;
 
             internal y06XFbXYQrW.ValueSlot Limit;
 
@@ -371,7 +371,7 @@ namespace fh
 
             public string Caption;
 
-            public Aee6OonmllbIjm29I.TargetType2 Category;
+            public TargetTypes.TargetType2 Category;
 
             public Waypoint[] Options;
         }

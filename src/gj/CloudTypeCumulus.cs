@@ -1,6 +1,6 @@
 using App.Settings; using App.Collections2;
 using cytevan.game.world;
-using ACSI13pjcXQLh;
+using InputBindings;
 using GpG4yW6zDm5r42fq8d;
 using y06XFbXYQrW;
 namespace gj

@@ -104,7 +104,7 @@ namespace iq
 		{
 		}
 
-		public Game.Weapons.Api.IWeaponControl GetSlot(Zeas7EWmuysbORjaEMQ.AirframeMesh p0, int p1)
+		public Game.Weapons.Api.IWeaponControl GetSlot(Airframes.AirframeMesh p0, int p1)
 		{
 			return null;
 		}

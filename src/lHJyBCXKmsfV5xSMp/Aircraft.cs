@@ -37,7 +37,7 @@ using Measures;
 namespace lHJyBCXKmsfV5xSMp
 {
     partial class Aircraft : PhysicalBody, IExplosionListener, IShotListener, IArmed, IAltitudeSource, ICollisionListener, IDamageable, App.Commands.IUpdatable, IDisplayable, IFlightData, IMotionAxes, IWeaponController,
-        ITargetSelector, AtzH9R09effUg.IUpdatable, ILoggable
+        ITargetSelector, Updating.IUpdatable, ILoggable
     {
         private const double UnitFactor = 1d;
 

@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using ACSI13pjcXQLh;
+using InputBindings;
 using GpG4yW6zDm5r42fq8d;
 using Vehicle;
 using y06XFbXYQrW;

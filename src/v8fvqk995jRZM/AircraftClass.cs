@@ -16,9 +16,9 @@ using Mathematics;
 using Game.Units.Regiments;
 using Campaign;
 using FlightSim;
-using AjUPUo8n90CyF;
+using AirframeData;
 using Game.Positions;
-using Zeas7EWmuysbORjaEMQ;
+using Airframes;
 using zklCoDUjEbhc7X7HnT;
 using OllV0Lk0qIRoZQ1xtyT;
 using Game.Weapons.Api;
@@ -232,7 +232,7 @@ namespace v8fvqk995jRZM
    public OrderSet orders;
    public oh link;
   }
-  internal class WeaponStateInfo : ARaiWRebjQBB0RMT.ViewBase
+  internal class WeaponStateInfo : SelectableViews.ViewBase
   {
    public AircraftClass2.FlightState state;
    public ySqsIZa9It0vRogzIQ config;

@@ -4,7 +4,7 @@ using System.Windows.Threading;
 using System.Windows.Input;
 using y06XFbXYQrW;
 using GpG4yW6zDm5r42fq8d;
-using ACSI13pjcXQLh;
+using InputBindings;
 
 namespace xWT1RROH5kXnUlcv {
     /// <summary>
@@ -17,7 +17,7 @@ namespace xWT1RROH5kXnUlcv {
 
         private static y06XFbXYQrW.ValueSlot topSlot;
 
-        private static ACSI13pjcXQLh.InputBinding primaryBinding;
+        private static InputBindings.InputBinding primaryBinding;
 
         private static y06XFbXYQrW.ValueSlot lowerSlot;
 
@@ -27,12 +27,12 @@ namespace xWT1RROH5kXnUlcv {
 
         private static GpG4yW6zDm5r42fq8d.FloatSlot heightSlot;
 
-        private static ACSI13pjcXQLh.InputBinding secondaryBinding;
+        private static InputBindings.InputBinding secondaryBinding;
 
         private static y06XFbXYQrW.ValueSlot fadeSlot;
 
         private static GpG4yW6zDm5r42fq8d.FloatSlot densitySlot;
 
-        private static ACSI13pjcXQLh.InputBinding tertiaryBinding;
+        private static InputBindings.InputBinding tertiaryBinding;
     }
 }

@@ -23,6 +23,6 @@ namespace App.Collections2
 
 		private BridgeClass bridge;
 
-		private static tAhZPQBIMiQa991y.TrackInfo trackInfo;
+		private static VehicleTracks.TrackInfo trackInfo;
 	}
 }

@@ -32,7 +32,7 @@ namespace App.Scripting
 
 		internal Reports.ReportRecord.ReportItem Options;
 
-		internal ACSI13pjcXQLh.InputBinding Host;
+		internal InputBindings.InputBinding Host;
 
 		internal Sim.Core.EntityBase Owner;
 

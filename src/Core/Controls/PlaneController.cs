@@ -1,6 +1,6 @@
 namespace Core.Controls
 {
-    using Zeas7EWmuysbORjaEMQ;
+    using Airframes;
     using part;
     /// <summary>
     /// Adds an airframe mesh reference to PlaneInterface.

@@ -1,5 +1,5 @@
 using P1LqTZAkGp1sqT5;
-using ACSI13pjcXQLh;
+using InputBindings;
 using y06XFbXYQrW;
 namespace Core.Input
 {

@@ -1,5 +1,5 @@
 using GpG4yW6zDm5r42fq8d;
-using ACSI13pjcXQLh;
+using InputBindings;
 using cPiFrN63HVCuE;
 using y06XFbXYQrW;
 namespace Core.Particles

@@ -2,7 +2,7 @@ namespace Core.Physics2
 {
     using Sim.Physics;
     using Sim.Objects;
-    using An2V7bDqJIanR4UCsa;
+    using VehicleMotion;
     /// <summary>
     /// Public, but almost every member is internal, so other assemblies see only Damping, Angle
     /// and, from subclasses, Torque.

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using cytevan.game;
 using ModeSelection;
 using Game.Positions;
-using ACSI13pjcXQLh;
+using InputBindings;
 using App.UiState;
 using KeyboardControl;
 using PlayerControl;

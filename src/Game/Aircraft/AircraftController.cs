@@ -1,6 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using ACSI13pjcXQLh;
+using InputBindings;
 using Actions2;
 using App.Readiness;
 using App.UiState;

@@ -35,13 +35,13 @@ namespace Game.Crew
 
 		private y06XFbXYQrW.ValueSlot valueSlot1;
 
-		private ACSI13pjcXQLh.InputBinding inputBinding1;
+		private InputBindings.InputBinding inputBinding1;
 
 		private y06XFbXYQrW.ValueSlot valueSlot2;
 
-		private ACSI13pjcXQLh.InputBinding inputBinding2;
+		private InputBindings.InputBinding inputBinding2;
 
-		private ACSI13pjcXQLh.InputBinding inputBinding3;
+		private InputBindings.InputBinding inputBinding3;
 
 		private y06XFbXYQrW.ValueSlot valueSlot3;
 
@@ -49,11 +49,11 @@ namespace Game.Crew
 
 		private y06XFbXYQrW.ValueSlot valueSlot5;
 
-		private ACSI13pjcXQLh.InputBinding inputBinding4;
+		private InputBindings.InputBinding inputBinding4;
 
 		private y06XFbXYQrW.ValueSlot valueSlot6;
 
-		private ACSI13pjcXQLh.InputBinding inputBinding5;
+		private InputBindings.InputBinding inputBinding5;
 
 		private y06XFbXYQrW.ValueSlot valueSlot7;
 
@@ -61,11 +61,11 @@ namespace Game.Crew
 
 		private y06XFbXYQrW.ValueSlot valueSlot8;
 
-		private ACSI13pjcXQLh.InputBinding inputBinding6;
+		private InputBindings.InputBinding inputBinding6;
 
 		private y06XFbXYQrW.ValueSlot valueSlot9;
 
-		private ACSI13pjcXQLh.InputBinding inputBinding7;
+		private InputBindings.InputBinding inputBinding7;
 
 		private y06XFbXYQrW.ValueSlot valueSlot10;
 
@@ -346,9 +346,9 @@ namespace Game.Resources
 		}
 		private class SessionState2 : ModeSelection.ModeSelector
 		{
-			private ACSI13pjcXQLh.InputBinding primaryBinding;
+			private InputBindings.InputBinding primaryBinding;
 
-			private ACSI13pjcXQLh.InputBinding secondaryBinding;
+			private InputBindings.InputBinding secondaryBinding;
 
 			private CampaignData.CampaignLoader campaignLoader;
 
@@ -360,21 +360,21 @@ namespace Game.Resources
 
 			private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot;
 
-			private ACSI13pjcXQLh.InputBinding confirmBinding;
+			private InputBindings.InputBinding confirmBinding;
 
 			private ArrayList items;
 		}
 		private class PositionSet : ModeSelection.ModeSelector
 		{
-			private ACSI13pjcXQLh.InputBinding firstBinding;
+			private InputBindings.InputBinding firstBinding;
 
-			private ACSI13pjcXQLh.InputBinding secondBinding;
+			private InputBindings.InputBinding secondBinding;
 
-			private ACSI13pjcXQLh.InputBinding thirdBinding;
+			private InputBindings.InputBinding thirdBinding;
 
-			private ACSI13pjcXQLh.InputBinding fourthBinding;
+			private InputBindings.InputBinding fourthBinding;
 
-			private ACSI13pjcXQLh.InputBinding fifthBinding;
+			private InputBindings.InputBinding fifthBinding;
 		}
 		private class TimerState : IUQnxkm7jUWSSSswVn3.UP8P7zfDt9RlNNQ8e
 		{

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using bAF34gftejzBU7z;
-using ACSI13pjcXQLh;
+using InputBindings;
 using App.Routing;
 using App.Waypoints;
 using FlightSim;

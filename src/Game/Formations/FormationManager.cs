@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ACSI13pjcXQLh;
+using InputBindings;
 using Actions2;
 using Campaign;
 using Characters;

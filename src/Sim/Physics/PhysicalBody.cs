@@ -92,7 +92,7 @@ namespace Sim.Physics
 			return null;
 		}
 
-		public AFJRc1qB0ILZRx.NavigationState State { get; private set; }
+		public NavigationStates.NavigationState State { get; private set; }
 
 		public double Speed { get; }
 
@@ -103,7 +103,7 @@ namespace Sim.Physics
 			return Speed;
 		}
 
-		public void SetState(AFJRc1qB0ILZRx.NavigationState state)
+		public void SetState(NavigationStates.NavigationState state)
 		{
 			State = state;
 		}

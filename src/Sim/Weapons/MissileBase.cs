@@ -157,7 +157,7 @@ namespace Sim.Weapons
         {
         }
 
-        public Game.Weapons.Api.IWeaponControl GetSlot(Zeas7EWmuysbORjaEMQ.AirframeMesh p0, int p1)
+        public Game.Weapons.Api.IWeaponControl GetSlot(Airframes.AirframeMesh p0, int p1)
         {
             return null;
         }

@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 using Behaviors;
-using CYvXwxQhkr;
+using MapMarkings;
 using cytevan.game.page;
 using n4gIvAiUurho;
 using pZOO7bhB0UqzNNU;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using dEkxfPvHrAvM;
 using Game.Flight.Ai;
-using ACSI13pjcXQLh;
+using InputBindings;
 using ModeSelection;
 using GpG4yW6zDm5r42fq8d;
 using y06XFbXYQrW;

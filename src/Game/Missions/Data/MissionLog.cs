@@ -1,8 +1,8 @@
 using WdqXGmHvv1wK0ONpu;
 using System.Collections.Generic;
-using Zeas7EWmuysbORjaEMQ;
+using Airframes;
 using Sim.Core;
-using ACSI13pjcXQLh;
+using InputBindings;
 using Core;
 
 namespace Game.Missions.Data

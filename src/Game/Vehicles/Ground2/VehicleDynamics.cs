@@ -1,4 +1,4 @@
-using CYvXwxQhkr;
+using MapMarkings;
 using Behaviors;
 
 namespace Game.Vehicles.Ground2

@@ -1,6 +1,6 @@
 using OllV0Lk0qIRoZQ1xtyT;
 using Game.Positions;
-using Zeas7EWmuysbORjaEMQ;
+using Airframes;
 using Sim.Core;
 
 namespace Game.Weapons.Api

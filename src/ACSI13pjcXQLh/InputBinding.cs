@@ -1,6 +1,0 @@
-namespace ACSI13pjcXQLh
-{
-	internal class InputBinding
-	{
-	}
-}

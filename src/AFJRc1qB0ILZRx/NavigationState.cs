@@ -1,6 +1,0 @@
-namespace AFJRc1qB0ILZRx
-{
-	public class NavigationState
-	{
-	}
-}

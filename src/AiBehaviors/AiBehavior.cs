@@ -1,0 +1,10 @@
+namespace AiBehaviors;
+internal abstract class AiBehavior : Triggers4.TriggerAction
+{
+    private cytevan.game.world.AiAction action;
+    /// <summary>
+    /// Static: one token shared by every AiBehavior and every subclass.
+    /// </summary>
+    internal static Tokens.Token sharedState;
+    private int priority;
+}

@@ -1,6 +1,0 @@
-namespace CYvXwxQhkr
-{
-	internal class MarkingKind
-	{
-	}
-}

@@ -1,0 +1,6 @@
+namespace InputBindings
+{
+	internal class InputBinding
+	{
+	}
+}

@@ -1,0 +1,22 @@
+using n4gIvAiUurho;
+namespace MapMarkings;
+internal class MapCompass : Game.Base.ObjectBase
+{
+    private InventoryItem item;
+    /// <summary>
+    /// default(CompassPoint) is SE, not Null, because SE has ordinal 0.
+    /// </summary>
+    public enum CompassPoint
+    {
+        SE,
+        NE,
+        NO,
+        SO,
+        E,
+        S,
+        O,
+        N,
+        Center,
+        Null
+    }
+}

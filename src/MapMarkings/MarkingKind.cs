@@ -1,0 +1,6 @@
+namespace MapMarkings
+{
+	internal class MarkingKind
+	{
+	}
+}

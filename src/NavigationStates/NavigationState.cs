@@ -1,0 +1,6 @@
+namespace NavigationStates
+{
+	public class NavigationState
+	{
+	}
+}

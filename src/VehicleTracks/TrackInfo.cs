@@ -1,0 +1,20 @@
+using cytevan.game;
+using Sim.Core;
+using cMDNmaAdqUsZh25J;
+using App.Vehicles2;
+namespace VehicleTracks
+{
+	internal class TrackInfo : VehicleBase
+	{
+		public MeshPart Duration;
+
+		public Controls4.SceneRenderer Metadata;
+
+		public bool IsLooped;
+
+		/// <summary>
+		/// Static array shared by all tracks; null until assigned.
+		/// </summary>
+		private static int[] indices;
+	}
+}
