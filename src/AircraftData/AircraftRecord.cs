@@ -137,7 +137,7 @@ namespace AircraftData
                     public int level;
                 }
 
-                private class RosterOption : MissionOptions.jz
+                private class RosterOption : MissionOptions.Option
                 {
                     private AircraftRecord record;
                 }

@@ -264,25 +264,25 @@ namespace AircraftModel
 
         internal partial class TrackedAircraft : HumanClass.Controllable
         {
-            internal class mwHvaqNzQYX8l7V { }
-            internal class qu { }
-            private HumanClass.TrackedAircraft.mwHvaqNzQYX8l7V state;
+            internal class TrackingState { }
+            internal class WreckageInfo { }
+            private HumanClass.TrackedAircraft.TrackingState state;
             /// <summary>
             /// Starts null explicitly.
             /// </summary>
-            private HumanClass.TrackedAircraft.qu wreckage = null;
+            private HumanClass.TrackedAircraft.WreckageInfo wreckage = null;
             private int timer;
 
             /// <summary>
             /// A get-only auto-property with its own storage, fixed at construction and separate
             /// from the wreckage field.
             /// </summary>
-            public HumanClass.TrackedAircraft.qu Wreckage { get; }
+            public HumanClass.TrackedAircraft.WreckageInfo Wreckage { get; }
         }
 
         public partial class PropulsionSystem : Sim.Objects.MeshEntity
         {
-            internal class iFjREkfgCle9VIZ8Ld0 { }
+            internal class PropulsionState { }
             /// <summary>
             /// Consts are copied into callers at compile time, so changing either value needs every
             /// user rebuilt.
@@ -290,7 +290,7 @@ namespace AircraftModel
             private const double StepSize = 8d;
             private const double Period = 60d;
             private HumanClass owner = null;
-            private HumanClass.PropulsionSystem.iFjREkfgCle9VIZ8Ld0 state;
+            private HumanClass.PropulsionSystem.PropulsionState state;
             /// <summary>
             /// All engine values start at 0 and are whole numbers, so fractional settings cannot be
             /// stored here.
@@ -482,7 +482,7 @@ namespace AircraftModel
 
         internal partial class Maneuver : HumanClass.AircraftBase
         {
-            internal class eyss6HOtY2SFM { }
+            internal class ManeuverPhase { }
             #region Data
             /// <summary>
             /// All of these start at zero, so a new maneuver begins with no progress and no elapsed
@@ -495,7 +495,7 @@ namespace AircraftModel
             private double progress = 0;
             private double elapsed = 0.0;
 
-            private HumanClass.Maneuver.eyss6HOtY2SFM phase;
+            private HumanClass.Maneuver.ManeuverPhase phase;
             #endregion
         }
 
@@ -587,8 +587,8 @@ namespace AircraftModel
 
         internal partial class Bomber : HumanClass.AircraftBase
         {
-            internal class qt { }
-            private HumanClass.Bomber.qt target;
+            internal class BombTarget { }
+            private HumanClass.Bomber.BombTarget target;
 
             #region Data
             protected rIICoRcEFOFnd.Sensor bayMount;
@@ -603,8 +603,8 @@ namespace AircraftModel
 
         internal partial class Escort : HumanClass.Controllable
         {
-            internal class ufK0ySGZagiH { }
-            private HumanClass.Escort.ufK0ySGZagiH mode;
+            internal class EscortMode { }
+            private HumanClass.Escort.EscortMode mode;
 
             private double range;
         }

@@ -10,20 +10,20 @@ namespace Animation3
 {
     public partial class AnimatedMesh : cytevan.core.WSMesh, Messaging.IMessageTimeout
     {
-        public class fagW2yNFEIGB { }
-        public class b5NG932rPwtciNZp3nY { }
+        public class AnimationTarget { }
+        public class ChannelTarget { }
         /// <summary>
         /// Subscribers must match this exact parameter order: the animation index first, then the
         /// two time values.
         /// </summary>
-        public delegate void AnimationCallback(AnimatedMesh.fagW2yNFEIGB e, int animIndex, int timeId, int timeRel);
+        public delegate void AnimationCallback(AnimatedMesh.AnimationTarget e, int animIndex, int timeId, int timeRel);
 
         /// <summary>
         /// Public field, null until assigned; invoking it without a null check throws.
         /// </summary>
         public AnimationCallback AnimateHandler;
 
-        public delegate void ChannelCallback(AnimatedMesh.b5NG932rPwtciNZp3nY e, int animChannel, int value);
+        public delegate void ChannelCallback(AnimatedMesh.ChannelTarget e, int animChannel, int value);
 
         /// <summary>
         /// Like AnimateHandler, this is null until assigned and any caller can replace it.
@@ -54,7 +54,7 @@ namespace Animation3
         /// </summary>
         private class FrameKey
         {
-            public AnimatedMesh.fagW2yNFEIGB Target;
+            public AnimatedMesh.AnimationTarget Target;
             public int animIndex;
             public int timeIndex;
         }
@@ -64,7 +64,7 @@ namespace Animation3
         /// </summary>
         private class ChannelKey
         {
-            public AnimatedMesh.b5NG932rPwtciNZp3nY target;
+            public AnimatedMesh.ChannelTarget target;
             public int channel;
             public int channelValue;
         }

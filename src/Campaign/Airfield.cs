@@ -24,7 +24,7 @@ namespace Campaign
 
 		public class Briefing
 		{
-			internal class tHV9ePEWOVR { }
+			internal class BriefingItem { }
 			/// <summary>
 			/// ICloneable does not say whether a clone copies or shares reference fields such as
 			/// Location.

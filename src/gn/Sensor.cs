@@ -17,7 +17,7 @@ namespace rIICoRcEFOFnd
     public class Sensor : Actor, IWeaponControl
     {
         private SessionInfo owner;
-        private Airfield.Briefing.tHV9ePEWOVR briefingEntry;
+        private Airfield.Briefing.BriefingItem briefingEntry;
         private GroundVehicle vehicle;
         private ModelNode modelNode;
         private bool isEnabled;

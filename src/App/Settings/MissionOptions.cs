@@ -2,7 +2,7 @@ namespace App.Settings
 {
 	internal class MissionOptions
 	{
-		internal class jz
+		internal class Option
 		{
 		}
 	}
