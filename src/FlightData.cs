@@ -1,4 +1,4 @@
-public class FlightData : Ballistics2.ShellBase
+public class FlightData : BallisticShells.ShellBase
 {
     /// <summary>
     /// Coordinates start at 0.0 until assigned; no unit is fixed here.

@@ -1,6 +1,6 @@
 internal class ProjectileData : Records.RecordBase
 {
-    public Actions2.ProjectileKind kind;
+    public Actions.ProjectileKind kind;
     /// <summary>
     /// All values are float, about seven significant digits; no units are stated here.
     /// </summary>

@@ -62,7 +62,7 @@ namespace AircraftData
             /// Static fields here are shared by every part of every derived type, so a write from
             /// one part is seen by all.
             /// </summary>
-            protected static Actions2.fMutpv0Foyd resolver;
+            protected static Actions.fMutpv0Foyd resolver;
             public List<PartHandlerBase> subParts;
             protected static string[] keys;
             protected static PositionPair[] cache;

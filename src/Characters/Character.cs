@@ -1,5 +1,5 @@
 using System;
-using Ballistics2;
+using BallisticShells;
 using App.Simulation;
 using Controls4;
 using Core.Model;

@@ -1,6 +1,6 @@
 namespace Communication
 {
-	using Archive2;
+	using PlayerRecords;
 	using System.Collections.Generic;
 
 	

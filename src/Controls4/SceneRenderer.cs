@@ -28,7 +28,7 @@ namespace Controls4 {
         private int passMask;
         protected internal double frameTime;
         protected internal double[] weights;
-        protected Ballistics2.ShellBase RootNode;
+        protected BallisticShells.ShellBase RootNode;
         public bool IsVisible;
         protected bool isDirty;
         protected internal bool IsEnabled;

@@ -133,8 +133,8 @@ namespace Rendering{ using System; using System.Collections.Generic; using Syste
   private System.Windows.Media.Imaging.WriteableBitmap bitmap;
   private Game.Imaging.Native.SharedBitmap sharedBitmap;
  } protected  SpriteView.Texture Surface;
- protected int Width; protected int Height; protected Ballistics2.ShellBase Camera;
- public delegate void CameraCallback(Ballistics2.ShellBase camera);
+ protected int Width; protected int Height; protected BallisticShells.ShellBase Camera;
+ public delegate void CameraCallback(BallisticShells.ShellBase camera);
  protected float Scale; protected bool Dirty; protected  bool Animated; protected static CjPObG2dku6YET.PooledList DefaultBrush;
 } }
 namespace Clocks{ using System; internal  class ClockRecord : Trees2.ItemNode{

@@ -1,6 +1,6 @@
 namespace Engines
 {
-    public partial class EngineModel : Base3.AircraftInstance
+    public partial class EngineModel : AircraftInstances.AircraftInstance
     {
         /// <summary>
         /// Explicit values fix each carburettor's number. RollsRoyceFloat is 0, so it is the

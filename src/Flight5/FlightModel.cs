@@ -1,7 +1,7 @@
 namespace Flight5
 {
 	using FlightSim;
-	using Base3;
+	using AircraftInstances;
 
 	
 	/// <summary>

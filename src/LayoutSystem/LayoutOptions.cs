@@ -7,7 +7,7 @@ namespace LayoutSystem
         /// Const value 22 is copied into calling code when that code compiles.
         /// </summary>
         public const int DefaultWidth = 22;
-        private Animation3.AnimatedMesh mesh;
+        private AnimatedMeshes.AnimatedMesh mesh;
         public LayoutOptions.LayoutItem layoutItem;
     }
 }

@@ -7,7 +7,7 @@ namespace Motion
 	/// </summary>
 	internal class MotionState : RecordBase
 	{
-		public Actions2.fMutpv0Foyd Position;
+		public Actions.fMutpv0Foyd Position;
 
 		public float Speed;
 

@@ -1,5 +1,5 @@
 namespace Networking2 {
-    public class ModelBundle : Base3.AircraftInstance {
+    public class ModelBundle : AircraftInstances.AircraftInstance {
         private Simulation4.AircraftState aircraftState;
         private int modelCount;
         /// <summary>

@@ -6,7 +6,7 @@ namespace Simulation4
     /// checks and no change notification, so any agreement between fields depends on the code that
     /// writes them. Reference-typed fields start as null and numeric fields start at 0.
     /// </summary>
-    public class AircraftState : Base3.AircraftInstance
+    public class AircraftState : AircraftInstances.AircraftInstance
     {
         /// <summary>
         /// A public const is copied into each referencing assembly when that assembly is built.

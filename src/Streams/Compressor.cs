@@ -6,7 +6,7 @@ namespace Streams
         /// Internal, so other classes in the assembly can reach the encoder directly.
         /// </summary>
         internal Compression.BitReader encoder;
-        private Buffers4.ByteBuffer[] buffers;
+        private ByteBuffers.ByteBuffer[] buffers;
         private int bufferCount;
         private int readPosition;
         private int writePosition;

@@ -5,7 +5,7 @@ using System.Security;
 
 namespace ViewControls
 {
-    internal class ViewHandler : Audio4.AudioEvent
+    internal class ViewHandler : AudioEvents.AudioEvent
     {
         private bool isActive;
 

@@ -72,11 +72,11 @@ namespace Hosting3
 {
  public class ServiceHost : SylMmZCesrsVinckMUK.IDestroyable
  {
-  private System.Collections.Generic.List<Audio4.AudioEvent> events;
+  private System.Collections.Generic.List<AudioEvents.AudioEvent> events;
   /// <summary>
   /// This list is static and shared by every host, unlike the per-instance events list above.
   /// </summary>
-  private static System.Collections.Generic.List<Audio4.AudioEvent> sharedEvents;
+  private static System.Collections.Generic.List<AudioEvents.AudioEvent> sharedEvents;
   private Sim.Core.EntityBase host;
   /// <summary>
   /// The setter is private, so only ServiceHost itself can change the host.

@@ -3,7 +3,7 @@ namespace cMDNmaAdqUsZh25J
     /// <summary>
     /// OffsetX and OffsetY start at zero, and material starts null.
     /// </summary>
-    internal class MeshPart : Actions2.ActionNode
+    internal class MeshPart : Actions.ActionNode
     {
         public cytevan.core.MeshMat material;
 

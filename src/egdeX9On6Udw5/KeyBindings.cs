@@ -2,7 +2,7 @@ using x6F9NLtjYBFZ;
 using Game.Flight;
 using System.Collections.Generic;
 using App.Events;
-using Archive2;
+using PlayerRecords;
 using v8fvqk995jRZM;
 using MRzCxhoKaw;
 

@@ -17,7 +17,7 @@ using Gunnery;
 using Targeting;
 using Fdsr49oYSaGhaWTSXA;
 using Tuning;
-using Audio2;
+using AudioParameters;
 using Lighting2;
 using Sim.Trails;
 using Effects3;

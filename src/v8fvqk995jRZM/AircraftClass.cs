@@ -27,7 +27,7 @@ using D2LqHgKkzR5AIcz3b;
 using Telemetry2;
 using Holders;
 using Sim.Labels;
-using Archive2;
+using PlayerRecords;
 using App.Collections;
 using Simulation4;
 using GsFeoUngVYXTJTN;

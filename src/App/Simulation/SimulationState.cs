@@ -44,7 +44,7 @@ namespace App.Simulation
 
 		protected internal static Controls4.SceneRenderer ActiveView;
 
-		protected internal static Ballistics2.ShellBase ColorTable;
+		protected internal static BallisticShells.ShellBase ColorTable;
 
 		protected internal static int[] Indices;
 

@@ -1,7 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using InputBindings;
-using Actions2;
+using Actions;
 using App.Readiness;
 using App.UiState;
 using bj;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using InputBindings;
-using Actions2;
+using Actions;
 using Campaign;
 using Characters;
 using CjPObG2dku6YET;

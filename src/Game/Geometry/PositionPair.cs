@@ -1,4 +1,4 @@
-using Actions2;
+using Actions;
 using XD0eRpyung;
 
 namespace Game.Geometry

@@ -1,5 +1,5 @@
 using System;
-using Ballistics2;
+using BallisticShells;
 
 namespace Game.Math
 {

@@ -1,4 +1,4 @@
-using Ballistics2;
+using BallisticShells;
 using PlayerControl;
 
 namespace UI.Tooltips

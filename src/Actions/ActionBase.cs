@@ -5,7 +5,7 @@ using cytevan.game.play;
 using cytevan.game.page;
 using cytevan.core;
 
-namespace Actions2
+namespace Actions
 {
 	internal abstract partial class ActionBase
 	{

@@ -1,4 +1,4 @@
-namespace Audio3 {
+namespace AudioMixers {
     /// <summary>
     /// Mixer state lives in fixed named fields rather than collections, so a loop cannot walk the
     /// slots.

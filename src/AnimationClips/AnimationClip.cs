@@ -1,4 +1,4 @@
-namespace Animation2 {
+namespace AnimationClips {
     public partial class AnimationClip : Weather.GameUnit {
         internal class KeyframeTimes { }
         private const double ScaleFactor = 2.2;

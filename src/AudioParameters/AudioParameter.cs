@@ -1,4 +1,4 @@
-namespace Audio2
+namespace AudioParameters
 {
 	/// <summary>
 	/// Gain is 0 and Pitch is 1; reordering the members changes their stored numbers.

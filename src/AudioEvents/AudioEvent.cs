@@ -1,6 +1,6 @@
 using System;
 
-namespace Audio4
+namespace AudioEvents
 {
     public class AudioEvent : SylMmZCesrsVinckMUK.IDestroyable
     {

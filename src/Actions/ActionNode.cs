@@ -1,4 +1,4 @@
-namespace Actions2
+namespace Actions
 {
 	internal class ActionNode
 	{

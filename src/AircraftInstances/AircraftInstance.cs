@@ -1,4 +1,4 @@
-namespace Base3
+namespace AircraftInstances
 {
     public class AircraftInstance
     {

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using cytevan.core;
 using cytevan.fc;
 
-namespace Archive2
+namespace PlayerRecords
 {
     public class PlayerRecord
     {

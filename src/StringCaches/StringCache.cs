@@ -4,7 +4,7 @@ using cytevan.game;
 using cytevan.game.play;
 using cytevan.game.world;
 
-namespace Buffers5
+namespace StringCaches
 {
 	internal sealed class StringCache
 	{

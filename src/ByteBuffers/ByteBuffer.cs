@@ -1,4 +1,4 @@
-namespace Buffers4 {
+namespace ByteBuffers {
     internal class ByteBuffer {
         private byte[] data;
         /// <summary>

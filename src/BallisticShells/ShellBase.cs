@@ -1,4 +1,4 @@
-namespace Ballistics2
+namespace BallisticShells
 {
 	using System.Runtime.CompilerServices;
 

@@ -6,7 +6,7 @@ using cytevan.game.play;
 using XLAND;
 using cytevan.game.world;
 
-namespace Animation3
+namespace AnimatedMeshes
 {
     public partial class AnimatedMesh : cytevan.core.WSMesh, Messaging.IMessageTimeout
     {
