@@ -49,7 +49,7 @@ namespace App.Sockets
 		/// <summary>
 		/// 32767 is the largest signed 16-bit value, so any size up to this fits in a short.
 		/// </summary>
-		public const int MaxBufferSize = 32767;
+		public const int MaxBufferSize = short.MaxValue;
 
 		/// <summary>
 		/// Same limit as MaxByte, so a retry count fits in one byte.

@@ -8,9 +8,9 @@ namespace App.Timing
 		/// <summary>
 		/// MaxTicks equals long.MaxValue and MaxMilliseconds equals int.MaxValue.
 		/// </summary>
-		private const long MaxTicks = 9223372036854775807L;
+		private const long MaxTicks = long.MaxValue;
 
-		private const int MaxMilliseconds = 2147483647;
+		private const int MaxMilliseconds = int.MaxValue;
 
 		/// <summary>
 		/// This is 2^24 - 1 and keeps the low 24 bits, so 16777216 &amp; TimeMask is 0.
