@@ -44,7 +44,7 @@ namespace App.Sockets
 		/// <summary>
 		/// 255 is the largest value an unsigned byte can hold.
 		/// </summary>
-		public const int MaxByte = 255;
+		public const int MaxByte = byte.MaxValue;
 
 		/// <summary>
 		/// 32767 is the largest signed 16-bit value, so any size up to this fits in a short.
@@ -54,7 +54,7 @@ namespace App.Sockets
 		/// <summary>
 		/// Same limit as MaxByte, so a retry count fits in one byte.
 		/// </summary>
-		public const int MaxRetries = 255;
+		public const int MaxRetries = MaxByte;
 
 		public INetworkPeer connect;
 
