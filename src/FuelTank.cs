@@ -1,5 +1,5 @@
 using Updating;
-internal class FuelTank : App.Rendering2.ViewportBase, IUpdatable
+internal class FuelTank : App.Viewports.ViewportBase, IUpdatable
 {
     /// <summary>
     /// A new tank reads 0.0 until level is set.

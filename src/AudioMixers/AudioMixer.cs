@@ -92,13 +92,13 @@ namespace AudioMixers {
         /// <summary>
         /// Six LayoutState fields come in two groups of three, split by floatSlot29.
         /// </summary>
-        private App.Rendering3.LayoutState layout1;
-        private App.Rendering3.LayoutState layout2;
-        private App.Rendering3.LayoutState layout3;
+        private App.LayoutStates.LayoutState layout1;
+        private App.LayoutStates.LayoutState layout2;
+        private App.LayoutStates.LayoutState layout3;
         private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot29;
-        private App.Rendering3.LayoutState layout4;
-        private App.Rendering3.LayoutState layout5;
-        private App.Rendering3.LayoutState layout6;
+        private App.LayoutStates.LayoutState layout4;
+        private App.LayoutStates.LayoutState layout5;
+        private App.LayoutStates.LayoutState layout6;
         private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot30;
         private App.UiState.ToggleState toggle4;
         private App.UiState.ToggleState toggle5;

@@ -25,7 +25,7 @@ namespace Flight3
 
         internal int Tick;
 
-        internal App.Collections2.ItemCollection Target;
+        internal App.ItemCollections.ItemCollection Target;
 
         internal double Speed;
 

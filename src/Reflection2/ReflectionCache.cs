@@ -7,7 +7,7 @@ namespace Reflection2 {
         public System.ValueType ValueTypeA;
         public System.ValueType ValueTypeB;
         public double Weight;
-        public App.Rendering3.LayoutState Reference;
+        public App.LayoutStates.LayoutState Reference;
         public Radar.RadarSensor Info;
 
         public void SetValue(object value) {

@@ -6,7 +6,7 @@ using Gunnery;
 using Sim.Core;
 using Targeting;
 using PartLoading;
-using App.Rendering2;
+using App.Viewports;
 using App.Commands;
 using App.Settings;
 using Core.Model;

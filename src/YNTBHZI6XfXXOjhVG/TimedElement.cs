@@ -1,4 +1,4 @@
-using App.Rendering2;
+using App.Viewports;
 using yIcYnZdeeh;
 
 namespace YNTBHZI6XfXXOjhVG

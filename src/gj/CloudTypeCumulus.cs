@@ -1,4 +1,4 @@
-using App.Settings; using App.Collections2;
+using App.Settings; using App.ItemCollections;
 using cytevan.game.world;
 using InputBindings;
 using GpG4yW6zDm5r42fq8d;

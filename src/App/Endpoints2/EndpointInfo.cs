@@ -1,4 +1,4 @@
-using App.Settings; using App.Collections2;
+using App.Settings; using App.ItemCollections;
 namespace App.Endpoints2
 {
 	/// <summary>

@@ -1,7 +1,7 @@
 using cytevan.game;
 using cytevan.game.world;
 using Compression;
-using App.Collections2;
+using App.ItemCollections;
 using Sim.Core;
 using yxv0jiZ4Zj;
 using OllV0Lk0qIRoZQ1xtyT;

@@ -1,4 +1,4 @@
-using App.Settings; using App.Collections2;
+using App.Settings; using App.ItemCollections;
 using cytevan.game.world;
 using Sim.Core;
 using Game.Collections2;

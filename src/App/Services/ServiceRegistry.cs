@@ -1,4 +1,4 @@
-using App.Settings; using App.Collections2;
+using App.Settings; using App.ItemCollections;
 using System.Collections.Generic;
 using cytevan.game;
 using cytevan.game.world;

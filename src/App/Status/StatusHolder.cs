@@ -1,4 +1,4 @@
-using App.Settings; using App.Collections2;
+using App.Settings; using App.ItemCollections;
 using Sim.Messaging;
 using Reflection;
 namespace App.Status

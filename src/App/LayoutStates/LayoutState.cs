@@ -8,7 +8,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Media.Media3D;
 using cytevan.game;
 using cytevan.game.world;
-namespace App.Rendering3
+namespace App.LayoutStates
 {
 	/// <summary>
 	/// Layout and display flags for one element; the State constants are plain ints, so nothing

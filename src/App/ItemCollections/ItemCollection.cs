@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using E6C3LfifRXIdpXJzb;
 using db;
 using Sim.Core;
-namespace App.Collections2
+namespace App.ItemCollections
 {
 	internal class ItemCollection
 	{

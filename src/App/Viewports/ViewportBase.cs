@@ -1,4 +1,4 @@
-namespace App.Rendering2
+namespace App.Viewports
 {
 	internal class ViewportBase
 	{
