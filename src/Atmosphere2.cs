@@ -1,5 +1,5 @@
 using OllV0Lk0qIRoZQ1xtyT;
-using yxv0jiZ4Zj;
+using GroundSurfaces;
 public class Atmosphere2
 {
     public const double Coefficient = 0.0512;

@@ -1,4 +1,4 @@
-using Fdsr49oYSaGhaWTSXA;
+using Loggables;
 internal class FlightState : Sim.Core.EntityBase, ILoggable
 {
     /// <summary>

@@ -1,4 +1,4 @@
-using Fdsr49oYSaGhaWTSXA;
+using Loggables;
 namespace E5RRMbHWqJCSr;
 internal interface ISensorReading : ILoggable
 {

@@ -289,7 +289,7 @@ namespace Aircraft
 
         private y06XFbXYQrW.ValueSlot valueSlot1;
 
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot1;
+        private FloatSlots.FloatSlot floatSlot1;
 
         private y06XFbXYQrW.ValueSlot valueSlot2;
 
@@ -307,7 +307,7 @@ namespace Aircraft
 
         private y06XFbXYQrW.ValueSlot valueSlot3;
 
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot2;
+        private FloatSlots.FloatSlot floatSlot2;
 
         private CrewMember crewMember;
 
@@ -395,7 +395,7 @@ namespace Aircraft
 
         internal y06XFbXYQrW.ValueSlot[] valueSlots1;
 
-        internal GpG4yW6zDm5r42fq8d.FloatSlot[] floatSlots;
+        internal FloatSlots.FloatSlot[] floatSlots;
 
         internal CrewMember[] crewMembers;
 

@@ -139,7 +139,7 @@ namespace AjUPUo8n90CyF
 
 				public bool isTreated;
 
-				public yxv0jiZ4Zj.SurfaceType surface;
+				public GroundSurfaces.SurfaceType surface;
 
 				public AircraftClass2.WingStructure structure;
 

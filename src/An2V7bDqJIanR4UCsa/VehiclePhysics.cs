@@ -76,11 +76,11 @@ namespace An2V7bDqJIanR4UCsa
 
 		protected double baseDrag;
 
-		protected yxv0jiZ4Zj.SurfaceType engineState;
+		protected GroundSurfaces.SurfaceType engineState;
 
 		protected Effects3.ActorController controller;
 
-		private static yxv0jiZ4Zj.SurfaceType defaultSurface;
+		private static GroundSurfaces.SurfaceType defaultSurface;
 
 		/// <summary>
 		/// Private nested holder for the current gear.

@@ -29,27 +29,27 @@ namespace Audio3 {
         /// <summary>
         /// FloatSlot fields run from floatSlot01 to floatSlot30 across several groups.
         /// </summary>
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot01;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot02;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot03;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot04;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot05;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot06;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot07;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot08;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot09;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot10;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot11;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot12;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot13;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot14;
+        private FloatSlots.FloatSlot floatSlot01;
+        private FloatSlots.FloatSlot floatSlot02;
+        private FloatSlots.FloatSlot floatSlot03;
+        private FloatSlots.FloatSlot floatSlot04;
+        private FloatSlots.FloatSlot floatSlot05;
+        private FloatSlots.FloatSlot floatSlot06;
+        private FloatSlots.FloatSlot floatSlot07;
+        private FloatSlots.FloatSlot floatSlot08;
+        private FloatSlots.FloatSlot floatSlot09;
+        private FloatSlots.FloatSlot floatSlot10;
+        private FloatSlots.FloatSlot floatSlot11;
+        private FloatSlots.FloatSlot floatSlot12;
+        private FloatSlots.FloatSlot floatSlot13;
+        private FloatSlots.FloatSlot floatSlot14;
         /// <summary>
         /// ToggleState fields come in two groups of three, toggle1 to toggle6.
         /// </summary>
         private App.UiState.ToggleState toggle1;
         private App.UiState.ToggleState toggle2;
         private App.UiState.ToggleState toggle3;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot15;
+        private FloatSlots.FloatSlot floatSlot15;
         private y06XFbXYQrW.ValueSlot slot14;
         private y06XFbXYQrW.ValueSlot slot15;
         private y06XFbXYQrW.ValueSlot slot16;
@@ -64,18 +64,18 @@ namespace Audio3 {
         private y06XFbXYQrW.ValueSlot slot25;
         private y06XFbXYQrW.ValueSlot slot26;
         private App.Readiness.ReadinessTracker tracker3;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot16;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot17;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot18;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot19;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot20;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot21;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot22;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot23;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot24;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot25;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot26;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot27;
+        private FloatSlots.FloatSlot floatSlot16;
+        private FloatSlots.FloatSlot floatSlot17;
+        private FloatSlots.FloatSlot floatSlot18;
+        private FloatSlots.FloatSlot floatSlot19;
+        private FloatSlots.FloatSlot floatSlot20;
+        private FloatSlots.FloatSlot floatSlot21;
+        private FloatSlots.FloatSlot floatSlot22;
+        private FloatSlots.FloatSlot floatSlot23;
+        private FloatSlots.FloatSlot floatSlot24;
+        private FloatSlots.FloatSlot floatSlot25;
+        private FloatSlots.FloatSlot floatSlot26;
+        private FloatSlots.FloatSlot floatSlot27;
         /// <summary>
         /// isActive is the only bool here and starts as false.
         /// </summary>
@@ -88,18 +88,18 @@ namespace Audio3 {
         private y06XFbXYQrW.ValueSlot slot28;
         private y06XFbXYQrW.ValueSlot slot29;
         private y06XFbXYQrW.ValueSlot slot30;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot28;
+        private FloatSlots.FloatSlot floatSlot28;
         /// <summary>
         /// Six LayoutState fields come in two groups of three, split by floatSlot29.
         /// </summary>
         private App.Rendering3.LayoutState layout1;
         private App.Rendering3.LayoutState layout2;
         private App.Rendering3.LayoutState layout3;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot29;
+        private FloatSlots.FloatSlot floatSlot29;
         private App.Rendering3.LayoutState layout4;
         private App.Rendering3.LayoutState layout5;
         private App.Rendering3.LayoutState layout6;
-        private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot30;
+        private FloatSlots.FloatSlot floatSlot30;
         private App.UiState.ToggleState toggle4;
         private App.UiState.ToggleState toggle5;
         private App.UiState.ToggleState toggle6;

@@ -2,7 +2,7 @@ using System;
 
 namespace Audio4
 {
-    public class AudioEvent : SylMmZCesrsVinckMUK.IDestroyable
+    public class AudioEvent : Destroyables.IDestroyable
     {
         public static AudioEvent.EventParameterState Parameters;
 

@@ -94,11 +94,11 @@ namespace ConfigWatching
 
         private class ArmyBehavior : ControllerBase
         {
-            private GpG4yW6zDm5r42fq8d.FloatSlot moraleSlot;
+            private FloatSlots.FloatSlot moraleSlot;
 
             private y06XFbXYQrW.ValueSlot sizeSlot;
 
-            private GpG4yW6zDm5r42fq8d.FloatSlot experienceSlot;
+            private FloatSlots.FloatSlot experienceSlot;
 
             private y06XFbXYQrW.ValueSlot strengthSlot;
 
@@ -117,7 +117,7 @@ namespace ConfigWatching
 
             private App.UiState.ToggleState coverToggle;
 
-            private GpG4yW6zDm5r42fq8d.FloatSlot fatigueSlot;
+            private FloatSlots.FloatSlot fatigueSlot;
 
             private y06XFbXYQrW.ValueSlot ammoSlot;
 
@@ -226,7 +226,7 @@ namespace ConfigWatching
 
             private y06XFbXYQrW.ValueSlot courseSlot;
 
-            private GpG4yW6zDm5r42fq8d.FloatSlot damageSlot;
+            private FloatSlots.FloatSlot damageSlot;
 
             private Triggers.TriggerRule rule;
 

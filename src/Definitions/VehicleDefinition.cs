@@ -96,7 +96,7 @@ namespace Definitions
         /// </summary>
         internal VehicleDefinition.EngineCurve Curve = default(VehicleDefinition.EngineCurve);
         internal Serialization.RecordSet Records = default(Serialization.RecordSet);
-        internal GsFeoUngVYXTJTN.GunSpec Gun = default(GsFeoUngVYXTJTN.GunSpec);
+        internal GunSpecs.GunSpec Gun = default(GunSpecs.GunSpec);
         internal double Amount3 = default(int);
         internal double Amount4 = default(int);
         string[] namesA;

@@ -1,5 +1,5 @@
 using ARaiWRebjQBB0RMT;
-using Fdsr49oYSaGhaWTSXA;
+using Loggables;
 using cytevan.game;
 using cytevan.game.play;
 using cytevan.game.world;

@@ -8,7 +8,7 @@ namespace Missions2
 		private CampaignData.CampaignLoader campaignLoader;
 		private MissionController.pjBNLLqcbVDVRj mode;		
 		private y06XFbXYQrW.ValueSlot valueSlot1;
-		private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot;
+		private FloatSlots.FloatSlot floatSlot;
 		private y06XFbXYQrW.ValueSlot valueSlot2;
 		private y06XFbXYQrW.ValueSlot valueSlot3;
 		private y06XFbXYQrW.ValueSlot valueSlot4;

@@ -7,7 +7,7 @@ using System.Timers;
 
 namespace Missions5
 {
-    internal partial class MissionController : Sim.Objects.MeshEntity, Game.Events.Contracts.IShotListener, Targeting.ITargetSelector, App.Collisions.ICollisionListener, Effects.IExplosionListener, Accessors.IDisplayable, whUbIZKSY3VZ.IValueAccessor, AtzH9R09effUg.IUpdatable, Fdsr49oYSaGhaWTSXA.ILoggable
+    internal partial class MissionController : Sim.Objects.MeshEntity, Game.Events.Contracts.IShotListener, Targeting.ITargetSelector, App.Collisions.ICollisionListener, Effects.IExplosionListener, Accessors.IDisplayable, whUbIZKSY3VZ.IValueAccessor, AtzH9R09effUg.IUpdatable, Loggables.ILoggable
     {
         internal MissionController.AircraftSpec Spec;
 
@@ -230,9 +230,9 @@ namespace Missions5
             /// <summary>
             /// LeftGun and RightGun are separate references and may each be null on its own.
             /// </summary>
-            internal GsFeoUngVYXTJTN.GunSpec LeftGun;
+            internal GunSpecs.GunSpec LeftGun;
 
-            internal GsFeoUngVYXTJTN.GunSpec RightGun;
+            internal GunSpecs.GunSpec RightGun;
             #endregion
         }
     }

@@ -5,7 +5,7 @@ using gVTO12o1lWvty2cIB0S;
 using MissionPlugins;
 using cytevan.game;
 using cytevan.game.world;
-using SP3FLYcm0vSu;
+using RemoteControl;
 using ce7OnQX3dJB;
 using EpgUv4mdLZlS2VZW;
 using DvwiZDWtXk;
@@ -21,7 +21,7 @@ namespace NetworkClient
     {
         private bool isConnected;
 
-        private bX1nOukBDzq4Wa68p3 lastServerInfo;
+        private ServerInfo lastServerInfo;
 
         private IPAddress serverAddress;
 
@@ -31,7 +31,7 @@ namespace NetworkClient
         /// </summary>
         private Hashtable peers;
 
-        public SP3FLYcm0vSu.bX1nOukBDzq4Wa68p3 ServerInfo
+        public RemoteControl.ServerInfo ServerInfo
         {
             get;
             set;

@@ -1,9 +1,9 @@
-using GsFeoUngVYXTJTN;
+using GunSpecs;
 using System;
 using System.Collections.Generic;
 using Armaments;
 using Targeting;
-using Fdsr49oYSaGhaWTSXA;
+using Loggables;
 using Game.Events.Contracts;
 using Game.Events.Lifecycle;
 using App.Collisions;

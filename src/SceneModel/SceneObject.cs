@@ -2,7 +2,7 @@ using System;
 
 namespace SceneModel
 {
-    internal class SceneObject : Sim.Objects.MeshEntity, Messages2.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, Sessions3.ISessionState, Materials2.IThicknessProvider, Fdsr49oYSaGhaWTSXA.ILoggable, E5RRMbHWqJCSr.ISensorReading
+    internal class SceneObject : Sim.Objects.MeshEntity, Messages2.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, Sessions3.ISessionState, Materials2.IThicknessProvider, Loggables.ILoggable, E5RRMbHWqJCSr.ISensorReading
     {
         internal class TypeBinding : Core.SessionInfo, Hooks2.IHookSource, DocumentFactory.IDocumentFactory
         {
@@ -106,14 +106,14 @@ namespace SceneModel
 
             internal string className;
 
-            internal GsFeoUngVYXTJTN.GunSpec gunSpec;
+            internal GunSpecs.GunSpec gunSpec;
 
             /// <summary>
             /// Static, so every MeshData shares one pool.
             /// </summary>
             internal static CjPObG2dku6YET.PooledList pool;
 
-            public yxv0jiZ4Zj.SurfaceType surface;
+            public GroundSurfaces.SurfaceType surface;
 
             public float mass;
 

@@ -16,7 +16,7 @@ namespace StatsMessaging {
         private bool active;
     }
 }
-namespace Fdsr49oYSaGhaWTSXA {
+namespace Loggables {
     internal interface ILoggable {
         void Log();
     }
@@ -440,7 +440,7 @@ namespace Channels {
         private PooledList receiveList;
     }
 }
-namespace GpG4yW6zDm5r42fq8d {
+namespace FloatSlots {
     internal class FloatSlot : App.Settings.MissionOptions {
         public int Index;
         public int Count;
@@ -488,7 +488,7 @@ namespace ControlGroups {
         public int Id;
     }
 }
-namespace GsFeoUngVYXTJTN {
+namespace GunSpecs {
     public class GunSpec {
         internal const int Undefined = -2;
         internal App.Units.UnitInfo.UnitFlags flags;

@@ -2,7 +2,7 @@ using System.IO.Ports;
 using System.Media;
 using System.Runtime.CompilerServices;
 using System.Security;
-using SylMmZCesrsVinckMUK;
+using Destroyables;
 
 namespace Simulation2
 {

@@ -4,7 +4,7 @@ namespace Simulation5
     using Zeas7EWmuysbORjaEMQ;
     using FlightSim;
     using lebhAd7CBAlZ;
-    using yxv0jiZ4Zj;
+    using GroundSurfaces;
     using Data.Statistics;
     public partial class Farm
     {

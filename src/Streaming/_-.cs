@@ -7,7 +7,7 @@ namespace Streaming
 {
 	public class ArchiveStream : oQUAlnatzXpfvF3p.I09frobmAx, Game.Interop.IDamageListener, EyIenPfg87rl7ugM4MW.IEventSink
 	{
-		public class ReadOperation : SylMmZCesrsVinckMUK.IDestroyable
+		public class ReadOperation : Destroyables.IDestroyable
 		{
 			public const int Idle = 0;
 			public const int Opening = 1;
@@ -41,7 +41,7 @@ namespace Streaming
 			{
 			}
 		}
-		public class WriteOperation : SylMmZCesrsVinckMUK.IDestroyable
+		public class WriteOperation : Destroyables.IDestroyable
 		{
 			public const int Idle = 0;
 			public const int Opening = 1;

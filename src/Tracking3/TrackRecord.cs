@@ -1,5 +1,5 @@
 namespace Tracking3 {
-	internal class TrackRecord : SylMmZCesrsVinckMUK.IDestroyable {
+	internal class TrackRecord : Destroyables.IDestroyable {
 		public Spawning2.SpawnedObject trackState;
 		public string name;
 		public int sequenceNumber;

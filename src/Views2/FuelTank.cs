@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 namespace Views2
 {
- public abstract class ViewBase : SylMmZCesrsVinckMUK.IDestroyable
+ public abstract class ViewBase : Destroyables.IDestroyable
  {
   public virtual bool IsVisible { get; }
   public bool IsAlive { get; }
@@ -70,7 +70,7 @@ namespace Trees2
 }
 namespace Hosting3
 {
- public class ServiceHost : SylMmZCesrsVinckMUK.IDestroyable
+ public class ServiceHost : Destroyables.IDestroyable
  {
   private System.Collections.Generic.List<Audio4.AudioEvent> events;
   /// <summary>
@@ -204,7 +204,7 @@ namespace Rendering5
 }
 namespace Lighting2
 {
- public class LightSource : cytevan.core.WLightPoint, SylMmZCesrsVinckMUK.IDestroyable
+ public class LightSource : cytevan.core.WLightPoint, Destroyables.IDestroyable
  {
   protected internal int value1;
   protected internal int value2;

@@ -3,7 +3,7 @@ using System.Security.Policy;
 using App.Readiness;
 using ModeSelection;
 using FlightSimulation;
-using GpG4yW6zDm5r42fq8d;
+using FloatSlots;
 
 namespace ZWTY7Yix6iANqakiZp
 {

@@ -12,23 +12,23 @@ namespace ceuMeTlwlNG8g2O
 		private static ACSI13pjcXQLh.InputBinding binding1;
 		private static y06XFbXYQrW.ValueSlot valueSlot3;
 		private static y06XFbXYQrW.ValueSlot valueSlot4;
-		private static GpG4yW6zDm5r42fq8d.FloatSlot floatSlot1;
+		private static FloatSlots.FloatSlot floatSlot1;
 		private static ACSI13pjcXQLh.InputBinding binding2;
 		private static y06XFbXYQrW.ValueSlot valueSlot5;
-		private static GpG4yW6zDm5r42fq8d.FloatSlot floatSlot2;
+		private static FloatSlots.FloatSlot floatSlot2;
 		private static ACSI13pjcXQLh.InputBinding binding3;
 		private static y06XFbXYQrW.ValueSlot valueSlot6;
-		private static GpG4yW6zDm5r42fq8d.FloatSlot floatSlot3;
+		private static FloatSlots.FloatSlot floatSlot3;
 		private static ACSI13pjcXQLh.InputBinding binding4;
 		private static y06XFbXYQrW.ValueSlot valueSlot7;
-		private static GpG4yW6zDm5r42fq8d.FloatSlot floatSlot4;
+		private static FloatSlots.FloatSlot floatSlot4;
 		private static ACSI13pjcXQLh.InputBinding binding5;
 		private static y06XFbXYQrW.ValueSlot valueSlot8;
 		private static y06XFbXYQrW.ValueSlot valueSlot9;
-		private static GpG4yW6zDm5r42fq8d.FloatSlot floatSlot5;
+		private static FloatSlots.FloatSlot floatSlot5;
 		private static ACSI13pjcXQLh.InputBinding binding6;
 		private static y06XFbXYQrW.ValueSlot valueSlot10;
-		private static GpG4yW6zDm5r42fq8d.FloatSlot floatSlot6;
+		private static FloatSlots.FloatSlot floatSlot6;
 		private static ACSI13pjcXQLh.InputBinding binding7;
     }
 }

@@ -1,6 +1,6 @@
 using cytevan.game;
 using Sim.Core;
-using SP3FLYcm0vSu;
+using RemoteControl;
 
 namespace gVTO12o1lWvty2cIB0S
 {

@@ -1,7 +1,7 @@
 using App.Settings; using App.Collections2;
 using cytevan.game.world;
 using ACSI13pjcXQLh;
-using GpG4yW6zDm5r42fq8d;
+using FloatSlots;
 using y06XFbXYQrW;
 namespace gj
 {

@@ -1,5 +1,5 @@
 using cytevan.core;
-using SylMmZCesrsVinckMUK;
+using Destroyables;
 
 #nullable disable
 namespace hv1oxn61DMgrmwDzrL

@@ -1,4 +1,4 @@
-using GsFeoUngVYXTJTN;
+using GunSpecs;
 using cytevan.core;
 using Effects;
 using Sim.Physics;
@@ -15,7 +15,7 @@ using Avionics;
 using App.Axes;
 using Gunnery;
 using Targeting;
-using Fdsr49oYSaGhaWTSXA;
+using Loggables;
 using Tuning;
 using Audio2;
 using Lighting2;

@@ -1,5 +1,5 @@
 using System;
-using SylMmZCesrsVinckMUK;
+using Destroyables;
 using Game.Network;
 using Persistence;
 using Persistence2;

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using ACSI13pjcXQLh;
-using GpG4yW6zDm5r42fq8d;
+using FloatSlots;
 using Vehicle;
 using y06XFbXYQrW;
 

@@ -30,7 +30,7 @@ using Sim.Labels;
 using Archive2;
 using App.Collections;
 using Simulation4;
-using GsFeoUngVYXTJTN;
+using GunSpecs;
 using Core;
 using aW2edVDjaJpyenuWs;
 using PartLoading;

@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Threading;
 using System.Windows.Input;
 using y06XFbXYQrW;
-using GpG4yW6zDm5r42fq8d;
+using FloatSlots;
 using ACSI13pjcXQLh;
 
 namespace xWT1RROH5kXnUlcv {
@@ -25,13 +25,13 @@ namespace xWT1RROH5kXnUlcv {
 
         private static y06XFbXYQrW.ValueSlot shadeSlot;
 
-        private static GpG4yW6zDm5r42fq8d.FloatSlot heightSlot;
+        private static FloatSlots.FloatSlot heightSlot;
 
         private static ACSI13pjcXQLh.InputBinding secondaryBinding;
 
         private static y06XFbXYQrW.ValueSlot fadeSlot;
 
-        private static GpG4yW6zDm5r42fq8d.FloatSlot densitySlot;
+        private static FloatSlots.FloatSlot densitySlot;
 
         private static ACSI13pjcXQLh.InputBinding tertiaryBinding;
     }

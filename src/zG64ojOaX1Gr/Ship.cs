@@ -29,7 +29,7 @@ namespace zG64ojOaX1Gr
         private double sinkStartTime;
         private List<string> effectNames;
         private List<string> soundNames;
-        private GsFeoUngVYXTJTN.GunSpec gunSpec;
+        private GunSpecs.GunSpec gunSpec;
         internal TelemetryLog hull;
         internal MeshObject[] decks;
         protected CrewPosition[] weapons;

@@ -3,7 +3,7 @@ using cytevan.game.world;
 using Compression;
 using App.Collections2;
 using Sim.Core;
-using yxv0jiZ4Zj;
+using GroundSurfaces;
 using OllV0Lk0qIRoZQ1xtyT;
 using Munitions;
 using Filtering;

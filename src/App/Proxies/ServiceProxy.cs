@@ -1,4 +1,4 @@
-using Sim.Objects; using Sim.Labels; using Core; using Fdsr49oYSaGhaWTSXA;
+using Sim.Objects; using Sim.Labels; using Core; using Loggables;
 using System;
 using System.Windows.Threading;
 using cytevan.game;

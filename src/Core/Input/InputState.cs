@@ -5,7 +5,7 @@ namespace Core.Input
 {
     using et;
     using CampaignData;
-    using GpG4yW6zDm5r42fq8d;
+    using FloatSlots;
     using Core.Model;
     class InputState : InputStateBase
     {

@@ -1,4 +1,4 @@
-using GpG4yW6zDm5r42fq8d;
+using FloatSlots;
 using ACSI13pjcXQLh;
 using cPiFrN63HVCuE;
 using y06XFbXYQrW;

@@ -358,7 +358,7 @@ namespace Game.Resources
 
 			private App.UiState.ToggleState secondToggle;
 
-			private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot;
+			private FloatSlots.FloatSlot floatSlot;
 
 			private ACSI13pjcXQLh.InputBinding confirmBinding;
 
@@ -437,7 +437,7 @@ namespace Game.Campaign
 }
 namespace Game.Physics
 {
-	internal class PhysicsBody : SylMmZCesrsVinckMUK.IDestroyable
+	internal class PhysicsBody : Destroyables.IDestroyable
 	{
 		/// <summary>
 		/// This equals int.MinValue, -2^31. In unchecked arithmetic, negating it overflows back to
@@ -487,7 +487,7 @@ namespace Game.Physics
 }
 namespace Game.Missions
 {
-	internal class MissionScript : Sim.Objects.MeshEntity, Fdsr49oYSaGhaWTSXA.ILoggable
+	internal class MissionScript : Sim.Objects.MeshEntity, Loggables.ILoggable
 	{
 		private const double ZeroTime = 0.0;
 

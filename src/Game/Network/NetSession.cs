@@ -7,7 +7,7 @@ using CjPObG2dku6YET;
 using DvwiZDWtXk;
 using Movement;
 using oQUAlnatzXpfvF3p;
-using SylMmZCesrsVinckMUK;
+using Destroyables;
 using Trees;
 using ZZs292C5Q4OwEu7Tlwe;
 

@@ -2,7 +2,7 @@ using oQUAlnatzXpfvF3p;
 using CjPObG2dku6YET;
 using EventSinks;
 using Scheduling;
-using SylMmZCesrsVinckMUK;
+using Destroyables;
 using Game.Network;
 using Notifications;
 using App.Parsing;

@@ -1,6 +1,6 @@
 using System.Collections;
 using Sim.Base;
-using SylMmZCesrsVinckMUK;
+using Destroyables;
 using App.Vehicles;
 using Views2;
 using Detection;

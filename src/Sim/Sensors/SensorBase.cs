@@ -1,5 +1,5 @@
 using CjPObG2dku6YET;
-using SylMmZCesrsVinckMUK;
+using Destroyables;
 
 #pragma warning disable 1591
 

@@ -1,4 +1,4 @@
-using GsFeoUngVYXTJTN;
+using GunSpecs;
 using System;
 using System.Collections.Generic;
 using Effects;

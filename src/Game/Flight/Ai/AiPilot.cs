@@ -3,7 +3,7 @@ using dEkxfPvHrAvM;
 using Game.Flight.Ai;
 using ACSI13pjcXQLh;
 using ModeSelection;
-using GpG4yW6zDm5r42fq8d;
+using FloatSlots;
 using y06XFbXYQrW;
 using App.UiState;
 using Campaign;

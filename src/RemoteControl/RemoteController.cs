@@ -1,4 +1,4 @@
-namespace SP3FLYcm0vSu
+namespace RemoteControl
 {
 	internal class RemoteController
 	{

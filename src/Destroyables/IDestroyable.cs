@@ -1,7 +1,7 @@
 using cytevan.game;
 using System.Diagnostics.CodeAnalysis;
 
-namespace SylMmZCesrsVinckMUK
+namespace Destroyables
 {
 	/// <summary>
 	/// IsAlive has no setter here; each implementer decides how destroy() affects it.

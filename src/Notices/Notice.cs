@@ -2,7 +2,7 @@ using ir;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 
-namespace TYySp60q6hBulbO
+namespace Notices
 {
 	internal class Notice : EntityBase
 	{

@@ -1,4 +1,4 @@
-namespace yxv0jiZ4Zj;
+namespace GroundSurfaces;
 public enum SurfaceType
 {
 	/// <summary>

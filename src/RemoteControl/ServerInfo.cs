@@ -1,0 +1,6 @@
+namespace RemoteControl
+{
+	internal class ServerInfo
+	{
+	}
+}
