@@ -1,0 +1,6 @@
+namespace ArmedUnits {
+    public interface IArmedUnit {
+        Game.Weapons.Api.IWeaponControl GetWeaponControl();
+        Game.Units.UnitTemplate GetUnitTemplate();
+    }
+}

@@ -1,0 +1,18 @@
+using CjPObG2dku6YET;
+namespace Channels {
+    internal class ChannelBuffers : ChannelMasks.ChannelMask {
+        public const int MaxChannels = 256;
+        public const int HeaderSize = 8;
+        public const int BufferSize = 2048;
+        public const int MaxPending = 8;
+        public const int PacketSize = 2048;
+        private Counters.RateCounter sendRate;
+        private Counters.RateCounter receiveRate;
+        private ev.hWakyh8N4WPAbQ6 sendQueue;
+        private ev.hWakyh8N4WPAbQ6 receiveQueue;
+        private PooledList sendPool;
+        private PooledList receivePool;
+        private PooledList sendList;
+        private PooledList receiveList;
+    }
+}

@@ -1,0 +1,6 @@
+namespace Connections {
+    internal class TimedConnectionState : ConnectionState {
+        protected float timeout;
+        protected bool expired;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ConsoleSettings {
+    internal class WindowSettings : CommandSettings.CommandSettingsBase {
+        internal int Left;
+        internal int Top;
+        internal int Lines;
+    }
+}

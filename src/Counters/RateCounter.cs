@@ -1,0 +1,7 @@
+namespace Counters {
+    internal class RateCounter {
+        private App.Collections.IndexedList samples;
+        private int total;
+        private float rate;
+    }
+}

@@ -1,0 +1,32 @@
+using E3r2VHpIdlDuVbrI;
+namespace FlightInput {
+    internal static partial class FlightInputManager {
+        internal class xc { }
+        internal class xd { }
+        /// <summary>
+        /// The class is static, so the device, axis map and event lists are shared by every caller
+        /// in the process.
+        /// </summary>
+        internal static IFlightControlListener Listener;
+        private static FlightInputManager.xc primaryDevice;
+        private static int[] axisMap;
+        private static bool initialized;
+        private static FlightInputManager.xd secondaryDevice;
+        private static WindowHosting.WindowHost windowHost;
+        /// <summary>
+        /// A byte holds only 0 to 255, which limits how many devices this index can address.
+        /// </summary>
+        private static byte deviceIndex;
+        private static bool captured;
+        internal static System.Collections.ArrayList Devices;
+        private static Game.Positions.CrewPosition crewPosition;
+        /// <summary>
+        /// Byte range, 0 to 255, the same as deviceIndex.
+        /// </summary>
+        private static byte activeDevice;
+        private static System.Collections.ArrayList pendingEvents;
+        private static int eventCount;
+        private static System.Collections.ArrayList handlers;
+        private static bool suspended;
+    }
+}

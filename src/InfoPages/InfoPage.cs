@@ -1,0 +1,5 @@
+namespace InfoPages {
+    internal class InfoPage : Pages.ScreenPage {
+        private bool shown;
+    }
+}

@@ -1,0 +1,11 @@
+namespace Instruments {
+    internal class GaugeSettings : et.VD8gwig6YDO {
+        internal float Scale;
+        internal float Offset;
+        internal float Min;
+        internal float Max;
+        internal float Step;
+        internal float Angle;
+        internal float Damping;
+    }
+}

@@ -1,0 +1,5 @@
+namespace LabelTexts {
+    internal class IndexedText : Sim.Labels.LocalizedText {
+        internal int index;
+    }
+}

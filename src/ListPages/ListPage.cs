@@ -1,0 +1,7 @@
+namespace ListPages {
+    internal class ListPage : Pages.ScreenPage {
+        private bool refreshed;
+        private System.Collections.ArrayList items;
+        private string[] columns;
+    }
+}

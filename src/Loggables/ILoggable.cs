@@ -1,0 +1,5 @@
+namespace Loggables {
+    internal interface ILoggable {
+        void Log();
+    }
+}

@@ -1,0 +1,13 @@
+using EpgUv4mdLZlS2VZW;
+using DvwiZDWtXk;
+namespace ServerPlugins {
+    internal class GameServerPlugin : MissionPlugins.MissionPlugin, cytevan.game.GameServerIterface, cytevan.game.GameIterface, INetworkListener {
+        private cytevan.game.GameWorld gameWorld;
+        protected internal cytevan.Client.HostView hostView;
+        private string missionName;
+        private Entities3.GameEntity player;
+        private Core.Effects.Effect effect;
+        public void msgNetExt(byte[] data, NetworkMessage message, System.Net.EndPoint endPoint) {
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace StatsMessaging {
+    internal class StatsMessages : Sim.Messaging.NetworkMessages {
+        private bool active;
+    }
+}
