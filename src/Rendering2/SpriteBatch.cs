@@ -6,7 +6,7 @@ namespace Rendering2
 {
 	internal class SpriteBatch : Meshes.MeshBase
 	{
-		public class Keyframe : Meshes.MeshBase.rOuieFxWrYc528s
+		public class Keyframe : Meshes.MeshBase.KeyframeBase
 		{
 			/// <summary>
 			/// The sample value is single precision while its time is double precision.
@@ -16,7 +16,7 @@ namespace Rendering2
 			private double time;
 		}
 
-		public class Waveform : Meshes.MeshBase.rOuieFxWrYc528s
+		public class Waveform : Meshes.MeshBase.KeyframeBase
 		{
 			private float[] samples;
 

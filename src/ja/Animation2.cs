@@ -5,14 +5,14 @@ namespace ja
 		/// <summary>
 		/// Each keyframe pairs a value with a time stored in double precision.
 		/// </summary>
-		public class FloatKeyframe : Meshes.MeshBase.rOuieFxWrYc528s
+		public class FloatKeyframe : Meshes.MeshBase.KeyframeBase
 		{
 			private float value;
 
 			private double time;
 		}
 
-		public class ArrayKeyframe : Meshes.MeshBase.rOuieFxWrYc528s
+		public class ArrayKeyframe : Meshes.MeshBase.KeyframeBase
 		{
 			private float[] values;
 
@@ -22,7 +22,7 @@ namespace ja
 		/// <summary>
 		/// VectorKeyframe holds a single float, the same shape as FloatKeyframe.
 		/// </summary>
-		public class VectorKeyframe : Meshes.MeshBase.rOuieFxWrYc528s
+		public class VectorKeyframe : Meshes.MeshBase.KeyframeBase
 		{
 			private float value;
 
