@@ -18,8 +18,8 @@ namespace CameraViews {
         private static float yaw;
         private static float pitch;
         private partial class ViewActor : prSuy5o1ZeWCV45R8Z.ActorBase {
-            internal class unhtwAbvEgjPsp8lp3e { }
-            private ViewControl.ViewActor.unhtwAbvEgjPsp8lp3e mode;
+            internal class ViewMode { }
+            private ViewControl.ViewActor.ViewMode mode;
         }
         private class ViewLabel : Tracking2.TrackManager.TrackLabel {
             /// <summary>

@@ -1,17 +1,17 @@
 using E3r2VHpIdlDuVbrI;
 namespace FlightInput {
     internal static partial class FlightInputManager {
-        internal class xc { }
-        internal class xd { }
+        internal class PrimaryDevice { }
+        internal class SecondaryDevice { }
         /// <summary>
         /// The class is static, so the device, axis map and event lists are shared by every caller
         /// in the process.
         /// </summary>
         internal static IFlightControlListener Listener;
-        private static FlightInputManager.xc primaryDevice;
+        private static FlightInputManager.PrimaryDevice primaryDevice;
         private static int[] axisMap;
         private static bool initialized;
-        private static FlightInputManager.xd secondaryDevice;
+        private static FlightInputManager.SecondaryDevice secondaryDevice;
         private static WindowHosting.WindowHost windowHost;
         /// <summary>
         /// A byte holds only 0 to 255, which limits how many devices this index can address.

@@ -1,8 +1,8 @@
 namespace GameConsole {
     internal partial class ConsoleHost : KeyboardControl.IKeyboardHandler {
-        internal class nh { }
+        internal class ConsoleState { }
         private const bool DefaultEcho = true;
-        public ConsoleHost.nh State;
+        public ConsoleHost.ConsoleState State;
         /// <summary>
         /// Static, so one quiet flag applies to every ConsoleHost instance and to instances of
         /// subclasses.

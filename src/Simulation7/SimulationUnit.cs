@@ -16,7 +16,7 @@ using y06XFbXYQrW;
 
 namespace Simulation7 {
     internal partial class SimulationUnit : ModeSelection.ModeSelector {
-        internal class Yan8BSv5mrl1F4 { }
+        internal class UnitMode { }
         public bool IsActive;
 
         public bool IsVisible6;
@@ -95,7 +95,7 @@ namespace Simulation7 {
 
         public Options2.Ot9pnesOqu Transform2;
 
-        public SimulationUnit.Yan8BSv5mrl1F4 Mode;
+        public SimulationUnit.UnitMode Mode;
 
         public SimulationUnit.Sample State;
 
