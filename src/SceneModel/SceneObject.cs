@@ -169,7 +169,7 @@ namespace SceneModel
         {
         }
 
-        void Sessions3.ISessionState.Reset4()
+        void Sessions3.ISessionState.Reset()
         {
         }
 

@@ -11,7 +11,7 @@ namespace Sessions3 {
 
         void SetConnected(bool p0);
 
-        void Reset4();
+        void Reset();
 
         ISessionState Clone(bool p0);
 
