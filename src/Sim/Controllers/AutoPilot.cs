@@ -41,7 +41,7 @@ namespace Sim.Controllers
             /// <summary>
             /// Starts equal to StepUnset (-1), so the first real step always differs from it.
             /// </summary>
-            private int lastStep = -1;
+            private int lastStep = StepUnset;
 
             private AutoPilot owner = null;
             public virtual bool IsComplete => CheckComplete();
@@ -84,7 +84,7 @@ namespace Sim.Controllers
 
             public int Step;
 
-            private int lastStep = -1;
+            private int lastStep = StepUnset;
 
             private bool isPaused = false;
 
