@@ -15,7 +15,6 @@ namespace Spawning
 		/// </summary>
 		internal static List<EntityBase>[] spawnLists;
 
-		#region Class_2
 		internal class SpawnTracker: SessionInfo
 		{
 			private SpawnRecord record;
@@ -27,6 +26,5 @@ namespace Spawning
 			public DataLoaderBase Placement;
 			public string name;
 		}
-		#endregion
 	}
 }
