@@ -14,7 +14,7 @@ namespace AircraftData
     using Math.Geometry;
     using Missions;
     using Simulation;
-    using Simulation4;
+    using AircraftStates;
     using System;
     using System.Collections;
     using System.Collections.Generic;

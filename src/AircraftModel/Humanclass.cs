@@ -1,5 +1,5 @@
 using Game.Ammunition;
-using Spawning2;
+using SpawnedObjects;
 using cytevan.game;
 using cytevan.game.world;
 using cytevan.GP;

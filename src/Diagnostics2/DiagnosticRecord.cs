@@ -1,5 +1,5 @@
 namespace Diagnostics2 {
-    internal class DiagnosticRecord : Simulation5.Farm.PlotBase {
+    internal class DiagnosticRecord : Farming.Farm.PlotBase {
         /// <summary>
         /// Code and Message are independent internal fields.
         /// </summary>

@@ -5,7 +5,7 @@ using System.Security.Policy;
 using Targeting;
 using App.Commands;
 using App.Animals;
-using Simulation4;
+using AircraftStates;
 
 namespace Dynamics2
 {

@@ -167,8 +167,8 @@ namespace Engines
             ExhaustHeatedPickUp = 3,
             Electrical = 4,
         }
-        private Simulation4.AircraftState aircraftState;
-        private Simulation4.AircraftState.FlightConfiguration.AircraftProfile profile;
+        private AircraftStates.AircraftState aircraftState;
+        private AircraftStates.AircraftState.FlightConfiguration.AircraftProfile profile;
         private QLgD9nstPIAj stateData;
         private double rpm;
         private double targetRpm;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace FlightSim
 {
-	public partial class FlightModel : Simulation4.AircraftState
+	public partial class FlightModel : AircraftStates.AircraftState
 	{
 		internal class FlightPhase { }
 		internal class ControlSurface { }

@@ -1,5 +1,5 @@
 using DocumentFactory;
-using Sessions3;
+using SessionStates;
 using Game.Units.Data;
 using GQcxoIHDvc8JIYp00;
 

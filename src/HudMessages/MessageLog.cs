@@ -26,7 +26,7 @@ namespace HudMessages {
             public int Index;
             public Flight2.FlightModel.vZd03kqczTI7ko2sCr Kind;
             public double Value;
-            public Simulation4.AircraftState.FlightConfiguration Configuration;
+            public AircraftStates.AircraftState.FlightConfiguration Configuration;
         }
         internal enum MessageChannel : int {
             /// <summary>

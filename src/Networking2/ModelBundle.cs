@@ -1,6 +1,6 @@
 namespace Networking2 {
     public class ModelBundle : Base3.AircraftInstance {
-        private Simulation4.AircraftState aircraftState;
+        private AircraftStates.AircraftState aircraftState;
         private int modelCount;
         /// <summary>
         /// The array is public, while its count and flags stay private.

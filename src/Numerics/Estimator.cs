@@ -53,7 +53,7 @@ namespace Numerics
 
         private bool isLocked;
 
-        private Simulation4.AircraftState aircraftState;
+        private AircraftStates.AircraftState aircraftState;
 
         /// <summary>
         /// Static, so every Estimator instance shares this one list of fuel transfers.

@@ -2,7 +2,7 @@ using System;
 
 namespace SceneModel
 {
-    internal class SceneObject : Sim.Objects.MeshEntity, Messages2.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, Sessions3.ISessionState, Materials2.IThicknessProvider, Loggables.ILoggable, E5RRMbHWqJCSr.ISensorReading
+    internal class SceneObject : Sim.Objects.MeshEntity, Messages2.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, SessionStates.ISessionState, Materials2.IThicknessProvider, Loggables.ILoggable, E5RRMbHWqJCSr.ISensorReading
     {
         internal class TypeBinding : Core.SessionInfo, Hooks2.IHookSource, DocumentFactory.IDocumentFactory
         {
@@ -15,7 +15,7 @@ namespace SceneModel
                 return null;
             }
 
-            Sessions3.ISessionState Hooks2.IHookSource.ResolveHook(Game.Units.Data.UnitData unit)
+            SessionStates.ISessionState Hooks2.IHookSource.ResolveHook(Game.Units.Data.UnitData unit)
             {
                 return null;
             }
@@ -160,25 +160,25 @@ namespace SceneModel
         {
         }
 
-        bool Sessions3.ISessionState.IsConnected()
+        bool SessionStates.ISessionState.IsConnected()
         {
             return false;
         }
 
-        void Sessions3.ISessionState.SetConnected(bool p0)
+        void SessionStates.ISessionState.SetConnected(bool p0)
         {
         }
 
-        void Sessions3.ISessionState.Reset()
+        void SessionStates.ISessionState.Reset()
         {
         }
 
-        Sessions3.ISessionState Sessions3.ISessionState.Clone(bool p0)
+        SessionStates.ISessionState SessionStates.ISessionState.Clone(bool p0)
         {
             return null;
         }
 
-        void Sessions3.ISessionState.Apply(OllV0Lk0qIRoZQ1xtyT.OrderSet p0)
+        void SessionStates.ISessionState.Apply(OllV0Lk0qIRoZQ1xtyT.OrderSet p0)
         {
         }
 

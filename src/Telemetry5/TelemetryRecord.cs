@@ -30,6 +30,6 @@ namespace Telemetry5
 
         private short flags;
 
-        private Simulation4.AircraftState aircraftState;
+        private AircraftStates.AircraftState aircraftState;
     }
 }

@@ -1,6 +1,6 @@
 namespace Tracking3 {
 	internal class TrackRecord : Destroyables.IDestroyable {
-		public Spawning2.SpawnedObject trackState;
+		public SpawnedObjects.SpawnedObject trackState;
 		public string name;
 		public int sequenceNumber;
 		public string callsign;

@@ -81,7 +81,7 @@ namespace iu
 
 		public static string[] commandArgs;
 
-		internal Simulation3.SimulationState simulationState;
+		internal SimulationStates.SimulationState simulationState;
 
 		public Ch3QgxnfgDr4Ui1K5Nf.hkIR3H38ME moduleA;
 
@@ -89,7 +89,7 @@ namespace iu
 
 		public Sim.Config.SimulationSettings settings;
 
-		public Simulation6.NetworkTrainer trainer;
+		public NetworkTraining.NetworkTrainer trainer;
 
 		public IJwSQc4NVu.Kk4evLaDCDi9zbED1pC moduleC;
 

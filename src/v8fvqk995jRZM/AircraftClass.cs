@@ -29,7 +29,7 @@ using Holders;
 using Sim.Labels;
 using Archive2;
 using App.Collections;
-using Simulation4;
+using AircraftStates;
 using GunSpecs;
 using Core;
 using aW2edVDjaJpyenuWs;

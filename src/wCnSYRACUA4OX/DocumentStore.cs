@@ -8,7 +8,7 @@ namespace wCnSYRACUA4OX {
     {
         public class CMayvyaD5iZZOfwtu3y { }
 
-        private Simulation4.AircraftState state;
+        private AircraftStates.AircraftState state;
 
         /// <summary>
         /// Hashtable stores keys and values as object, so value types are boxed.

@@ -1,4 +1,4 @@
-using Simulation4;
+using AircraftStates;
 
 #nullable disable
 namespace Routing

@@ -244,9 +244,9 @@ namespace Aircraft.Model {
 
 		public const int GearLockedIndex = 12;
 
-		private Simulation4.AircraftState aircraftState;
+		private AircraftStates.AircraftState aircraftState;
 
-		private Simulation4.AircraftState.FlightConfiguration flightConfiguration;
+		private AircraftStates.AircraftState.FlightConfiguration flightConfiguration;
 
 		public double[] engineThrottles;
 

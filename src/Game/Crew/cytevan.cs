@@ -378,7 +378,7 @@ namespace Game.Resources
 		}
 		private class TimerState : IUQnxkm7jUWSSSswVn3.UP8P7zfDt9RlNNQ8e
 		{
-			private Simulation7.SimulationUnit simulationUnit;
+			private SimulationUnits.SimulationUnit simulationUnit;
 
 			private bool isRunning;
 		}
@@ -392,7 +392,7 @@ namespace Game.Resources
 		}
 		private class ResourceCache : HiYG5tVbifSD.XO4QEABWtdZSaHqIwZ
 		{
-			private static Simulation7.SimulationUnit.FileNameResolver fileNameResolver;
+			private static SimulationUnits.SimulationUnit.FileNameResolver fileNameResolver;
 		}
 	}
 }

@@ -1,7 +1,7 @@
 using System.Collections;
 
 #nullable disable
-namespace Simulation3
+namespace SimulationStates
 {
     /// <summary>
     /// Holds flight and timing state as plain fields. From outside, only IsLanded and Heading can

@@ -14,7 +14,7 @@ using IUQnxkm7jUWSSSswVn3;
 using ACSI13pjcXQLh;
 using y06XFbXYQrW;
 
-namespace Simulation7 {
+namespace SimulationUnits {
     internal partial class SimulationUnit : ModeSelection.ModeSelector {
         internal class UnitMode { }
         public bool IsActive;

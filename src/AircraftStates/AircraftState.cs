@@ -1,5 +1,5 @@
 using AircraftSpecs = AjUPUo8n90CyF;
-namespace Simulation4
+namespace AircraftStates
 {
     /// <summary>
     /// Most members are plain public or internal fields. Writes go straight to storage with no
@@ -29,7 +29,7 @@ namespace Simulation4
 
         public App.Flight.FlightModel Autopilot;
 
-        public Simulation5.Farm Fuel;
+        public Farming.Farm Fuel;
 
         public Aircraft.Model.AircraftModel Landing;
 

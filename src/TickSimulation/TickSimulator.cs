@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using Destroyables;
 
-namespace Simulation2
+namespace TickSimulation
 {
     internal class TickSimulator : IDestroyable
     {

@@ -1,4 +1,4 @@
-namespace Tables3
+namespace IntTables
 {
 	internal class IntTable
 	{

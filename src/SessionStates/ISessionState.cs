@@ -2,7 +2,7 @@ using OllV0Lk0qIRoZQ1xtyT;
 using Loggables;
 using E5RRMbHWqJCSr;
 
-namespace Sessions3 {
+namespace SessionStates {
     /// <summary>
     /// Implementers must also satisfy ISensorReading and ILoggable.
     /// </summary>

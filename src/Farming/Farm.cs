@@ -1,6 +1,6 @@
-namespace Simulation5
+namespace Farming
 {
-    using Simulation4;
+    using AircraftStates;
     using Zeas7EWmuysbORjaEMQ;
     using FlightSim;
     using lebhAd7CBAlZ;

@@ -1,4 +1,4 @@
-namespace Simulation6
+namespace NetworkTraining
 {
 	/// <summary>
 	/// Trainer state held mostly in jagged arrays, so each row can have its own length.

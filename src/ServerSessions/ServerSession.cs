@@ -1,4 +1,4 @@
-namespace Sessions2
+namespace ServerSessions
 {
 	using ce7OnQX3dJB;
 	using Core.Base;

@@ -1,7 +1,7 @@
 using AtzH9R09effUg;
 using Sim.Objects;
 
-namespace Spawning2
+namespace SpawnedObjects
 {
     internal partial class SpawnedObject : Game.Core.ProxyBase, cytevan.game.world.AiBirthPlace
     {

@@ -1,4 +1,4 @@
-namespace Sessions4 {
+namespace SessionManagement {
     internal class SessionManager : Core.Base.ObjectBase {
         /// <summary>
         /// Limits are 1000 sessions, 100000 ticks, 10 retries and a 10000 ms timeout, which is 10
