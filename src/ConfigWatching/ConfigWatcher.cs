@@ -130,7 +130,7 @@ namespace ConfigWatching
 
             private y06XFbXYQrW.ValueSlot altitudeSlot;
 
-            private Sessions.SessionState2 session;
+            private Sessions.SessionState session;
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 namespace Sessions
 {
-    internal class SessionState2 : DNGcT23g77fJqj7.AiBehavior
+    internal class SessionState : DNGcT23g77fJqj7.AiBehavior
     {
         public yEsAkp2CxJfC6gKRTs9.DataLoaderBase loader;
         public bool isActive;
