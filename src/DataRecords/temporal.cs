@@ -194,7 +194,7 @@ namespace Views{using System;using System.Text;using System.Collections;using Sy
  private static Core.Model.SceneNode.NodeVisitor trainVisitor; } }
 namespace Physics{using System;using cytevan.game;using cytevan.game.world;using cytevan.graphics;  
  public class FlightModel{private const float MinStep=0.0005f;private const float Gain=1.11f;
- private Simulation4.AircraftState state;  private float lift;private float drag;private float thrust;
+ private AircraftStates.AircraftState state;  private float lift;private float drag;private float thrust;
  private float weight;private float pitch;private float roll;private float yaw;
  private float airspeed;private float climbRate;private double elapsed;private int ticks;
  private float trim;  private  short gear; } }
@@ -214,7 +214,7 @@ namespace Layouts{ using System; using System.IO; using System.Text;  internal c
 }  }
 namespace Tiles{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics;using System.Runtime.InteropServices; internal interface ITileSource{Models3.MeshObject[] GetTiles();bool HasTiles();} }
 namespace Targets{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics; internal enum TargetKind{ Armor, Vehicle, Train, Ship }}
-namespace R1jvngQewRc{ using System; using System.IO; using System.Text;  using InputBindings; using GpG4yW6zDm5r42fq8d; using App.Readiness; using y06XFbXYQrW; internal class CloudTypeFlatOvercast : Vehicle.VehicleSpec{
+namespace R1jvngQewRc{ using System; using System.IO; using System.Text;  using InputBindings; using FloatSlots; using App.Readiness; using y06XFbXYQrW; internal class CloudTypeFlatOvercast : Vehicle.VehicleSpec{
  /// <summary>
  /// density is a byte, so it ranges from 0 to 255 and wraps on overflow in an unchecked context.
  /// </summary>

@@ -1,6 +1,6 @@
 namespace Tracking3 {
-	internal class TrackRecord : SylMmZCesrsVinckMUK.IDestroyable {
-		public Spawning2.SpawnedObject trackState;
+	internal class TrackRecord : Destroyables.IDestroyable {
+		public SpawnedObjects.SpawnedObject trackState;
 		public string name;
 		public int sequenceNumber;
 		public string callsign;

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using InputBindings;
-using GpG4yW6zDm5r42fq8d;
+using FloatSlots;
 using Vehicle;
 using y06XFbXYQrW;
 

@@ -1,0 +1,6 @@
+namespace GroundSurfaces
+{
+	public class PlotInfo
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace yxv0jiZ4Zj
-{
-	public class PlotInfo
-	{
-	}
-}
