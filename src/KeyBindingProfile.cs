@@ -1,4 +1,4 @@
-internal class KeyBindingProfile : Pages.ScreenPage, KeyboardControl.IKeyboardHandler, Q07pJajKhAVH.IJoystickHandler
+internal class KeyBindingProfile : Pages.ScreenPage, KeyboardControl.IKeyboardHandler, JoystickControl.IJoystickHandler
 {
     private string[] categoryNames;
     private string[] actionNames;
@@ -15,7 +15,7 @@ internal class KeyBindingProfile : Pages.ScreenPage, KeyboardControl.IKeyboardHa
     /// </summary>
     private KeyboardControl.IKeyboardHandler keyboardHandler;
     private int captureSlot;
-    private Q07pJajKhAVH.IJoystickHandler joystickHandler;
+    private JoystickControl.IJoystickHandler joystickHandler;
     private bool isModified;
     private int[] axisMap;
     private int scrollOffset;

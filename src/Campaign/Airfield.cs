@@ -224,9 +224,9 @@ namespace Campaign
 
 		internal Crypto.ByteBuffer Follower;
 
-		private ysEoOTYqtYIOC.FileList files;
+		private FileLists.FileList files;
 
-		private ysEoOTYqtYIOC.FileList extraFiles;
+		private FileLists.FileList extraFiles;
 
 		private double value1;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using cytevan.game.play;
-using yEsAkp2CxJfC6gKRTs9;
+using DataLoaders;
 using Game.Campaign;
 using cytevan.game;
 
@@ -12,7 +12,7 @@ namespace Campaigns
     {
         protected cytevan.game.IGame game;
 
-        protected yEsAkp2CxJfC6gKRTs9.DataLoaderBase map;
+        protected DataLoaders.DataLoaderBase map;
 
         protected float timeLimit;
 

@@ -11,7 +11,7 @@ using App.Legacy;
 using fadJaHldWYw0jqEl8;
 using cytevan.game;
 using STY7Y3edJI;
-using yEsAkp2CxJfC6gKRTs9;
+using DataLoaders;
 
 namespace Controllers2
 {

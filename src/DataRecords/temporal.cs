@@ -177,7 +177,7 @@ namespace Profiles{ internal  class ProfileEntry : Trees2.ItemNode{
 namespace Persistence{ using System;  using System.Collections; using System.Collections.Generic; using System.Text;  using System.Runtime.Serialization;  [Serializable] public  class SaveData : Nodes.NodeInfo { private int version;  private int count;
  internal List<int> Indices;  internal System.Collections.ArrayList Entries;
 } }
-namespace Q07pJajKhAVH{ using System; interface ISpriteTransform{ void Reset(); void ApplyTint(int p0, int p1, bool p2); void ApplyScale(int p0, int p1, double p2); void ApplyOffset(int p0, int p1, int p2); } }
+namespace JoystickControl{ using System; interface ISpriteTransform{ void Reset(); void ApplyTint(int p0, int p1, bool p2); void ApplyScale(int p0, int p1, double p2); void ApplyOffset(int p0, int p1, int p2); } }
 namespace Telemetry{ using System; internal class TelemetryFrame : App.Settings.MissionOptions{public int  Sequence, Timestamp; public bool Ready;private int frameIndex;private float elapsed; public float Pitch, Yaw; public int Duration; public bool[] Flags3; }  }
 namespace Views{using System;using System.Text;using System.Collections;using System.Diagnostics; using System.Windows.Forms;using cytevan.game;using cytevan.game.world; 
  internal abstract partial class ViewerBase: G2K0BTtyXgFH30.MeA3nB509Tv3iJ1ZGwN{
@@ -214,7 +214,7 @@ namespace Layouts{ using System; using System.IO; using System.Text;  internal c
 }  }
 namespace Tiles{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics;using System.Runtime.InteropServices; internal interface ITileSource{Models3.MeshObject[] GetTiles();bool HasTiles();} }
 namespace Targets{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics; internal enum TargetKind{ Armor, Vehicle, Train, Ship }}
-namespace R1jvngQewRc{ using System; using System.IO; using System.Text;  using ACSI13pjcXQLh; using GpG4yW6zDm5r42fq8d; using App.Readiness; using y06XFbXYQrW; internal class CloudTypeFlatOvercast : Vehicle.VehicleSpec{
+namespace CloudTypes{ using System; using System.IO; using System.Text;  using ACSI13pjcXQLh; using GpG4yW6zDm5r42fq8d; using App.Readiness; using y06XFbXYQrW; internal class CloudTypeFlatOvercast : Vehicle.VehicleSpec{
  /// <summary>
  /// density is a byte, so it ranges from 0 to 255 and wraps on overflow in an unchecked context.
  /// </summary>
@@ -240,7 +240,7 @@ namespace Missions{using System;using System.IO;using System.Text;using System.C
   internal  class PointData : App.UiState.ToggleState{private bool visible;private float radius;} public int  Difficulty, Duration; public SpawnInfo Spawn;
  public Radar.RadarSensor Rules; public Combat.Weapons.Weapon Briefing;
  private  XD0eRpyung.Quaternion rotation; public System.Collections.ArrayList Objectives; public App.UiState.ToggleState StartPoint, EndPoint;} }
-namespace RHKDsCotfgGF7EON3{using System;using System.Net;  using System.Net.NetworkInformation; internal class NetworkSendReceiveUDP : DvwiZDWtXk.NetworkMessage{private di.ProxyBase proxy;} }
+namespace UdpNetworking{using System;using System.Net;  using System.Net.NetworkInformation; internal class NetworkSendReceiveUDP : DvwiZDWtXk.NetworkMessage{private di.ProxyBase proxy;} }
 namespace Math{using System;using System.IO;using System.Text;public class FixedMath{private const double TwoPow31=2147483648.0;private const double UnitsPerDegree=11930464.711111112;
  /// <summary>
  /// HalfUnitsPerDegree is 2^31 / 360, and DegreesPerUnit is its inverse, 360 / 2^32. For example,

@@ -1,7 +1,7 @@
 using DocumentFactory;
 using Sessions3;
 using Game.Units.Data;
-using GQcxoIHDvc8JIYp00;
+using HookHandles;
 
 namespace Hooks2
 {

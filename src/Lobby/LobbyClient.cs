@@ -48,7 +48,7 @@ namespace Lobby
 
 		internal int port;
 
-		public ysEoOTYqtYIOC.FileList session;
+		public FileLists.FileList session;
 
 		private Core.Base2.ComponentBase component;
 

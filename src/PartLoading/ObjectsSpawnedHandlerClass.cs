@@ -34,7 +34,7 @@ namespace PartLoading
 
         private bool isLoaded;
 
-        private yEsAkp2CxJfC6gKRTs9.DataLoaderBase loader;
+        private DataLoaders.DataLoaderBase loader;
 
         private App.Collections.IndexedList items;
 

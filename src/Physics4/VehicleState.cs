@@ -1,6 +1,6 @@
 namespace Physics4 {
     internal class VehicleState {
-        public FXx7hxhPdM.PositionData Position;
+        public Positioning.PositionData Position;
         public long Timestamp;
         internal int Health;
         public db.BridgeClass Bridge;

@@ -1,4 +1,4 @@
-using DataLoading = yEsAkp2CxJfC6gKRTs9;
+using DataLoading = DataLoaders;
 namespace ProcessConfig
 {
     /// <summary>

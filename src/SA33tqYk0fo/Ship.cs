@@ -18,7 +18,7 @@ using Sensing;
 using Tiles;
 using Orders;
 using zklCoDUjEbhc7X7HnT;
-using yEsAkp2CxJfC6gKRTs9;
+using DataLoaders;
 using Campaign;
 using Navigation;
 using et;

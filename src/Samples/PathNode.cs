@@ -4,7 +4,7 @@ using PlayerControl;
 using KeyboardControl;
 using Bounds;
 using Messaging;
-using Q07pJajKhAVH;
+using JoystickControl;
 
 namespace Samples
 {

@@ -10,7 +10,7 @@ namespace SceneModel
 
             public MeshData meshData;
 
-            GQcxoIHDvc8JIYp00.IHookHandle Hooks2.IHookSource.GetHookHandle()
+            HookHandles.IHookHandle Hooks2.IHookSource.GetHookHandle()
             {
                 return null;
             }
@@ -32,7 +32,7 @@ namespace SceneModel
                 internal string[] aliases;
             }
         }
-        internal class MeshData : GQcxoIHDvc8JIYp00.IPn3n2Weu2CEE7nD
+        internal class MeshData : HookHandles.IPn3n2Weu2CEE7nD
         {
             internal class TextureInfo
             {

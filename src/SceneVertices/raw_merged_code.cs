@@ -137,7 +137,7 @@ namespace DataTypes {
         public const int KindFive = 5;
         public const int KindSix = 6;
         public const int KindSeven = 7;
-        public static yEsAkp2CxJfC6gKRTs9.DataLoaderBase Loader;
+        public static DataLoaders.DataLoaderBase Loader;
         protected internal int kind;
         protected static App.Collections.IndexedList registry;
     }

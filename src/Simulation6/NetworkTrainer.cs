@@ -70,7 +70,7 @@ namespace Simulation6
 
 		private Core.Collections.ItemBuffer buffer;
 
-		private Q07pJajKhAVH.ReLcrtPwW5Mbun model;
+		private JoystickControl.ReLcrtPwW5Mbun model;
 
 		private int generation;
 

@@ -3,7 +3,7 @@ using Core;
 using Sim.Labels;
 using Sim.Core;
 using PartLoading;
-using yEsAkp2CxJfC6gKRTs9;
+using DataLoaders;
 
 namespace Spawning
 {

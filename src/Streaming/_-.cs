@@ -159,7 +159,7 @@ namespace Preloading
 		public delegate void ProgressCallback(int state, int percentComplete, string messageComplete);
 		private static double progress;
 		private static string message;
-		public static yEsAkp2CxJfC6gKRTs9.DataLoaderBase ActiveMission;
+		public static DataLoaders.DataLoaderBase ActiveMission;
 		private static int requestCount;
 		private static bool cancelRequested;
 		private static Hashtable cache;
@@ -190,7 +190,7 @@ namespace Preloading
 			public delegate void PreloadCallback();
 			public cytevan.game.MissionPreloaded Mission;
 			public List<object> PreloadedObjects;
-			public yEsAkp2CxJfC6gKRTs9.DataLoaderBase Target;
+			public DataLoaders.DataLoaderBase Target;
 			public PreloadRequest.PreloadCompletedCallback LoadedCallback;
 			public PreloadRequest.PreloadCallback CompletedCallback;
 		}

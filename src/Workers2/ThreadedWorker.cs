@@ -1,5 +1,5 @@
 using PlayerControl;
-using Q07pJajKhAVH;
+using JoystickControl;
 using KeyboardControl;
 using System.Runtime.CompilerServices;
 using System.Threading;

@@ -24,7 +24,7 @@ namespace fh
 
         private string[] lines;
 
-        private yEsAkp2CxJfC6gKRTs9.DataLoaderBase dataLoader;
+        private DataLoaders.DataLoaderBase dataLoader;
 
         /// <summary>
         /// Each slot of routes is null until a list is assigned to it, so reads must allow for an

@@ -3,7 +3,7 @@ using Effects;
 using Game.Events.Contracts;
 using Materials2;
 using Sim.Core;
-using yEsAkp2CxJfC6gKRTs9;
+using DataLoaders;
 
 #nullable disable
 namespace m7uQfCyRC0Rjw

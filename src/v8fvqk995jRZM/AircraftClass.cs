@@ -37,7 +37,7 @@ using PartLoading;
 using Sensors3;
 using Game.Events.Lifecycle;
 using DocumentFactory;
-using yEsAkp2CxJfC6gKRTs9;
+using DataLoaders;
 using CjPObG2dku6YET;
 using NativeHandles;
 using Hosting3;

@@ -1,4 +1,4 @@
-using yEsAkp2CxJfC6gKRTs9;
+using DataLoaders;
 using bAF34gftejzBU7z;
 namespace Core.Effects
 {

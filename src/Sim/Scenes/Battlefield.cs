@@ -10,7 +10,7 @@ using Scheduling;
 using SceneHosting;
 using Crypto;
 using Files2;
-using ysEoOTYqtYIOC;
+using FileLists;
 using Campaign;
 using Geometry3;
 using App.Collections;

@@ -1,6 +1,6 @@
 using Actors;
 using Messages2;
-using GVKWYWMCPDYLyt;
+using MotionSources;
 using Missions5;
 using Game.Physics.Model;
 using Sim.Core;

@@ -1,4 +1,4 @@
-namespace GQcxoIHDvc8JIYp00
+namespace HookHandles
 {
 	internal class IPn3n2Weu2CEE7nD
 	{

@@ -1,4 +1,4 @@
-namespace FXx7hxhPdM
+namespace Positioning
 {
 	internal class PositionData
 	{

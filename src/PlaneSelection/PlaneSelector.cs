@@ -1,4 +1,4 @@
-namespace ElrGYavPg1
+namespace PlaneSelection
 {
     using cytevan.game.play;
     using System;

@@ -1,4 +1,4 @@
-namespace GVKWYWMCPDYLyt
+namespace MotionSources
 {
 	internal interface IMotionSource
 	{

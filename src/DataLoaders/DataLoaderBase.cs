@@ -2,7 +2,7 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Text;
 
-namespace yEsAkp2CxJfC6gKRTs9;
+namespace DataLoaders;
 public class DataLoaderBase
 {
     /// <summary>

@@ -1,6 +1,6 @@
 using System.Collections;
 
-namespace ysEoOTYqtYIOC;
+namespace FileLists;
 internal class FileList
 {
 	/// <summary>

@@ -1,4 +1,4 @@
-namespace GQcxoIHDvc8JIYp00
+namespace HookHandles
 {
 	internal interface IHookHandle
 	{

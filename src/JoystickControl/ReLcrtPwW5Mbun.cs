@@ -1,4 +1,4 @@
-namespace Q07pJajKhAVH
+namespace JoystickControl
 {
 	internal class ReLcrtPwW5Mbun
 	{
