@@ -7,7 +7,7 @@ using oIuvcJYKfzqVroUmm;
 
 namespace Flight
 {
-	internal class FlightModel : XpW5prXl43
+	internal class FlightModel : FlightModelBase
 	{
 		public const int tileWidth = 32;
 

@@ -8,7 +8,7 @@ namespace Flight2
 	public static partial class FlightModel
 	{
 		internal class FlightMode { }
-		internal class Impa5ulJrp8c { }
+		internal class FlightParameters { }
 		internal class vZd03kqczTI7ko2sCr { }
 		/// <summary>
 		/// Every field here is static, so all callers in the process share one flight model state.

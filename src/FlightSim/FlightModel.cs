@@ -7,12 +7,12 @@ namespace FlightSim
 		internal class FlightPhase { }
 		internal class ControlSurface { }
 		internal class rY1oqYoL7w { }
-		internal class le { }
+		internal class BodyType { }
 		internal class lg { }
 		public class EngineState { }
 		public class ZDa3wXXCKRc4EF7uN { }
-		public class lj { }
-		public class RO1R4pO1a2 { }
+		public class EngineType { }
+		public class FuelSlot { }
 		/// <summary>
 		/// Step values run 0 to 6 without gaps. They are plain ints, so the compiler does not check
 		/// that a stored value is one of them.
@@ -823,8 +823,8 @@ namespace FlightSim
 
 		internal partial class ThrustModel : FlightModel.BaseSensor
 		{
-			internal class mc { }
-			private FlightModel.ThrustModel.mc mode;
+			internal class ThrustMode { }
+			private FlightModel.ThrustModel.ThrustMode mode;
 
 			private int stage;
 
@@ -866,7 +866,7 @@ namespace FlightSim
 		{
 			internal FlightModel model;
 
-			internal FlightModel.le bodyType;
+			internal FlightModel.BodyType bodyType;
 
 			internal double mass;
 
@@ -932,11 +932,11 @@ namespace FlightSim
 
 			public double slotThrust;
 
-			public FlightModel.lj engineTypeRef;
+			public FlightModel.EngineType engineTypeRef;
 
 			public double slotFuelFlow;
 
-			public FlightModel.RO1R4pO1a2 fuelSlot;
+			public FlightModel.FuelSlot fuelSlot;
 		}
 
 		internal class HydraulicSystem : FlightModel.SystemBase

@@ -2,7 +2,7 @@ namespace Fuzing
 {
     public partial class FuzeSettings
     {
-        internal class cNEtHezK0im { }
+        internal class Fuze { }
         /// <summary>
         /// Each member has an explicit value, so adding a fuze kind never renumbers the existing
         /// ones. InertiaStriker is 0, so it is also the default.
@@ -34,8 +34,8 @@ namespace Fuzing
         /// Each fuze has its own delay field below: primary with primaryDelay, secondary with
         /// secondaryDelay.
         /// </summary>
-        private FuzeSettings.cNEtHezK0im primaryFuze;
-        private FuzeSettings.cNEtHezK0im secondaryFuze;
+        private FuzeSettings.Fuze primaryFuze;
+        private FuzeSettings.Fuze secondaryFuze;
         private double primaryDelay;
         private double secondaryDelay;
         private double elapsedTime;

@@ -19,7 +19,7 @@ namespace Game.Aircraft
 {
 	internal partial class AircraftController : ModeSelection.ModeSelector
 	{
-		private yVX1cycwgV controlState;
+		private ControlState controlState;
 
 		private ToggleState toggle1;
 
@@ -29,7 +29,7 @@ namespace Game.Aircraft
 
 		private ToggleState toggle4;
 
-		private FKePzMPbAkgsu controlMode;
+		private ControlMode controlMode;
 
 		private ReportRecord report1;
 

@@ -566,7 +566,7 @@ namespace Game.Vehicles
 
 		private static App.Listings.Listing listing;
 
-		private static Flight2.FlightModel.Impa5ulJrp8c flightParameters;
+		private static Flight2.FlightModel.FlightParameters flightParameters;
 
 		private static Hashtable typeTable;
 

@@ -1,6 +1,6 @@
 namespace Game.Aircraft
 {
-	internal class FKePzMPbAkgsu
+	internal class ControlMode
 	{
 	}
 }

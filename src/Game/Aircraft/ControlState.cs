@@ -1,6 +1,6 @@
 namespace Game.Aircraft
 {
-	internal class yVX1cycwgV
+	internal class ControlState
 	{
 	}
 }

@@ -1,0 +1,6 @@
+namespace Flight
+{
+	internal class FlightModelBase
+	{
+	}
+}

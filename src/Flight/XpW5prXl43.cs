@@ -1,6 +1,0 @@
-namespace Flight
-{
-	internal class XpW5prXl43
-	{
-	}
-}
