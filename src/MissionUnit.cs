@@ -1,4 +1,4 @@
-using GHFKcuk7q7qCpXg;
+using MissionPoints;
 using cytevan.game.play;
 using Core.Model;
 using System.Collections;
@@ -9,7 +9,7 @@ internal class MissionUnit : SceneNode
 	/// An untyped ArrayList, so elements must be cast when they are read.
 	/// </summary>
 	public ArrayList waypoints;
-	public Gm9wfxtZKBcDXy5 start;
-	public Gm9wfxtZKBcDXy5 target;
+	public MissionPoint start;
+	public MissionPoint target;
 	public bool isActive;
 }

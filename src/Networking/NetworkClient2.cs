@@ -1,12 +1,12 @@
 using System;
 using System.Net;
-using GPfPtnWSiQ3UiQqv;
+using NetworkClients;
 using oQUAlnatzXpfvF3p;
 using Game.Modes;
 using CjPObG2dku6YET;
 
 namespace Networking {
-    internal class NetworkClient2 : GPfPtnWSiQ3UiQqv.VEWLYVCaI0baE {
+    internal class NetworkClient2 : NetworkClients.NetworkClientBase {
         private Game.Modes.ModeConstants modes;
 
         private CjPObG2dku6YET.PooledList pending;

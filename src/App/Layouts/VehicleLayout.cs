@@ -24,7 +24,7 @@ namespace App.Layouts
 		/// </summary>
 		internal List<IEstQYavYbMpg8xOdF.oa> Parts;
 
-		internal GW7zu37DOn.ob[] partNodes;
+		internal PartNodes.PartNode[] partNodes;
 
 		private cwtUrbZ78y.DamageProfile[] damageProfiles;
 

@@ -1,6 +1,0 @@
-namespace GHFKcuk7q7qCpXg
-{
-	internal class Gm9wfxtZKBcDXy5
-	{
-	}
-}

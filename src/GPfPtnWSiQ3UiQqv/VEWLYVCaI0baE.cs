@@ -1,6 +1,0 @@
-namespace GPfPtnWSiQ3UiQqv
-{
-	internal class VEWLYVCaI0baE
-	{
-	}
-}

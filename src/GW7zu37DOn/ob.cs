@@ -1,6 +1,0 @@
-namespace GW7zu37DOn
-{
-	internal class ob
-	{
-	}
-}

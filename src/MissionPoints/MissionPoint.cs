@@ -1,0 +1,6 @@
+namespace MissionPoints
+{
+	internal class MissionPoint
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace NetworkClients
+{
+	internal class NetworkClientBase
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PartNodes
+{
+	internal class PartNode
+	{
+	}
+}
