@@ -32,7 +32,7 @@ internal sealed class MissionRunner : ModeSelection.ModeSelector
     /// garbage-collected.
     /// </summary>
     private static Game.Hooks.WindowProcHook.WindowProcDelegate windowProc;
-    private class ObjectiveState : Controls4.SceneRenderer
+    private class ObjectiveState : SceneRendering.SceneRenderer
     {
         /// <summary>
         /// Back-reference to the owning runner; null until assigned.

@@ -381,7 +381,7 @@ namespace Aircraft
 
         private int weaponControllerCount;
 
-        private Events4.EventSource eventSource;
+        private EventSources.EventSource eventSource;
 
         internal App.Readiness.ReadinessTracker[] trackers1;
 

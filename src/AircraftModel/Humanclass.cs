@@ -313,7 +313,7 @@ namespace AircraftModel
             private int damage = 0;
             private int stage = 0;
 
-            private Effects3.ActorController controller;
+            private ActorControl.ActorController controller;
 
             public override double DsUNOwdg2QWW8N
             {

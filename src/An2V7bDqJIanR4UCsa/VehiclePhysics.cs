@@ -48,7 +48,7 @@ namespace An2V7bDqJIanR4UCsa
 
 		public static readonly double BrakeForce;
 
-		public Diagnostics2.DiagnosticRecord[] wheels;
+		public DiagnosticRecords.DiagnosticRecord[] wheels;
 
 		public NetworkMessage[] axles;
 
@@ -78,7 +78,7 @@ namespace An2V7bDqJIanR4UCsa
 
 		protected yxv0jiZ4Zj.SurfaceType engineState;
 
-		protected Effects3.ActorController controller;
+		protected ActorControl.ActorController controller;
 
 		private static yxv0jiZ4Zj.SurfaceType defaultSurface;
 

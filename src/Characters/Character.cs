@@ -1,7 +1,7 @@
 using System;
 using Ballistics2;
 using App.Simulation;
-using Controls4;
+using SceneRendering;
 using Core.Model;
 
 namespace Characters

@@ -40,7 +40,7 @@ namespace cytevan.game
         private bool isFinished;
         private int firstValue;
         private int secondValue;
-        private static Effects3.ActorController actorController;
+        private static ActorControl.ActorController actorController;
         private static int instanceCount;
         public static string PlayerName;
         private Pol3odIeRb40HtnU.XVaudEcrJt aircraft;

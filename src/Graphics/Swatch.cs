@@ -73,6 +73,6 @@ namespace Graphics {
         /// reassigned.
         /// </summary>
         internal static readonly int[] Palette;
-        internal static Effects3.ActorController[] Presets;
+        internal static ActorControl.ActorController[] Presets;
     }
 }

@@ -15,7 +15,7 @@ namespace Models3
 
 		internal bool IsVisible;
 
-		internal Effects3.ActorController Skeleton;
+		internal ActorControl.ActorController Skeleton;
 
 		/// <summary>
 		/// DefaultMesh and scale are static, shared by every MeshObject instance.

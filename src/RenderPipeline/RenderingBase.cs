@@ -30,16 +30,16 @@ namespace RenderPipeline {
 		public void Tick(int ticks){
 		}
 
-		public event RenderHandler Rendering;public delegate void RenderHandler(Controls4.SceneRenderer render);
+		public event RenderHandler Rendering;public delegate void RenderHandler(SceneRendering.SceneRenderer render);
 		public event ContextResizedHandler ContextResized;
 		/// <summary>
 		/// ContextResized and ViewportResized share this signature, so one handler method can
 		/// subscribe to both.
 		/// </summary>
-		public delegate void ContextResizedHandler(Controls4.SceneRenderer render,int contextWidth,int contextHeight);
+		public delegate void ContextResizedHandler(SceneRendering.SceneRenderer render,int contextWidth,int contextHeight);
 		public event RenderHandler PostRender;
 		public event MirrorRenderHandler MirrorRendering;
-		public delegate void MirrorRenderHandler(Controls4.SceneRenderer render,bool mirror);
+		public delegate void MirrorRenderHandler(SceneRendering.SceneRenderer render,bool mirror);
 		bool renderFlag;
 		RenderHandler renderingCallback;
 		ContextResizedHandler contextCallback;
@@ -56,16 +56,16 @@ namespace RenderPipeline {
 		RenderHandler postRenderCallback;
 		MirrorRenderHandler mirrorCallback;
 		ContextResizedHandler viewportCallback;
-		public class MirrorRenderPass:Controls4.SceneRenderer { 
+		public class MirrorRenderPass:SceneRendering.SceneRenderer { 
 			RenderingBase owner;
 		}
-		public class MeshRenderPass:Controls4.SceneRenderer{
+		public class MeshRenderPass:SceneRendering.SceneRenderer{
 			public cytevan.core.MeshMat mesh;
 		}
-		public class DepthRenderPass:Controls4.SceneRenderer{ 
+		public class DepthRenderPass:SceneRendering.SceneRenderer{ 
 			RenderingBase owner;
 		}
-		public class ShadowRenderPass:Controls4.SceneRenderer{ 
+		public class ShadowRenderPass:SceneRendering.SceneRenderer{ 
 			RenderingBase owner;
 		}
 		public class ViewportSettings{

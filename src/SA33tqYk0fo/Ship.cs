@@ -112,12 +112,12 @@ namespace SA33tqYk0fo {
         protected internal int trackIndex;
         private WeaponSlot[] weaponSlots;
         private List<WeaponSlot> activeWeaponSlots;
-        private List<Effects3.ActorController> controllers;
-        private Effects3.ActorController mainController;
-        private Effects3.ActorController steeringController;
-        private Effects3.ActorController gunController;
-        private List<Effects3.ActorController> effectControllers;
-        private Effects3.ActorController smokeController;
+        private List<ActorControl.ActorController> controllers;
+        private ActorControl.ActorController mainController;
+        private ActorControl.ActorController steeringController;
+        private ActorControl.ActorController gunController;
+        private List<ActorControl.ActorController> effectControllers;
+        private ActorControl.ActorController smokeController;
         internal Models3.MeshObject[] meshes;
         /// <summary>
         /// Static counters shared across all ships; they do not reset per instance.
@@ -520,7 +520,7 @@ namespace SA33tqYk0fo {
 
         public class WeaponSlot {
             internal string name;
-            internal Effects3.ActorController controller;
+            internal ActorControl.ActorController controller;
             internal int index;
         }
 

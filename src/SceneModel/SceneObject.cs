@@ -125,7 +125,7 @@ namespace SceneModel
 
         private MeshData meshData;
 
-        private Effects3.ActorController actorController;
+        private ActorControl.ActorController actorController;
 
         /// <summary>
         /// A static readonly double is 0.0 until a static initializer or static constructor assigns

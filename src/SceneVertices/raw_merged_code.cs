@@ -146,7 +146,7 @@ namespace AircraftDamage {
     internal class DamageController : DamageModel, KeyboardControl.IKeyboardHandler, PlayerControl.IPlayerControl {
         private double lastTime;
         public DamageController.DamageRenderer Renderer;
-        public class DamageRenderer : Controls4.SceneRenderer {
+        public class DamageRenderer : SceneRendering.SceneRenderer {
             private DamageController owner;
             private bool visible;
             public double LastRenderTime;

@@ -8,8 +8,8 @@ namespace Simulation
     {
         private ip.ParticleSettings particleSettings;
         private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;
-        protected Effects3.ActorController positionVector;
-        protected Effects3.ActorController velocityVector;
+        protected ActorControl.ActorController positionVector;
+        protected ActorControl.ActorController velocityVector;
         protected Sim.Core.EntityBase orientation;
         protected Colliders.Collider collider;
         protected string entityName;

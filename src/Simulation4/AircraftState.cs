@@ -55,7 +55,7 @@ namespace Simulation4
 
         public Telemetry5.TelemetryRecord Avionics;
 
-        public Dynamics2.AeroState Weather;
+        public Aerodynamics.AeroState Weather;
 
         public Routing.RoutePlanner Pressurization;
 

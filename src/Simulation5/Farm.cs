@@ -155,7 +155,7 @@ namespace Simulation5
 
             public SurfaceType Surface;
 
-            public Effects3.ActorController Actor;
+            public ActorControl.ActorController Actor;
         }
 
         /// <summary>

@@ -120,10 +120,10 @@ namespace Vehicles
         internal double Mass2;
         double cachedValue;
         protected App.Tokens.TokenTables.UnitRecord Physics;
-        Effects3.ActorController actor1;
-        Effects3.ActorController actor2;
-        Effects3.ActorController actor3;
-        Effects3.ActorController actor4;
+        ActorControl.ActorController actor1;
+        ActorControl.ActorController actor2;
+        ActorControl.ActorController actor3;
+        ActorControl.ActorController actor4;
         internal Models3.MeshObject[] Wheels;
         protected VehicleBase.RouteNode[] Route;
         double auxValue1;
@@ -145,8 +145,8 @@ namespace Vehicles
         double auxValue4;
         internal World.Terrain2.TerrainCell Collider;
         int auxCounter;
-        protected Effects3.ActorController Sensor;
-        protected Effects3.ActorController[] Sensors;
+        protected ActorControl.ActorController Sensor;
+        protected ActorControl.ActorController[] Sensors;
         protected es.ipk4FFxZMctoHwG Lights;
         protected int GearIndex;
         protected int GearCount;
@@ -220,7 +220,7 @@ namespace Vehicles
         double auxValue6;
         protected Game.Positions.CrewPosition[] Sounds;
         Campaign.Airfield airfield;
-        Effects3.ActorController actor5;
+        ActorControl.ActorController actor5;
         Game.Campaign.CampaignUnit campaignUnit;
         static double sharedValue;
 

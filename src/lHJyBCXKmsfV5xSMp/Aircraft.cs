@@ -20,7 +20,7 @@ using Tuning;
 using Audio2;
 using Lighting2;
 using Sim.Trails;
-using Effects3;
+using ActorControl;
 using Sensors3;
 using NativeHandles;
 using Actors;

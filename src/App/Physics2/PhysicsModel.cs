@@ -57,7 +57,7 @@ namespace App.Physics2
 		{
 			private PhysicsModel model;
 
-			private Effects3.ActorController controller;
+			private ActorControl.ActorController controller;
 
 			private double x;
 

@@ -2,7 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace App.Rendering
 {
-	internal class MeshHolder : Controls4.SceneRenderer
+	internal class MeshHolder : SceneRendering.SceneRenderer
 	{
 		private double scale;
 

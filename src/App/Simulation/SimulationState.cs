@@ -22,7 +22,7 @@ namespace App.Simulation
 
 		private int lastTick;
 
-		protected Controls4.SceneRenderer Renderer;
+		protected SceneRendering.SceneRenderer Renderer;
 
 		/// <summary>
 		/// SortedList keeps its keys in sorted order; Add with a key already present throws
@@ -42,7 +42,7 @@ namespace App.Simulation
 		/// </summary>
 		protected internal static SimulationState Instance;
 
-		protected internal static Controls4.SceneRenderer ActiveView;
+		protected internal static SceneRendering.SceneRenderer ActiveView;
 
 		protected internal static Ballistics2.ShellBase ColorTable;
 

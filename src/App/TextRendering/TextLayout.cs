@@ -19,7 +19,7 @@ namespace App.TextRendering
 		/// <summary>
 		/// Private and nested, and holds a back reference to its TextLayout.
 		/// </summary>
-		private class FontRendererBase : Controls4.SceneRenderer
+		private class FontRendererBase : SceneRendering.SceneRenderer
 		{
 			private TextLayout owner;
 		}

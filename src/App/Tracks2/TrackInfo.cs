@@ -8,7 +8,7 @@ namespace tAhZPQBIMiQa991y
 	{
 		public MeshPart Duration;
 
-		public Controls4.SceneRenderer Metadata;
+		public SceneRendering.SceneRenderer Metadata;
 
 		public bool IsLooped;
 

@@ -466,7 +466,7 @@ namespace Game.Physics
 
 		protected internal Sim.Weapons.MissileBase bodyShape;
 
-		public Effects3.ActorController bodyMaterial;
+		public ActorControl.ActorController bodyMaterial;
 
 		public double bodyMass;
 

@@ -4,7 +4,7 @@ using Actions2;
 using Campaign;
 using Characters;
 using CjPObG2dku6YET;
-using Controls4;
+using SceneRendering;
 using Core.Model;
 using Game.Hooks;
 using Game.Math;

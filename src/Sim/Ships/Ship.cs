@@ -17,7 +17,7 @@ using App.Tokens;
 using Wakes;
 using Structures;
 using Sim.Crew;
-using Effects3;
+using ActorControl;
 using Models3;
 using Game.Campaign;
 using Core;

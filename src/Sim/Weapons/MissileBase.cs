@@ -1,7 +1,7 @@
 using System;
 using Sim.Core;
 using Game.Units;
-using Effects3;
+using ActorControl;
 using ViewControls;
 using Actors;
 using Game.Weapons.Api;

@@ -1,4 +1,4 @@
-using Controls4;
+using SceneRendering;
 
 namespace Text.Buffers
 {

@@ -3,7 +3,7 @@ namespace UI.Screens
     using App.Collections;
     using CjPObG2dku6YET;
     using cytevan.core;
-    class GameScreen : Controls4.SceneRenderer
+    class GameScreen : SceneRendering.SceneRenderer
     {
         IndexedList items;
 

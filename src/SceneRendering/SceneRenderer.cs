@@ -1,4 +1,4 @@
-namespace Controls4 {
+namespace SceneRendering {
     internal class SceneRenderer : Sim.Core.EntityBase {
         /// <summary>
         /// Flag and pass values are powers of two, so they combine by bitwise OR.

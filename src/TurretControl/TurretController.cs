@@ -1,4 +1,4 @@
-namespace Controllers3
+namespace TurretControl
 {
 	using Core.Base;
 	using System.Windows.Media.Media3D;

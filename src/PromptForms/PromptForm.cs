@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using cytevan.game;
 
-namespace Forms2
+namespace PromptForms
 {
 	/// <summary>
 	/// Holds one label, one text box and one button as private fields.

@@ -1,4 +1,4 @@
-namespace Controllers3
+namespace TurretControl
 {
 	internal class nmiR9NvSYWfzEf
 	{

@@ -1,4 +1,4 @@
-namespace Dialogs2 {
+namespace DialogHosting {
     internal class DialogHost : Pages.ScreenPage {
         /// <summary>
         /// DialogSettings is a struct, so each holder keeps its own copy.

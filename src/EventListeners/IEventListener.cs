@@ -1,4 +1,4 @@
-namespace Events3 {
+namespace EventListeners {
     internal interface IEventListener {
         /// <summary>
         /// The callback takes an entity and a DamageRecord, both supplied by the caller.

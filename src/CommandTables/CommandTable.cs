@@ -1,4 +1,4 @@
-namespace Commands5 {
+namespace CommandTables {
     internal class CommandTable : App.Keywords.KeywordBase {
         public const string DestroyCmd = "DESTROY";
         public const string SpeedCmd = "SPEED";

@@ -7,7 +7,7 @@ using cytevan.game.page;
 using cytevan.game.play;
 using cytevan.game.world;
 
-namespace Commands2
+namespace CommandSets
 {
     internal class CommandSet : App.Keywords.KeywordBase, Notifications.INotifier
     {

@@ -7,7 +7,7 @@ using App.Commands;
 using App.Animals;
 using Simulation4;
 
-namespace Dynamics2
+namespace Aerodynamics
 {
     public class AeroState
     {

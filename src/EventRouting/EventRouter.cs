@@ -6,7 +6,7 @@ using cytevan.game.world;
 using cytevan.core;
 using cytevan.math;
 
-namespace Entities4
+namespace EventRouting
 {
 	internal sealed class EventRouter : Sim.Objects.MeshEntity, ILoggable
 	{

@@ -1,4 +1,4 @@
-namespace Events4
+namespace EventSources
 {
 	internal class EventSource
 	{

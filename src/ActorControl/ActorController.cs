@@ -1,4 +1,4 @@
-namespace Effects3 {
+namespace ActorControl {
     public class ActorController : Sim.Core.EntityBase {
         protected cytevan.core.EffectBase Body;
         private bool isActive;

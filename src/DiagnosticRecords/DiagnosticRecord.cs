@@ -1,4 +1,4 @@
-namespace Diagnostics2 {
+namespace DiagnosticRecords {
     internal class DiagnosticRecord : Simulation5.Farm.PlotBase {
         /// <summary>
         /// Code and Message are independent internal fields.
