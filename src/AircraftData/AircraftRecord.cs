@@ -7,7 +7,7 @@ namespace AircraftData
     using Cockpit.Controls;
     using Core.Model;
     using Core.Units;
-    using Events2;
+    using EventHubs;
     using Game.Geometry;
     using Game.Graphics.Colors;
     using HZAu7j4tXq4on1JS7JY;

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Windows.Controls;
 using System.Windows;
-using Events2;
+using EventHubs;
 
 namespace Flight2
 {

@@ -238,13 +238,13 @@ namespace FlightSimulation {
 		/// in declaration order, and all views share it. Any code in this class can still replace
 		/// it.
 		/// </summary>
-		private static Events2.EventHub.VoidAction gearAction = new Events2.EventHub.VoidAction(delegate { });
-		private static Events2.EventHub.VoidAction flapsAction = new Events2.EventHub.VoidAction(delegate { });
-		private static Events2.EventHub.VoidAction canopyAction = new Events2.EventHub.VoidAction(delegate { });
-		private static Events2.EventHub.VoidAction landingAction = new Events2.EventHub.VoidAction(delegate { });
-		private static Events2.EventHub.VoidAction transitionAction = new Events2.EventHub.VoidAction(delegate { });
-		private static Events2.EventHub.VoidAction resetAction = new Events2.EventHub.VoidAction(delegate { });
-		private static Events2.EventHub.VoidAction disposeAction = new Events2.EventHub.VoidAction(delegate { });
+		private static EventHubs.EventHub.VoidAction gearAction = new EventHubs.EventHub.VoidAction(delegate { });
+		private static EventHubs.EventHub.VoidAction flapsAction = new EventHubs.EventHub.VoidAction(delegate { });
+		private static EventHubs.EventHub.VoidAction canopyAction = new EventHubs.EventHub.VoidAction(delegate { });
+		private static EventHubs.EventHub.VoidAction landingAction = new EventHubs.EventHub.VoidAction(delegate { });
+		private static EventHubs.EventHub.VoidAction transitionAction = new EventHubs.EventHub.VoidAction(delegate { });
+		private static EventHubs.EventHub.VoidAction resetAction = new EventHubs.EventHub.VoidAction(delegate { });
+		private static EventHubs.EventHub.VoidAction disposeAction = new EventHubs.EventHub.VoidAction(delegate { });
 		static Callbacks.CallbackHost.VoidCallback startCallback = new Callbacks.CallbackHost.VoidCallback(delegate { });
 		static Callbacks.CallbackHost.VoidCallback stopCallback = new Callbacks.CallbackHost.VoidCallback(delegate { });
 		static Callbacks.CallbackHost.VoidCallback pauseCallback = new Callbacks.CallbackHost.VoidCallback(delegate { });

@@ -63,24 +63,24 @@ namespace cytevan.game
         /// <summary>
         /// Eighteen handlers of the same delegate type, each kept in its own static slot.
         /// </summary>
-        private static Events2.EventHub.VoidAction handler1;
-        private static Events2.EventHub.VoidAction handler2;
-        private static Events2.EventHub.VoidAction handler3;
-        private static Events2.EventHub.VoidAction handler4;
-        private static Events2.EventHub.VoidAction handler5;
-        private static Events2.EventHub.VoidAction handler6;
-        private static Events2.EventHub.VoidAction handler7;
-        private static Events2.EventHub.VoidAction handler8;
-        private static Events2.EventHub.VoidAction handler9;
-        private static Events2.EventHub.VoidAction handler10;
-        private static Events2.EventHub.VoidAction handler11;
-        private static Events2.EventHub.VoidAction handler12;
-        private static Events2.EventHub.VoidAction handler13;
-        private static Events2.EventHub.VoidAction handler14;
-        private static Events2.EventHub.VoidAction handler15;
-        private static Events2.EventHub.VoidAction handler16;
-        private static Events2.EventHub.VoidAction handler17;
-        private static Events2.EventHub.VoidAction handler18;
+        private static EventHubs.EventHub.VoidAction handler1;
+        private static EventHubs.EventHub.VoidAction handler2;
+        private static EventHubs.EventHub.VoidAction handler3;
+        private static EventHubs.EventHub.VoidAction handler4;
+        private static EventHubs.EventHub.VoidAction handler5;
+        private static EventHubs.EventHub.VoidAction handler6;
+        private static EventHubs.EventHub.VoidAction handler7;
+        private static EventHubs.EventHub.VoidAction handler8;
+        private static EventHubs.EventHub.VoidAction handler9;
+        private static EventHubs.EventHub.VoidAction handler10;
+        private static EventHubs.EventHub.VoidAction handler11;
+        private static EventHubs.EventHub.VoidAction handler12;
+        private static EventHubs.EventHub.VoidAction handler13;
+        private static EventHubs.EventHub.VoidAction handler14;
+        private static EventHubs.EventHub.VoidAction handler15;
+        private static EventHubs.EventHub.VoidAction handler16;
+        private static EventHubs.EventHub.VoidAction handler17;
+        private static EventHubs.EventHub.VoidAction handler18;
         private static Callbacks.CallbackHost.VoidCallback stopCallback;
 
         public void SetFlag(int index, bool value)

@@ -6,6 +6,6 @@ namespace LevelScripts
         /// This is a private get-only auto-property, so EventSource can be set only in a
         /// constructor.
         /// </summary>
-        private Controls3.IEventSource EventSource { get; }
+        private EventFiltering.IEventSource EventSource { get; }
     }
 }

@@ -39,7 +39,7 @@ namespace NetworkClient
 
         protected internal cytevan.Client.HostView Host;
 
-        protected internal Entities3.GameEntity Session;
+        protected internal GameEntities.GameEntity Session;
 
         public void netConnectJoinTimeout(string address)
         {

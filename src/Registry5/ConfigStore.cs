@@ -1,4 +1,4 @@
-using Events2;
+using EventHubs;
 
 namespace Registry5
 {

@@ -1,5 +1,5 @@
 namespace RenderPipeline {
-	internal abstract partial class RenderingBase : Controllers2.PlaneController, App.Ticking.ITickable {
+	internal abstract partial class RenderingBase : PlaneControl.PlaneController, App.Ticking.ITickable {
 		/// <summary>
 		/// Worked value: 1 / 0.030 ≈ 33.3, so steps no shorter than this allow at most about 33 per
 		/// unit of time.

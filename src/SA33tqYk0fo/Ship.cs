@@ -50,7 +50,7 @@ namespace SA33tqYk0fo {
         Messages2.ICollisionListener,
         IExplosionListener,
         Gunnery.IWeaponController,
-        Controls3.IEventSource,
+        EventFiltering.IEventSource,
         iw.ICartSource,
         IPropertyHolder,
         IAltitudeSource,
@@ -281,22 +281,22 @@ namespace SA33tqYk0fo {
             return false;
         }
 
-        void Controls3.IEventSource.SetKeyState(int key, bool state) {
+        void EventFiltering.IEventSource.SetKeyState(int key, bool state) {
         }
 
-        Airfield Controls3.IEventSource.GetHandler() {
+        Airfield EventFiltering.IEventSource.GetHandler() {
             return airfield;
         }
 
-        void Controls3.IEventSource.SetHandler(Airfield value) {
+        void EventFiltering.IEventSource.SetHandler(Airfield value) {
             airfield = value;
         }
 
-        Controls3.EventFilter Controls3.IEventSource.GetFilter() {
+        EventFiltering.EventFilter EventFiltering.IEventSource.GetFilter() {
             return null;
         }
 
-        void Controls3.IEventSource.SetFilter(Controls3.EventFilter value) {
+        void EventFiltering.IEventSource.SetFilter(EventFiltering.EventFilter value) {
         }
 
         Persistence.SaveData IPropertyHolder.GetPosition() {

@@ -673,7 +673,7 @@ namespace ServerPlugins {
         private cytevan.game.GameWorld gameWorld;
         protected internal cytevan.Client.HostView hostView;
         private string missionName;
-        private Entities3.GameEntity player;
+        private GameEntities.GameEntity player;
         private Core.Effects.Effect effect;
         public void msgNetExt(byte[] data, NetworkMessage message, System.Net.EndPoint endPoint) {
         }

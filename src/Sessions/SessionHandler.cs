@@ -12,7 +12,7 @@ namespace Sessions
         private bool isActive;
         private static bool isInitialized;
         internal static SessionHandler.EventSet defaultEvents;
-        private static Events2.EventHub.VoidAction onTick;
+        private static EventHubs.EventHub.VoidAction onTick;
 
         public void SetFlag(int index, bool value)
         {

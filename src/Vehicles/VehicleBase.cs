@@ -4,7 +4,7 @@ namespace Vehicles
     /// Concrete vehicles must supply the abstract movement, gear, damage and measurement members.
     /// The shared physics, route, lighting and sound state lives here.
     /// </summary>
-    abstract class VehicleBase : Sim.Physics.PhysicalBody, iw.ICartSource, Tiles.ITileSource, Controls3.IEventSource, gv.lRtORIU5JCb, AtzH9R09effUg.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, whUbIZKSY3VZ.IValueAccessor, App.Controllers.IDamageable
+    abstract class VehicleBase : Sim.Physics.PhysicalBody, iw.ICartSource, Tiles.ITileSource, EventFiltering.IEventSource, gv.lRtORIU5JCb, AtzH9R09effUg.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, whUbIZKSY3VZ.IValueAccessor, App.Controllers.IDamageable
     {
         internal float Pitch
         {
@@ -283,12 +283,12 @@ namespace Vehicles
             airfield = value;
         }
 
-        public Controls3.EventFilter GetFilter()
+        public EventFiltering.EventFilter GetFilter()
         {
             return default;
         }
 
-        public void SetFilter(Controls3.EventFilter value)
+        public void SetFilter(EventFiltering.EventFilter value)
         {
         }
 

@@ -9,6 +9,6 @@ namespace WeaponScripts
 
         private bool isRotating = false;
 
-        private Controls3.IEventSource EventSource { get; }
+        private EventFiltering.IEventSource EventSource { get; }
     }
 }

@@ -1,7 +1,7 @@
 using System.Threading;
 namespace Workers
 {
-    internal class WorkerThreadHost : Controllers2.PlaneController
+    internal class WorkerThreadHost : PlaneControl.PlaneController
     {
         private Thread workerThread;
     }

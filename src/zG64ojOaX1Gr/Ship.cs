@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Campaign;
-using Controls3;
+using EventFiltering;
 using Effects;
 using Game.Events.Contracts;
 using Game.Positions;

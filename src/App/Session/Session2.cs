@@ -1,5 +1,5 @@
 using Callbacks;
-using Events2;
+using EventHubs;
 
 namespace App.Session
 {

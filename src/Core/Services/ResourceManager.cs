@@ -2,7 +2,7 @@ namespace Core.Services
 {
     using Core.Base;
     using YDANWT68EDiLnAo7;
-    using Events2;
+    using EventHubs;
     using HiYG5tVbifSD;
     using UI.Controls;
     /// <summary>

@@ -1,6 +1,6 @@
 using System.Collections;
 using CommandQueue;
-using Events2;
+using EventHubs;
 using cytevan.core;
 using Text.Buffers;
 

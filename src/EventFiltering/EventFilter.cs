@@ -1,4 +1,4 @@
-namespace Controls3
+namespace EventFiltering
 {
 	internal class EventFilter
 	{

@@ -1,4 +1,4 @@
-namespace Entities3
+namespace GameEntities
 {
 	using cytevan.Client;
 	using cytevan.game;

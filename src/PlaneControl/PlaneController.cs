@@ -13,7 +13,7 @@ using cytevan.game;
 using STY7Y3edJI;
 using DataLoaders;
 
-namespace Controllers2
+namespace PlaneControl
 {
 	internal abstract class PlaneController
 	{

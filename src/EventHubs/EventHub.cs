@@ -1,6 +1,6 @@
 using App.Listings;
 
-namespace Events2
+namespace EventHubs
 {
 	internal class EventHub : Listing
 	{

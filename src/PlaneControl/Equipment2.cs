@@ -1,4 +1,4 @@
-namespace Controllers2
+namespace PlaneControl
 {
 	public class Equipment2
 	{

@@ -1,5 +1,5 @@
 using iw;
-namespace Controls3
+namespace EventFiltering
 {
 	internal interface IEventSource : ICartSource
 	{
