@@ -1,4 +1,3 @@
-using di = Game.Core;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -240,7 +239,7 @@ namespace Missions{using System;using System.IO;using System.Text;using System.C
   internal  class PointData : App.UiState.ToggleState{private bool visible;private float radius;} public int  Difficulty, Duration; public SpawnInfo Spawn;
  public Radar.RadarSensor Rules; public Combat.Weapons.Weapon Briefing;
  private  XD0eRpyung.Quaternion rotation; public System.Collections.ArrayList Objectives; public App.UiState.ToggleState StartPoint, EndPoint;} }
-namespace UdpNetworking{using System;using System.Net;  using System.Net.NetworkInformation; internal class NetworkSendReceiveUDP : DvwiZDWtXk.NetworkMessage{private di.ProxyBase proxy;} }
+namespace UdpNetworking{using System;using System.Net;  using System.Net.NetworkInformation; internal class NetworkSendReceiveUDP : DvwiZDWtXk.NetworkMessage{private Game.Core.ProxyBase proxy;} }
 namespace Math{using System;using System.IO;using System.Text;public class FixedMath{private const double TwoPow31=2147483648.0;private const double UnitsPerDegree=11930464.711111112;
  /// <summary>
  /// HalfUnitsPerDegree is 2^31 / 360, and DegreesPerUnit is its inverse, 360 / 2^32. For example,

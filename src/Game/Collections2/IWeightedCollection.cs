@@ -9,6 +9,6 @@ namespace Game.Collections2
 		/// <summary>
 		/// Each entity is added together with a double weight and a bool result.
 		/// </summary>
-		bool Add(EntityBase p0, double p1);
+		bool Add(EntityBase entity, double weight);
 	}
 }

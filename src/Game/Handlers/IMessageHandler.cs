@@ -7,10 +7,10 @@ namespace Game.Handlers
 		/// <summary>
 		/// The interface is internal, so only this assembly can implement it.
 		/// </summary>
-		void OnOpen(ObserverRegistry sp);
+		void OnOpen(ObserverRegistry registry);
 
-		void OnMessage(ObserverRegistry sp);
+		void OnMessage(ObserverRegistry registry);
 
-		void OnClose(ObserverRegistry sp);
+		void OnClose(ObserverRegistry registry);
 	}
 }

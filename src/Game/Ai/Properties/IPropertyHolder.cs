@@ -9,6 +9,6 @@ namespace Game.Ai.Properties
 
 		EntityBase GetOwner();
 
-		void SetOwner(EntityBase p0);
+		void SetOwner(EntityBase owner);
 	}
 }

@@ -23,7 +23,7 @@ namespace Game.Weapons.Api
 
 		bool IsEnabled();
 
-		void SetEnabled(bool p0);
+		void SetEnabled(bool enabled);
 
 		float GetCooldown();
 
@@ -40,7 +40,7 @@ namespace Game.Weapons.Api
 		/// <summary>
 		/// Returns another control, so a mesh and an index lead to a control of the same interface.
 		/// </summary>
-		IWeaponControl GetSlot(AirframeMesh p0, int p1);
+		IWeaponControl GetSlot(AirframeMesh mesh, int index);
 
 		string GetName();
 
@@ -54,7 +54,7 @@ namespace Game.Weapons.Api
 
 		void set(EntityBase p0, string p1);
 
-		void Configure(CrewPosition p0);
+		void Configure(CrewPosition position);
 
 		OrderSet GetStatus();
 	}
