@@ -1,7 +1,7 @@
 using cytevan.core;
 using Messaging;
 using cytevan.game;
-using Core.Base2;
+using Core.Components;
 using cytevan.game.play;
 using XLAND;
 using cytevan.game.world;
@@ -32,9 +32,9 @@ namespace Animation3
 
         private int tickCount;
 
-        private Core.Base2.ComponentBase primaryComponent;
+        private Core.Components.ComponentBase primaryComponent;
 
-        private Core.Base2.ComponentBase secondaryComponent;
+        private Core.Components.ComponentBase secondaryComponent;
 
         private double acceleration;
 

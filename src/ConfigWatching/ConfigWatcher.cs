@@ -3,7 +3,7 @@ using System.IO;
 
 namespace ConfigWatching
 {
-    internal class ConfigWatcher : Core.Base.ObjectBase, Game.Physics2.ICollisionTest
+    internal class ConfigWatcher : Core.Base.ObjectBase, Game.CollisionTests.ICollisionTest
     {
         private bool isWatching;
 

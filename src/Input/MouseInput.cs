@@ -1,5 +1,5 @@
 using cytevan.rts;
-using Core.Input2;
+using Core.CursorHandling;
 namespace Input
 {
     internal sealed class MouseInput : ICursorHandler

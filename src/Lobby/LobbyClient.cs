@@ -50,7 +50,7 @@ namespace Lobby
 
 		public FileLists.FileList session;
 
-		private Core.Base2.ComponentBase component;
+		private Core.Components.ComponentBase component;
 
 		private byte[] buffer;
 

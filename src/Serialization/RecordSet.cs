@@ -1,7 +1,7 @@
-using Core.Rendering2;
+using Core.MeshVisitors;
 
 namespace Serialization {
-    internal class RecordSet : Core.Rendering2.IMeshVisitor {
+    internal class RecordSet : Core.MeshVisitors.IMeshVisitor {
         /// <summary>
         /// Names and indices are separate arrays, and both are null until assigned.
         /// </summary>

@@ -19,7 +19,7 @@ namespace WdqXGmHvv1wK0ONpu
         internal Game.Targets.TargetCategory driveState;
         private int occupiedSeats;
         protected string callSign;
-        protected Core.Base2.ComponentBase crewOrders;
+        protected Core.Components.ComponentBase crewOrders;
         private bool isVisible;
         private bool isTimedOut;
 

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using Core.Model;
-using Game.Physics2;
+using Game.CollisionTests;
 
 namespace Windowing
 {

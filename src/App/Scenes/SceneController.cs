@@ -1,7 +1,7 @@
 using App.Settings; using App.Collections2;
 using cytevan.game.world;
 using Sim.Core;
-using Game.Collections2;
+using Game.WeightedCollections;
 using Game.Ammunition;
 namespace App.Scenes
 {

@@ -8,7 +8,7 @@ using Callbacks;
 using Game.Interop;
 using App.Networking;
 using DvwiZDWtXk;
-using Game.Net2;
+using Game.NetSockets;
 using Trees;
 using Core.Collections;
 using App.Collections;

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 namespace Core.Model
 {
-    using Game.Physics2;
+    using Game.CollisionTests;
     using XD0eRpyung;
     /// <summary>
     /// Scene graph node. The integer constant groups below (Type, Align, Anchor, Order, Side, Key,

@@ -1,5 +1,5 @@
 using System.IO;
-using Game.Net2;
+using Game.NetSockets;
 
 namespace Game.Streams
 {

@@ -1,4 +1,4 @@
-using Core.Input2;
+using Core.CursorHandling;
 using Core.Collections;
 using PlayerControl;
 using Reflection;

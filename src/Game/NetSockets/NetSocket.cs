@@ -1,6 +1,6 @@
 using System.Net;
 
-namespace Game.Net2
+namespace Game.NetSockets
 {
 	public class NetSocket
 	{

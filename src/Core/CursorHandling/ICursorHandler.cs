@@ -1,5 +1,5 @@
 using YBtvdBoMRv;
-namespace Core.Input2
+namespace Core.CursorHandling
 {
     internal interface ICursorHandler
     {

@@ -1,6 +1,6 @@
 using Sim.Core;
 
-namespace Game.Collections2
+namespace Game.WeightedCollections
 {
 	internal interface IWeightedCollection
 	{

@@ -2,7 +2,7 @@ using Sim.Core;
 using Reflection;
 using Sim.Messaging;
 
-namespace Game.Scenes2
+namespace Game.SceneObjects
 {
 	internal class SceneObject : NetworkMessages
 	{

@@ -1,7 +1,7 @@
 using CYvXwxQhkr;
 using Behaviors;
 
-namespace Game.Vehicles.Ground2
+namespace Game.Vehicles.GroundDynamics
 {
 	/// <summary>
 	/// The float heading and the compass direction are separate fields; changing one does not

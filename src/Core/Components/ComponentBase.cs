@@ -1,4 +1,4 @@
-namespace Core.Base2
+namespace Core.Components
 {
     using Sim.Messaging;
     internal class ComponentBase : NetworkMessages

@@ -4,7 +4,7 @@ using Messages2;
 using PlayerControl;
 using Sim.Physics;
 
-namespace Game.Vehicles2
+namespace Game.VehicleBodies
 {
 	internal class VehicleBody : PhysicalBody, IPlayerControl, IKeyboardHandler, ICollisionListener
 	{

@@ -1,6 +1,6 @@
 using Core.Model;
 
-namespace Game.Physics2
+namespace Game.CollisionTests
 {
 	internal interface ICollisionTest
 	{

@@ -1,4 +1,4 @@
-namespace Core.Rendering2
+namespace Core.MeshVisitors
 {
     internal interface IMeshVisitor
     {
