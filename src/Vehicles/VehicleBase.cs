@@ -115,7 +115,7 @@ namespace Vehicles
         internal const int MaxLoad = 128;
         protected const string GroundLevel = "ground_level";
         protected int StateIndex;
-        internal Flight3.MotionState Transmission;
+        internal MotionStates.MotionState Transmission;
         internal VehicleBase.DriveParams Drive;
         internal double Mass2;
         double cachedValue;

@@ -12,7 +12,7 @@ namespace gv
 		void Reset3();
 
 		[System.Runtime.CompilerServices.SpecialName]
-		Flight3.MotionState Position5();
+		MotionStates.MotionState Position5();
 
 		MissionPlanning.WaypointRecord GetBounds();
 

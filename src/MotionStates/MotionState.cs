@@ -3,7 +3,7 @@ using System.Media;
 using System.Runtime.CompilerServices;
 using System.Security;
 
-namespace Flight3
+namespace MotionStates
 {
     internal class MotionState
     {
