@@ -55,7 +55,7 @@ namespace AircraftStates
 
         public Telemetry5.TelemetryRecord Avionics;
 
-        public Dynamics2.AeroState Weather;
+        public Aerodynamics.AeroState Weather;
 
         public Routing.RoutePlanner Pressurization;
 

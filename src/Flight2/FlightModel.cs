@@ -1,14 +1,14 @@
 using System.Collections;
 using System.Windows.Controls;
 using System.Windows;
-using Events2;
+using EventHubs;
 
 namespace Flight2
 {
 	public static partial class FlightModel
 	{
 		internal class FlightMode { }
-		internal class Impa5ulJrp8c { }
+		internal class FlightParameters { }
 		internal class vZd03kqczTI7ko2sCr { }
 		/// <summary>
 		/// Every field here is static, so all callers in the process share one flight model state.

@@ -48,9 +48,9 @@ namespace Lobby
 
 		internal int port;
 
-		public ysEoOTYqtYIOC.FileList session;
+		public FileLists.FileList session;
 
-		private Core.Base2.ComponentBase component;
+		private Core.Components.ComponentBase component;
 
 		private byte[] buffer;
 

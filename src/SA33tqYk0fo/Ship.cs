@@ -18,7 +18,7 @@ using Sensing;
 using Tiles;
 using Orders;
 using zklCoDUjEbhc7X7HnT;
-using yEsAkp2CxJfC6gKRTs9;
+using DataLoaders;
 using Campaign;
 using Navigation;
 using et;
@@ -50,7 +50,7 @@ namespace SA33tqYk0fo {
         Messages2.ICollisionListener,
         IExplosionListener,
         Gunnery.IWeaponController,
-        Controls3.IEventSource,
+        EventFiltering.IEventSource,
         iw.ICartSource,
         IPropertyHolder,
         IAltitudeSource,
@@ -112,12 +112,12 @@ namespace SA33tqYk0fo {
         protected internal int trackIndex;
         private WeaponSlot[] weaponSlots;
         private List<WeaponSlot> activeWeaponSlots;
-        private List<Effects3.ActorController> controllers;
-        private Effects3.ActorController mainController;
-        private Effects3.ActorController steeringController;
-        private Effects3.ActorController gunController;
-        private List<Effects3.ActorController> effectControllers;
-        private Effects3.ActorController smokeController;
+        private List<ActorControl.ActorController> controllers;
+        private ActorControl.ActorController mainController;
+        private ActorControl.ActorController steeringController;
+        private ActorControl.ActorController gunController;
+        private List<ActorControl.ActorController> effectControllers;
+        private ActorControl.ActorController smokeController;
         internal Models3.MeshObject[] meshes;
         /// <summary>
         /// Static counters shared across all ships; they do not reset per instance.
@@ -281,22 +281,22 @@ namespace SA33tqYk0fo {
             return false;
         }
 
-        void Controls3.IEventSource.SetKeyState(int key, bool state) {
+        void EventFiltering.IEventSource.SetKeyState(int key, bool state) {
         }
 
-        Airfield Controls3.IEventSource.GetHandler() {
+        Airfield EventFiltering.IEventSource.GetHandler() {
             return airfield;
         }
 
-        void Controls3.IEventSource.SetHandler(Airfield value) {
+        void EventFiltering.IEventSource.SetHandler(Airfield value) {
             airfield = value;
         }
 
-        Controls3.EventFilter Controls3.IEventSource.GetFilter() {
+        EventFiltering.EventFilter EventFiltering.IEventSource.GetFilter() {
             return null;
         }
 
-        void Controls3.IEventSource.SetFilter(Controls3.EventFilter value) {
+        void EventFiltering.IEventSource.SetFilter(EventFiltering.EventFilter value) {
         }
 
         Persistence.SaveData IPropertyHolder.GetPosition() {
@@ -520,7 +520,7 @@ namespace SA33tqYk0fo {
 
         public class WeaponSlot {
             internal string name;
-            internal Effects3.ActorController controller;
+            internal ActorControl.ActorController controller;
             internal int index;
         }
 

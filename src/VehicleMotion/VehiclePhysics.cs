@@ -48,7 +48,7 @@ namespace VehicleMotion
 
 		public static readonly double BrakeForce;
 
-		public Diagnostics2.DiagnosticRecord[] wheels;
+		public DiagnosticRecords.DiagnosticRecord[] wheels;
 
 		public NetworkMessage[] axles;
 
@@ -78,7 +78,7 @@ namespace VehicleMotion
 
 		protected GroundSurfaces.SurfaceType engineState;
 
-		protected Effects3.ActorController controller;
+		protected ActorControl.ActorController controller;
 
 		private static GroundSurfaces.SurfaceType defaultSurface;
 

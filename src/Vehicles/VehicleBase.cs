@@ -4,7 +4,7 @@ namespace Vehicles
     /// Concrete vehicles must supply the abstract movement, gear, damage and measurement members.
     /// The shared physics, route, lighting and sound state lives here.
     /// </summary>
-    abstract class VehicleBase : Sim.Physics.PhysicalBody, iw.ICartSource, Tiles.ITileSource, Controls3.IEventSource, gv.lRtORIU5JCb, Updating.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, whUbIZKSY3VZ.IValueAccessor, App.Controllers.IDamageable
+    abstract class VehicleBase : Sim.Physics.PhysicalBody, iw.ICartSource, Tiles.ITileSource, EventFiltering.IEventSource, gv.lRtORIU5JCb, Updating.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, whUbIZKSY3VZ.IValueAccessor, App.Controllers.IDamageable
     {
         internal float Pitch
         {
@@ -115,15 +115,15 @@ namespace Vehicles
         internal const int MaxLoad = 128;
         protected const string GroundLevel = "ground_level";
         protected int StateIndex;
-        internal Flight3.MotionState Transmission;
+        internal MotionStates.MotionState Transmission;
         internal VehicleBase.DriveParams Drive;
         internal double Mass2;
         double cachedValue;
         protected App.Tokens.TokenTables.UnitRecord Physics;
-        Effects3.ActorController actor1;
-        Effects3.ActorController actor2;
-        Effects3.ActorController actor3;
-        Effects3.ActorController actor4;
+        ActorControl.ActorController actor1;
+        ActorControl.ActorController actor2;
+        ActorControl.ActorController actor3;
+        ActorControl.ActorController actor4;
         internal Models3.MeshObject[] Wheels;
         protected VehicleBase.RouteNode[] Route;
         double auxValue1;
@@ -145,8 +145,8 @@ namespace Vehicles
         double auxValue4;
         internal World.Terrain2.TerrainCell Collider;
         int auxCounter;
-        protected Effects3.ActorController Sensor;
-        protected Effects3.ActorController[] Sensors;
+        protected ActorControl.ActorController Sensor;
+        protected ActorControl.ActorController[] Sensors;
         protected es.ipk4FFxZMctoHwG Lights;
         protected int GearIndex;
         protected int GearCount;
@@ -220,7 +220,7 @@ namespace Vehicles
         double auxValue6;
         protected Game.Positions.CrewPosition[] Sounds;
         Campaign.Airfield airfield;
-        Effects3.ActorController actor5;
+        ActorControl.ActorController actor5;
         Game.Campaign.CampaignUnit campaignUnit;
         static double sharedValue;
 
@@ -283,12 +283,12 @@ namespace Vehicles
             airfield = value;
         }
 
-        public Controls3.EventFilter GetFilter()
+        public EventFiltering.EventFilter GetFilter()
         {
             return default;
         }
 
-        public void SetFilter(Controls3.EventFilter value)
+        public void SetFilter(EventFiltering.EventFilter value)
         {
         }
 

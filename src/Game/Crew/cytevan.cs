@@ -466,7 +466,7 @@ namespace Game.Physics
 
 		protected internal Sim.Weapons.MissileBase bodyShape;
 
-		public Effects3.ActorController bodyMaterial;
+		public ActorControl.ActorController bodyMaterial;
 
 		public double bodyMass;
 
@@ -566,7 +566,7 @@ namespace Game.Vehicles
 
 		private static App.Listings.Listing listing;
 
-		private static Flight2.FlightModel.Impa5ulJrp8c flightParameters;
+		private static Flight2.FlightModel.FlightParameters flightParameters;
 
 		private static Hashtable typeTable;
 

@@ -1,6 +1,0 @@
-namespace Controllers3
-{
-	internal class nmiR9NvSYWfzEf
-	{
-	}
-}

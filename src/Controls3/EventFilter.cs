@@ -1,6 +1,0 @@
-namespace Controls3
-{
-	internal class EventFilter
-	{
-	}
-}

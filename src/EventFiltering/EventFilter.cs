@@ -1,0 +1,6 @@
+namespace EventFiltering
+{
+	internal class EventFilter
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace EventSources
+{
+	internal class EventSource
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace Events4
-{
-	internal class EventSource
-	{
-	}
-}

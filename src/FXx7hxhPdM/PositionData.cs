@@ -1,6 +1,0 @@
-namespace FXx7hxhPdM
-{
-	internal class PositionData
-	{
-	}
-}

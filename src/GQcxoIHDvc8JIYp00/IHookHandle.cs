@@ -1,6 +1,0 @@
-namespace GQcxoIHDvc8JIYp00
-{
-	internal interface IHookHandle
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace GVKWYWMCPDYLyt
-{
-	internal interface IMotionSource
-	{
-	}
-}

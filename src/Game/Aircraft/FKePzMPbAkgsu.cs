@@ -1,6 +1,0 @@
-namespace Game.Aircraft
-{
-	internal class FKePzMPbAkgsu
-	{
-	}
-}

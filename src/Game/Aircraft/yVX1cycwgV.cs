@@ -1,6 +1,0 @@
-namespace Game.Aircraft
-{
-	internal class yVX1cycwgV
-	{
-	}
-}

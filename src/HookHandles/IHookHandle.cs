@@ -1,0 +1,6 @@
+namespace HookHandles
+{
+	internal interface IHookHandle
+	{
+	}
+}

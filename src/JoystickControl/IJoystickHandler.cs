@@ -1,0 +1,6 @@
+namespace JoystickControl
+{
+	internal interface IJoystickHandler
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace JoystickControl
+{
+	internal class ReLcrtPwW5Mbun
+	{
+	}
+}

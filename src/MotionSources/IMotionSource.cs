@@ -1,0 +1,6 @@
+namespace MotionSources
+{
+	internal interface IMotionSource
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PlaneControl
+{
+	public class Equipment2
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Positioning
+{
+	internal class PositionData
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace Q07pJajKhAVH
-{
-	internal interface IJoystickHandler
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace Q07pJajKhAVH
-{
-	internal class ReLcrtPwW5Mbun
-	{
-	}
-}

@@ -1,0 +1,6 @@
+namespace TurretControl
+{
+	internal class nmiR9NvSYWfzEf
+	{
+	}
+}
