@@ -1,4 +1,4 @@
-using CjPObG2dku6YET;
+using PooledLists;
 using System;
 using System.Collections.Generic;
 using cytevan.game;

@@ -1,4 +1,4 @@
-using DvwiZDWtXk;
+using NetMessages;
 using App.Endpoints;
 
 internal class NetworkSendReceiveSteam : NetworkMessage

@@ -1,4 +1,4 @@
-using CjPObG2dku6YET;
+using PooledLists;
 internal class PlayerProfile
 {
     public string name;

@@ -206,7 +206,7 @@ namespace Aircraft
             public double offsetY;
             public double offsetZ;
 
-            public CjPObG2dku6YET.PooledList items;
+            public PooledLists.PooledList items;
 
             /// <summary>
             /// Private to WeaponSlot, so only WeaponSlot's own code can name this type.

@@ -18,7 +18,7 @@ namespace Zeas7EWmuysbORjaEMQ
         /// </summary>
         private static AirframeMesh[] instances;
 
-        private CjPObG2dku6YET.PooledList pool;
+        private PooledLists.PooledList pool;
 
         private int stageCount;
 

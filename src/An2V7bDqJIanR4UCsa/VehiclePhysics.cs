@@ -1,4 +1,4 @@
-using DvwiZDWtXk;
+using NetMessages;
 namespace An2V7bDqJIanR4UCsa
 {
 	internal class VehiclePhysics

@@ -17,9 +17,9 @@ namespace Archive2
         /// instance fields above.
         /// </summary>
         private static App.Collections.IndexedList entries;
-        private static CjPObG2dku6YET.PooledList names;
-        private static CjPObG2dku6YET.PooledList groups;
-        private static CjPObG2dku6YET.PooledList details;
+        private static PooledLists.PooledList names;
+        private static PooledLists.PooledList groups;
+        private static PooledLists.PooledList details;
 
         public class RecordDetails : Core.SessionInfo
         {
@@ -29,7 +29,7 @@ namespace Archive2
             /// tags is an array, so its size is fixed once assigned.
             /// </summary>
             private string[] tags;
-            private CjPObG2dku6YET.PooledList items;
+            private PooledLists.PooledList items;
         }
     }
 }

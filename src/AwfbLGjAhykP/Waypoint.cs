@@ -27,8 +27,8 @@ namespace AwfbLGjAhykP
 
 		internal bool isHidden;
 
-		internal CjPObG2dku6YET.PooledList startPoint;
+		internal PooledLists.PooledList startPoint;
 
-		internal CjPObG2dku6YET.PooledList endPoint;
+		internal PooledLists.PooledList endPoint;
 	}
 }

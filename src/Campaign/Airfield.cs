@@ -130,7 +130,7 @@ namespace Campaign
 
 		private string title;
 
-		private CjPObG2dku6YET.PooledList items;
+		private PooledLists.PooledList items;
 
 		internal App.Collections.IndexedList Bounds;
 
@@ -178,15 +178,15 @@ namespace Campaign
 
 		private AiBirthPlace[] birthPlaces;
 
-		private CjPObG2dku6YET.PooledList pending;
+		private PooledLists.PooledList pending;
 
 		private ArrayList primaryItems;
 
 		private ArrayList secondaryItems;
 
-		private CjPObG2dku6YET.PooledList queue;
+		private PooledLists.PooledList queue;
 
-		public CjPObG2dku6YET.PooledList Destination;
+		public PooledLists.PooledList Destination;
 
 		public List<App.Waypoints.WayPointInfo> Entries;
 

@@ -19,7 +19,7 @@ namespace Commands2
         public const string Transport = "TRANSPORT";
         public const string Cancel = "CANCEL";
         public const string ClearHistory = "CLEAR_HISTORY";
-        private CjPObG2dku6YET.PooledList items;
+        private PooledLists.PooledList items;
 
         public void Notify(App.Parsing.ReadContext context)
         {

@@ -22,8 +22,8 @@ namespace Commands4
 
         private bool isEnabled;
 
-        private CjPObG2dku6YET.PooledList items;
+        private PooledLists.PooledList items;
 
-        private BZ4F5faQz92pkTYo4.OptionsPanel optionsPanel;
+        private OptionsPanels.OptionsPanel optionsPanel;
     }
 }

@@ -60,7 +60,7 @@ namespace Constants2
 
         internal static System.Collections.Generic.List<ci23Mqvdhg5ja.RegionInfo> Markers;
 
-        private static CjPObG2dku6YET.PooledList pool;
+        private static PooledLists.PooledList pool;
         #endregion
 
         /// <summary>

@@ -2,7 +2,7 @@ using di = Game.Core;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-namespace DataRecords{ class RouteData{ internal  string Title; internal  string[] Names; internal  string[] Codes; internal  string[] Aliases; internal  Game.Campaign.CampaignUnit Position; internal  CjPObG2dku6YET.PooledList Heading; internal  bool[] Flags; } }
+namespace DataRecords{ class RouteData{ internal  string Title; internal  string[] Names; internal  string[] Codes; internal  string[] Aliases; internal  Game.Campaign.CampaignUnit Position; internal  PooledLists.PooledList Heading; internal  bool[] Flags; } }
 namespace Controllers{ using System.Collections.Generic; internal  class TrackController : ModeSelection.ModeSelector{
  private FlightSimulation.CockpitView cockpitView;
  private ACSI13pjcXQLh.InputBinding inputBinding;
@@ -135,7 +135,7 @@ namespace Rendering{ using System; using System.Collections.Generic; using Syste
  } protected  SpriteView.Texture Surface;
  protected int Width; protected int Height; protected Ballistics2.ShellBase Camera;
  public delegate void CameraCallback(Ballistics2.ShellBase camera);
- protected float Scale; protected bool Dirty; protected  bool Animated; protected static CjPObG2dku6YET.PooledList DefaultBrush;
+ protected float Scale; protected bool Dirty; protected  bool Animated; protected static PooledLists.PooledList DefaultBrush;
 } }
 namespace Clocks{ using System; internal  class ClockRecord : Trees2.ItemNode{
  private int ticks;
@@ -240,7 +240,7 @@ namespace Missions{using System;using System.IO;using System.Text;using System.C
   internal  class PointData : App.UiState.ToggleState{private bool visible;private float radius;} public int  Difficulty, Duration; public SpawnInfo Spawn;
  public Radar.RadarSensor Rules; public Combat.Weapons.Weapon Briefing;
  private  XD0eRpyung.Quaternion rotation; public System.Collections.ArrayList Objectives; public App.UiState.ToggleState StartPoint, EndPoint;} }
-namespace RHKDsCotfgGF7EON3{using System;using System.Net;  using System.Net.NetworkInformation; internal class NetworkSendReceiveUDP : DvwiZDWtXk.NetworkMessage{private di.ProxyBase proxy;} }
+namespace RHKDsCotfgGF7EON3{using System;using System.Net;  using System.Net.NetworkInformation; internal class NetworkSendReceiveUDP : NetMessages.NetworkMessage{private di.ProxyBase proxy;} }
 namespace Math{using System;using System.IO;using System.Text;public class FixedMath{private const double TwoPow31=2147483648.0;private const double UnitsPerDegree=11930464.711111112;
  /// <summary>
  /// HalfUnitsPerDegree is 2^31 / 360, and DegreesPerUnit is its inverse, 360 / 2^32. For example,

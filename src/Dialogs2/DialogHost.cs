@@ -9,7 +9,7 @@ namespace Dialogs2 {
         private class DialogSlot {
             private DialogHost host;
             private DialogHost.DialogSettings settings;
-            private CjPObG2dku6YET.PooledList list;
+            private PooledLists.PooledList list;
             private System.Windows.Controls.ContentControl content;
         }
         /// <summary>

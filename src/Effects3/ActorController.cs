@@ -3,8 +3,8 @@ namespace Effects3 {
         protected cytevan.core.EffectBase Body;
         private bool isActive;
         private bool isAttached;
-        private zklCoDUjEbhc7X7HnT.ModelNode primaryNode;
-        private zklCoDUjEbhc7X7HnT.ModelNode secondaryNode;
+        private ModelNodes.ModelNode primaryNode;
+        private ModelNodes.ModelNode secondaryNode;
         internal Qn9AebU0XaPHdl.RouteMarker Target3;
         protected object Tag;
         private bool isHidden;

@@ -273,7 +273,7 @@ namespace Engines
         /// <summary>
         /// This array stays null until assigned.
         /// </summary>
-        private zklCoDUjEbhc7X7HnT.ModelNode[] exhaustNodes;
+        private ModelNodes.ModelNode[] exhaustNodes;
         private bool hasExhaustFlames;
         private bool isInitialized;
     }

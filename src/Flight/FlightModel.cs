@@ -61,9 +61,9 @@ namespace Flight
 
 		private double factor12;
 
-		private CjPObG2dku6YET.PooledList primaryList;
+		private PooledLists.PooledList primaryList;
 
-		private CjPObG2dku6YET.PooledList secondaryList;
+		private PooledLists.PooledList secondaryList;
 
 		private Sim.Core.EntityBase currentEntity;
 

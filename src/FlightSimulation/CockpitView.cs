@@ -1,4 +1,4 @@
-using CjPObG2dku6YET;
+using PooledLists;
 using Cameras;
 using ce7OnQX3dJB;
 using XD0eRpyung;

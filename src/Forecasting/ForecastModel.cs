@@ -12,7 +12,7 @@ namespace Forecasting
 
         private double lastForecast;
 
-        internal static CjPObG2dku6YET.PooledList pool;
+        internal static PooledLists.PooledList pool;
 
         internal class ForecastFactory : Core.SessionInfo
         {

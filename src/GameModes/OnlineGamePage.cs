@@ -3,7 +3,7 @@ using cytevan.game.play;
 
 namespace GameModes
 {
-    internal class OnlineGamePage : Pages.ScreenPage, E3r2VHpIdlDuVbrI.IFlightControlListener
+    internal class OnlineGamePage : Pages.ScreenPage, FlightControlListeners.IFlightControlListener
     {
         /// <summary>
         /// Because this event is private, only this page can subscribe to it or raise it.

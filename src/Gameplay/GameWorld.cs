@@ -50,7 +50,7 @@ namespace cytevan.game
         /// replace it.
         /// </summary>
         public static ShipController PlayerShip;
-        private zklCoDUjEbhc7X7HnT.ModelNode modelNode;
+        private ModelNodes.ModelNode modelNode;
         private static double startTime;
         private static double elapsedTime;
         private static int firstCounter;
@@ -134,7 +134,7 @@ namespace cytevan.game
             private bool firstFlag;
             private bool secondFlag;
             private bool thirdFlag;
-            private zklCoDUjEbhc7X7HnT.ModelNode model;
+            private ModelNodes.ModelNode model;
 
             public void SetFlag(int index, bool value)
             {

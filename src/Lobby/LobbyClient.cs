@@ -1,12 +1,12 @@
 namespace Lobby
 {
 	using App.Networking;
-	using DvwiZDWtXk;
+	using NetMessages;
 	using System.Net;
 	using System.Net.Sockets;
 
 	
-	internal class LobbyClient : INetworkPeer, EpgUv4mdLZlS2VZW.INetworkListener, Messaging.IMessageTimeout
+	internal class LobbyClient : INetworkPeer, NetworkListeners.INetworkListener, Messaging.IMessageTimeout
 	{
 		/// <summary>
 		/// Half-second connect timeout; RetryDelay is sixty times this value.
@@ -42,7 +42,7 @@ namespace Lobby
 
 		internal double lastPing;
 
-		internal DvwiZDWtXk.NetworkMessage remoteState;
+		internal NetMessages.NetworkMessage remoteState;
 
 		internal EndPoint remoteEndPoint;
 

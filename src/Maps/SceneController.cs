@@ -1,7 +1,7 @@
 namespace Maps
 {
 	using bj;
-	using E3r2VHpIdlDuVbrI;
+	using FlightControlListeners;
 	using cytevan.game;
 	using Pages;
 

@@ -3,7 +3,7 @@ using cytevan.game.page;
 using cytevan.game.world;
 using cytevan.game.play;
 using cytevan.game;
-using zklCoDUjEbhc7X7HnT;
+using ModelNodes;
 
 namespace Markers2
 {

@@ -11,7 +11,7 @@ namespace MilitaryData
         private static string[] fileName;
         private static string[] shortNames;
         private static App.Collections.IndexedList nameIndex;
-        private static CjPObG2dku6YET.PooledList entries;
+        private static PooledLists.PooledList entries;
         private static App.Collections.IndexedList fileIndex;
 
         /// <summary>

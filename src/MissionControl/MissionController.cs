@@ -2,7 +2,7 @@ namespace MissionControl
 {
     using App.Collections;
     using Campaign;
-    using CjPObG2dku6YET;
+    using PooledLists;
     using Events;
     using Game.Units.Regiments;
     using Game.Units.Types;

@@ -22,7 +22,7 @@ namespace MissionPlugins
 
         private bAF34gftejzBU7z.XHSAYuWWI76qZju handler5;
 
-        private CjPObG2dku6YET.PooledList pool;
+        private PooledLists.PooledList pool;
 
         private List<string> messages;
 

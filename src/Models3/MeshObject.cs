@@ -2,7 +2,7 @@ using cytevan.game;
 using cytevan.game.world;
 using cytevan.core;
 using cytevan.math;
-using zklCoDUjEbhc7X7HnT;
+using ModelNodes;
 using Avionics;
 
 namespace Models3

@@ -13,7 +13,7 @@ namespace NativeInterop
         private int readIndex;
         private int writeIndex;
         private ev.BufferState state;
-        private CjPObG2dku6YET.PooledList headers;
+        private PooledLists.PooledList headers;
         private bool isDisposed;
 
         /// <summary>

@@ -7,8 +7,8 @@ using cytevan.game;
 using cytevan.game.world;
 using SP3FLYcm0vSu;
 using ce7OnQX3dJB;
-using EpgUv4mdLZlS2VZW;
-using DvwiZDWtXk;
+using NetworkListeners;
+using NetMessages;
 using App.NetEvents;
 
 namespace NetworkClient
@@ -17,7 +17,7 @@ namespace NetworkClient
     /// GameIterface is already implemented by MissionPlugin. Listing it again here lets this class
     /// supply its own mapping for that interface's members.
     /// </summary>
-    internal class NetworkSession : MissionPlugins.MissionPlugin, cytevan.game.GameIterface, gVTO12o1lWvty2cIB0S.BABkzoBHdotaktaV, EpgUv4mdLZlS2VZW.INetworkListener, App.NetEvents.INetConnectHandler
+    internal class NetworkSession : MissionPlugins.MissionPlugin, cytevan.game.GameIterface, gVTO12o1lWvty2cIB0S.BABkzoBHdotaktaV, NetworkListeners.INetworkListener, App.NetEvents.INetConnectHandler
     {
         private bool isConnected;
 

@@ -3,13 +3,13 @@ using System.Net;
 using GPfPtnWSiQ3UiQqv;
 using oQUAlnatzXpfvF3p;
 using Game.Modes;
-using CjPObG2dku6YET;
+using PooledLists;
 
 namespace Networking {
     internal class NetworkClient2 : GPfPtnWSiQ3UiQqv.VEWLYVCaI0baE {
         private Game.Modes.ModeConstants modes;
 
-        private CjPObG2dku6YET.PooledList pending;
+        private PooledLists.PooledList pending;
         internal class PacketInfo {
             public oQUAlnatzXpfvF3p.I09frobmAx Connection;
 

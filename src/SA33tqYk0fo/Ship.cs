@@ -17,7 +17,7 @@ using Game.Ammunition;
 using Sensing;
 using Tiles;
 using Orders;
-using zklCoDUjEbhc7X7HnT;
+using ModelNodes;
 using yEsAkp2CxJfC6gKRTs9;
 using Campaign;
 using Navigation;

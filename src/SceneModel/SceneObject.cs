@@ -2,7 +2,7 @@ using System;
 
 namespace SceneModel
 {
-    internal class SceneObject : Sim.Objects.MeshEntity, Messages2.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, Sessions3.ISessionState, Materials2.IThicknessProvider, Fdsr49oYSaGhaWTSXA.ILoggable, E5RRMbHWqJCSr.ISensorReading
+    internal class SceneObject : Sim.Objects.MeshEntity, Messages2.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, Sessions3.ISessionState, Materials2.IThicknessProvider, Fdsr49oYSaGhaWTSXA.ILoggable, SensorData.ISensorReading
     {
         internal class TypeBinding : Core.SessionInfo, Hooks2.IHookSource, DocumentFactory.IDocumentFactory
         {
@@ -111,7 +111,7 @@ namespace SceneModel
             /// <summary>
             /// Static, so every MeshData shares one pool.
             /// </summary>
-            internal static CjPObG2dku6YET.PooledList pool;
+            internal static PooledLists.PooledList pool;
 
             public yxv0jiZ4Zj.SurfaceType surface;
 

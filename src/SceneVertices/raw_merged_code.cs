@@ -1,7 +1,7 @@
-using E3r2VHpIdlDuVbrI;
-using EpgUv4mdLZlS2VZW;
-using DvwiZDWtXk;
-using CjPObG2dku6YET;
+using FlightControlListeners;
+using NetworkListeners;
+using NetMessages;
+using PooledLists;
 namespace SceneVertices {
     internal class TaggedVertex : Core.Scene.Vertex {
         public int Tag;

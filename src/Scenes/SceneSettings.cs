@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using App.Simulation;
 using ChannelMasks;
-using CjPObG2dku6YET;
+using PooledLists;
 using Game.Physics;
 using HKIu8gLTHExnoTnI;
 using itKg0zrumHKlLOz4Fo1;

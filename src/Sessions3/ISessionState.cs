@@ -1,12 +1,12 @@
 using OllV0Lk0qIRoZQ1xtyT;
 using Fdsr49oYSaGhaWTSXA;
-using E5RRMbHWqJCSr;
+using SensorData;
 
 namespace Sessions3 {
     /// <summary>
     /// Implementers must also satisfy ISensorReading and ILoggable.
     /// </summary>
-    internal interface ISessionState : E5RRMbHWqJCSr.ISensorReading, Fdsr49oYSaGhaWTSXA.ILoggable {
+    internal interface ISessionState : SensorData.ISensorReading, Fdsr49oYSaGhaWTSXA.ILoggable {
         bool IsConnected();
 
         void SetConnected(bool p0);

@@ -1,5 +1,5 @@
 using BP4gbJ1ngtnEOZ;
-using CjPObG2dku6YET;
+using PooledLists;
 
 namespace Sound
 {

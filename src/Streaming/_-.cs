@@ -80,7 +80,7 @@ namespace Streaming
 			public oQUAlnatzXpfvF3p.I09frobmAx Source;
 			public string Key;
 		}
-		protected internal CjPObG2dku6YET.PooledList pool;
+		protected internal PooledLists.PooledList pool;
 		private byte[] buffer;
 		public void OnHit(App.Parsing.ReadContext log)
 		{

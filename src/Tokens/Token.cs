@@ -1,4 +1,4 @@
-using CjPObG2dku6YET;
+using PooledLists;
 
 namespace Tokens {
     internal class Token {
@@ -7,8 +7,8 @@ namespace Tokens {
         /// <summary>
         /// Start is public and end is private, so only Start can be replaced from outside.
         /// </summary>
-        public CjPObG2dku6YET.PooledList Start;
+        public PooledLists.PooledList Start;
 
-        private CjPObG2dku6YET.PooledList end;
+        private PooledLists.PooledList end;
     }
 }

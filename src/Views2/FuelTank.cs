@@ -112,9 +112,9 @@ namespace Tracking2
   private static TrackChangedHandler handler;
   private static HWSWx7PhnbI state;
   private static App.Collections.IndexedList list;
-  private static CjPObG2dku6YET.PooledList pool1;
+  private static PooledLists.PooledList pool1;
   private static int count;
-  private static CjPObG2dku6YET.PooledList pool2;
+  private static PooledLists.PooledList pool2;
   /// <summary>
   /// This event is static, so every subscribed handler stays referenced, keeping its target object
   /// alive, until it unsubscribes.

@@ -49,7 +49,7 @@ namespace WorldState
 
         public static Models2.ModelData modelData;
 
-        public static D3ysiFHIrI1hK.MeshLoader meshLoader;
+        public static MeshLoading.MeshLoader meshLoader;
 
         public static Campaign.Airfield CurrentSeason
         {

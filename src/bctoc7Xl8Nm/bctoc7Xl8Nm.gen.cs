@@ -105,7 +105,7 @@ namespace bctoc7Xl8Nm
 
             internal string Description;
 
-            internal zklCoDUjEbhc7X7HnT.ModelNode[] Markers;
+            internal ModelNodes.ModelNode[] Markers;
 
             internal int[] Indices;
 

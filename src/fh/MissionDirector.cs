@@ -34,7 +34,7 @@ namespace fh
 
         private int routeCount;
 
-        private CjPObG2dku6YET.PooledList pool;
+        private PooledLists.PooledList pool;
 
         private bool isLoaded;
 
@@ -424,7 +424,7 @@ namespace fh
 
             internal string Suffix;
 
-            internal CjPObG2dku6YET.PooledList Pool;
+            internal PooledLists.PooledList Pool;
 
             internal string Author;
 

@@ -5,7 +5,7 @@ using Game.Positions;
 using Game.Vehicles.Ground;
 using Game.Weapons.Api;
 using OllV0Lk0qIRoZQ1xtyT;
-using zklCoDUjEbhc7X7HnT;
+using ModelNodes;
 
 #nullable disable
 namespace rIICoRcEFOFnd

@@ -13,7 +13,7 @@ namespace iq
 
 		private Simulation.SimulationEntity entity;
 
-		private zklCoDUjEbhc7X7HnT.ModelNode node;
+		private ModelNodes.ModelNode node;
 
 		private bool isEmitting;
 

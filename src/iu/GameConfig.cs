@@ -111,9 +111,9 @@ namespace iu
 
 		internal PointRecords.PointRecord pointRecord;
 
-		internal CjPObG2dku6YET.PooledList pooledList;
+		internal PooledLists.PooledList pooledList;
 
-		public CjPObG2dku6YET.PooledList sharedList;
+		public PooledLists.PooledList sharedList;
 
 		protected internal App.Data.CounterValues counters;
 
@@ -133,7 +133,7 @@ namespace iu
 
 		public PointRecords.PointRecord lastPointRecord;
 
-		public CjPObG2dku6YET.PooledList tempList;
+		public PooledLists.PooledList tempList;
 
 		/// <summary>
 		/// Held as an int to match the mask parameter of the native call; each set bit allows one

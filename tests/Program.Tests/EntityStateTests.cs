@@ -24,7 +24,7 @@ namespace Program.Tests
         {
             var sensor = new NativeHandles.NativeHandle();
             Assert.False(sensor.IsDetecting);
-            sensor.Bounds = new CjPObG2dku6YET.PooledList();
+            sensor.Bounds = new PooledLists.PooledList();
             Assert.True(sensor.IsDetecting);
         }
 

@@ -23,7 +23,7 @@ namespace App.GridViews
 
 			private CellLayout layout;
 
-			private CjPObG2dku6YET.PooledList items;
+			private PooledLists.PooledList items;
 
 			private ContentControl content;
 		}

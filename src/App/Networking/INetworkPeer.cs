@@ -1,4 +1,4 @@
-using DvwiZDWtXk;
+using NetMessages;
 using cytevan.game;
 using System.Diagnostics.CodeAnalysis;
 using System.Net;

@@ -1,6 +1,6 @@
 using App.Collections;
-using BZ4F5faQz92pkTYo4;
-using CjPObG2dku6YET;
+using OptionsPanels;
+using PooledLists;
 using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 

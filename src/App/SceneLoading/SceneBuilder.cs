@@ -8,7 +8,7 @@ namespace App.SceneLoading
 	{
 		private ArrayList pending;
 
-		private CjPObG2dku6YET.PooledList list;
+		private PooledLists.PooledList list;
 
 		private Resources2.RenderConfig config;
 

@@ -7,7 +7,7 @@ using Sim.Controllers;
 using Callbacks;
 using Game.Interop;
 using App.Networking;
-using DvwiZDWtXk;
+using NetMessages;
 using Game.Net2;
 using Trees;
 using Core.Collections;

@@ -51,7 +51,7 @@ namespace App.Tokens
 
 			internal string Note;
 
-			internal CjPObG2dku6YET.PooledList Owner;
+			internal PooledLists.PooledList Owner;
 
 			internal int Strength;
 

@@ -2,7 +2,7 @@ using System.Security.Policy;
 using System.Collections;
 namespace Core.Base
 {
-    using CjPObG2dku6YET;
+    using PooledLists;
     using FlightSimulation;
     /// <summary>
     /// Abstract, so it is only used through subclasses.

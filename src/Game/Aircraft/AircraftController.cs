@@ -6,7 +6,7 @@ using App.Readiness;
 using App.UiState;
 using bj;
 using CampaignData;
-using CjPObG2dku6YET;
+using PooledLists;
 using Core.Units;
 using Graphs;
 using HiYG5tVbifSD;

@@ -1,5 +1,5 @@
 using System.Collections;
-using CjPObG2dku6YET;
+using PooledLists;
 
 namespace Game.Archive
 {

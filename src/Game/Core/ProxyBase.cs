@@ -1,5 +1,5 @@
 using System;
-using CjPObG2dku6YET;
+using PooledLists;
 
 namespace Game.Core
 {

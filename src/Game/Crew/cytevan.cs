@@ -25,7 +25,7 @@ namespace Game.Crew
 
 		private int selectedIndex;
 
-		private CjPObG2dku6YET.PooledList pooledItems;
+		private PooledLists.PooledList pooledItems;
 
 		private string[] optionNames;
 
@@ -334,7 +334,7 @@ namespace Game.Resources
 		{
 			public string levelName;
 
-			public CjPObG2dku6YET.PooledList levelPosition;
+			public PooledLists.PooledList levelPosition;
 
 			public List<bj.Briefing> levelObjects;
 		}
@@ -417,7 +417,7 @@ namespace Game.Campaign
 
 		private static List<Routing.RouteSegment> routeSegments;
 
-		private static CjPObG2dku6YET.PooledList unitPool;
+		private static PooledLists.PooledList unitPool;
 
 		private static App.Collections.IndexedList unitIndex;
 
@@ -431,7 +431,7 @@ namespace Game.Campaign
 		{
 			private string infoName;
 
-			private CjPObG2dku6YET.PooledList infoPool;
+			private PooledLists.PooledList infoPool;
 		}
 	}
 }

@@ -3,7 +3,7 @@ using ACSI13pjcXQLh;
 using Actions2;
 using Campaign;
 using Characters;
-using CjPObG2dku6YET;
+using PooledLists;
 using Controls4;
 using Core.Model;
 using Game.Hooks;

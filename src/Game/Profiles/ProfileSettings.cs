@@ -1,4 +1,4 @@
-using CjPObG2dku6YET;
+using PooledLists;
 using Core;
 using v8fvqk995jRZM;
 

@@ -1,5 +1,5 @@
 using System.Net;
-using DvwiZDWtXk;
+using NetMessages;
 using Reflection;
 using Sim.Messaging;
 

@@ -1,5 +1,5 @@
 using oQUAlnatzXpfvF3p;
-using CjPObG2dku6YET;
+using PooledLists;
 using EventSinks;
 using Scheduling;
 using SylMmZCesrsVinckMUK;

@@ -1,4 +1,4 @@
-using CjPObG2dku6YET;
+using PooledLists;
 using SylMmZCesrsVinckMUK;
 
 #pragma warning disable 1591

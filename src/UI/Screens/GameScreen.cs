@@ -1,7 +1,7 @@
 namespace UI.Screens
 {
     using App.Collections;
-    using CjPObG2dku6YET;
+    using PooledLists;
     using cytevan.core;
     class GameScreen : Controls4.SceneRenderer
     {

@@ -1,6 +1,6 @@
 using AircraftModel;
 using ip;
-using CjPObG2dku6YET;
+using PooledLists;
 using Sim.Core;
 
 namespace Game.Units.Data

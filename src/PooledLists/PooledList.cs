@@ -1,5 +1,5 @@
 using System;
-namespace CjPObG2dku6YET;
+namespace PooledLists;
 
 /// <summary>
 /// ICloneable returns object and does not say whether Clone is deep or shallow.

@@ -1,4 +1,4 @@
-namespace D3ysiFHIrI1hK;
+namespace MeshLoading;
 internal class MeshLoader
 {
     /// <summary>

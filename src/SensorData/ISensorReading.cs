@@ -1,5 +1,5 @@
 using Fdsr49oYSaGhaWTSXA;
-namespace E5RRMbHWqJCSr;
+namespace SensorData;
 internal interface ISensorReading : ILoggable
 {
     bool IsValid { get; }

@@ -1,5 +1,5 @@
 using System.Collections;
-namespace E3r2VHpIdlDuVbrI;
+namespace FlightControlListeners;
 
 /// <summary>
 /// Under .NET Framework 4.0 interface members have no default bodies, so implementers must define

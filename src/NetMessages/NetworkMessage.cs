@@ -1,4 +1,4 @@
-namespace DvwiZDWtXk;
+namespace NetMessages;
 public abstract class NetworkMessage
 {
     /// <summary>

@@ -1,6 +1,6 @@
 using cytevan.core;
 
-namespace zklCoDUjEbhc7X7HnT;
+namespace ModelNodes;
 public class ModelNode : prSuy5o1ZeWCV45R8Z.ActorBase
 {
 	/// <summary>

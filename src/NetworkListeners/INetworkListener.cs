@@ -1,6 +1,6 @@
-using DvwiZDWtXk;
+using NetMessages;
 using System.Net;
-namespace EpgUv4mdLZlS2VZW;
+namespace NetworkListeners;
 
 internal interface INetworkListener
 {

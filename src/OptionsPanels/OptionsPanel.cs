@@ -1,5 +1,5 @@
 using System.Collections;
-namespace BZ4F5faQz92pkTYo4;
+namespace OptionsPanels;
 
 public class OptionsPanel
 {
