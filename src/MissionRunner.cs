@@ -58,7 +58,7 @@ internal sealed class MissionRunner : ModeSelection.ModeSelector
         private int count;
         private int limit;
 
-        public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+        public override BuildSteps.BuildStep Do(bool flag)
         {
             return null;
         }

@@ -28,7 +28,7 @@ namespace Aircraft
         /// Private state record with no initializers. References start null, numbers start at zero
         /// and flags start false.
         /// </summary>
-        private class FlightState : IxrCuuUDJQIm.StateBase
+        private class FlightState : ObjectStates.StateBase
         {
             internal int id;
             internal string name;
@@ -103,7 +103,7 @@ namespace Aircraft
 
             private AircraftModel.WayPoint wayPoint;
 
-            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            public override BuildSteps.BuildStep Do(bool flag)
             {
                 return null;
             }
@@ -125,7 +125,7 @@ namespace Aircraft
 
             private AircraftModel.SlotState slotState;
 
-            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            public override BuildSteps.BuildStep Do(bool flag)
             {
                 return null;
             }
@@ -178,7 +178,7 @@ namespace Aircraft
 
             private AircraftModel.ControlFlags flags;
 
-            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            public override BuildSteps.BuildStep Do(bool flag)
             {
                 return null;
             }

@@ -32,7 +32,7 @@ namespace AjUPUo8n90CyF
 		/// <summary>
 		/// Static defaults are shared by every instance.
 		/// </summary>
-		public static OllV0Lk0qIRoZQ1xtyT.OrderSet defaultEngine;
+		public static OrderSets.OrderSet defaultEngine;
 
 		public static v8fvqk995jRZM.AircraftClass defaultAirframe;
 

@@ -38,7 +38,7 @@ namespace CampaignData
         {
             return null;
         }
-        internal partial class TreeNodeSet : Options2.Ot9pnesOqu, LveUfetcAOooCQ.ICallbackReceiver
+        internal partial class TreeNodeSet : Options2.Ot9pnesOqu, CallbackReceivers.ICallbackReceiver
         {
             internal class TreeNode
             {
@@ -102,11 +102,11 @@ namespace CampaignData
                     return false;
                 }
 
-                public void Attach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+                public void Attach(CallbackReceivers.ICallbackReceiver receiver)
                 {
                 }
 
-                public void Detach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+                public void Detach(CallbackReceivers.ICallbackReceiver receiver)
                 {
                 }
 

@@ -266,7 +266,7 @@ namespace Airfields{using System;using System.Collections.Generic;using System.I
  private const int MediumDelay=1000;private const int MaxSlots=50;private const int GridSize=48;private const string ConfigSection="airdrome";
  private  Resources2.RenderConfig renderConfig;private Game.Resources.ResourceLoader resourceLoader;
  protected internal  class AirdromeState: ce7OnQX3dJB.ModelFactoryBase{private AirdromeController owner;private Vector2D location;
- public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag){ return null; }} private int slotCount;
+ public override BuildSteps.BuildStep Do(bool flag){ return null; }} private int slotCount;
  private  class SlotInfo{public string name;} private List<pbqyZLipSIQE.SortieLog> sortieLogs;private static float[] offsets;
  private int activeIndex;private bool loaded;private int lastUpdate;private Reports.ReportRecord.ReportItem arrivalReport;
  private  y06XFbXYQrW.ValueSlot firstSlot;private ACSI13pjcXQLh.InputBinding firstBinding;private ACSI13pjcXQLh.InputBinding secondBinding;
@@ -274,9 +274,9 @@ namespace Airfields{using System;using System.Collections.Generic;using System.I
  /// Vector2D is a struct, so assigning location copies X and Y. Changing the copy does not update
  /// the original.
  /// </summary>
- internal  struct Vector2D{internal double X;internal double Y;} private CampaignData.CampaignLoader campaignLoader;private App.Readiness.ReadinessTracker primaryTracker;private App.Readiness.ReadinessTracker secondaryTracker;private ACSI13pjcXQLh.InputBinding thirdBinding;private ACSI13pjcXQLh.InputBinding fourthBinding;private  App.UiState.ToggleState firstToggle;private App.UiState.ToggleState secondToggle;private y06XFbXYQrW.ValueSlot secondSlot;private Reports.ReportRecord.ReportItem departureReport;private AirdromeController.SlotInfo[] slots;private  class TimeWindow:IxrCuuUDJQIm.Ki6V3EXujsxdqGKOXBm{internal int Start;internal int End;internal int Step;internal bool Repeat;}} }
+ internal  struct Vector2D{internal double X;internal double Y;} private CampaignData.CampaignLoader campaignLoader;private App.Readiness.ReadinessTracker primaryTracker;private App.Readiness.ReadinessTracker secondaryTracker;private ACSI13pjcXQLh.InputBinding thirdBinding;private ACSI13pjcXQLh.InputBinding fourthBinding;private  App.UiState.ToggleState firstToggle;private App.UiState.ToggleState secondToggle;private y06XFbXYQrW.ValueSlot secondSlot;private Reports.ReportRecord.ReportItem departureReport;private AirdromeController.SlotInfo[] slots;private  class TimeWindow:ObjectStates.Ki6V3EXujsxdqGKOXBm{internal int Start;internal int End;internal int Step;internal bool Repeat;}} }
 namespace Widgets{using System;using System.Diagnostics;using System.Windows.Forms;using cytevan.game;using cytevan.game.world; 
- internal abstract class WidgetBase: Sim.Weapons.MissileBase, yIcYnZdeeh.kf{private Game.Positions.CrewPosition crewPosition;private int index;private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;} }
+ internal abstract class WidgetBase: Sim.Weapons.MissileBase, yIcYnZdeeh.kf{private Game.Positions.CrewPosition crewPosition;private int index;private OrderSets.OrderSet orders;} }
 namespace Triggers{using System;using System.IO;using System.Xml;using System.Collections;using System.Text;using cytevan.game;using cytevan.game.world; internal  class TriggerRule: TriggerSystem.TriggerBase{
  /// <summary>
  /// Player is the first member (0), so a TriggerRule whose Target is never set targets Player.

@@ -5,7 +5,7 @@ namespace Effects3 {
         private bool isAttached;
         private ModelNodes.ModelNode primaryNode;
         private ModelNodes.ModelNode secondaryNode;
-        internal Qn9AebU0XaPHdl.RouteMarker Target3;
+        internal RouteMarkers.RouteMarker Target3;
         protected object Tag;
         private bool isHidden;
         /// <summary>

@@ -109,7 +109,7 @@ namespace Flight4
 
 		private bool arrived;
 
-		public void OnPlacement(int x, int y, OllV0Lk0qIRoZQ1xtyT.OrderSet orders)
+		public void OnPlacement(int x, int y, OrderSets.OrderSet orders)
 		{
 		}
 	}

@@ -128,7 +128,7 @@ namespace FlightSimulation {
 	
 		private class ViewBinding:ModelFactoryBase{
 			CockpitView owner;
-			public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag){
+			public override BuildSteps.BuildStep Do(bool flag){
 				return null;
 			}
 		}

@@ -143,7 +143,7 @@ namespace Missions5
         {
             internal double Distance;
 
-            internal OllV0Lk0qIRoZQ1xtyT.OrderSet Position;
+            internal OrderSets.OrderSet Position;
 
             /// <summary>
             /// Starts false for every new point.

@@ -5,7 +5,7 @@ using cytevan.game.world;
 using cytevan.math;
 using cytevan.game.page;
 using kc5icucZfs93;
-using LveUfetcAOooCQ;
+using CallbackReceivers;
 using WICSFEVanc2;
 using XD0eRpyung;
 

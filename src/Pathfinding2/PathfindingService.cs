@@ -173,7 +173,7 @@ namespace Pathfinding2
                 return false;
             }
 
-            public override void MoveTo(OllV0Lk0qIRoZQ1xtyT.OrderSet orders, bool flag = false)
+            public override void MoveTo(OrderSets.OrderSet orders, bool flag = false)
             {
             }
 
@@ -181,7 +181,7 @@ namespace Pathfinding2
             {
             }
 
-            public override void ApplyDamage(OllV0Lk0qIRoZQ1xtyT.OrderSet orders, Core.Network.Connection connection, short value, bool flag)
+            public override void ApplyDamage(OrderSets.OrderSet orders, Core.Network.Connection connection, short value, bool flag)
             {
             }
 

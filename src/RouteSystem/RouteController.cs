@@ -59,7 +59,7 @@ namespace RouteSystem
         internal static RouteController.RouteCache routeCache;
         private DataRecords.RouteData routeData;
 
-        public void OnPlacement(int x, int y, OllV0Lk0qIRoZQ1xtyT.OrderSet orders)
+        public void OnPlacement(int x, int y, OrderSets.OrderSet orders)
         {
         }
 

@@ -1,6 +1,6 @@
 namespace Scene
 {
-	using IxrCuuUDJQIm;
+	using ObjectStates;
 	using System.Collections.Generic;
 	using System.Windows.Input;
 

@@ -178,7 +178,7 @@ namespace SceneModel
             return null;
         }
 
-        void Sessions3.ISessionState.Apply(OllV0Lk0qIRoZQ1xtyT.OrderSet p0)
+        void Sessions3.ISessionState.Apply(OrderSets.OrderSet p0)
         {
         }
 

@@ -4,7 +4,7 @@ using App.Simulation;
 using ChannelMasks;
 using PooledLists;
 using Game.Physics;
-using HKIu8gLTHExnoTnI;
+using SoundEffects;
 using itKg0zrumHKlLOz4Fo1;
 using cytevan.core;
 using oIuvcJYKfzqVroUmm;

@@ -24,7 +24,7 @@ namespace Sessions2
 
 			private PlayerInfo player;
 
-			public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+			public override BuildSteps.BuildStep Do(bool flag)
 			{
 				return null;
 			}

@@ -1,4 +1,4 @@
-using OllV0Lk0qIRoZQ1xtyT;
+using OrderSets;
 using Fdsr49oYSaGhaWTSXA;
 using SensorData;
 
@@ -15,6 +15,6 @@ namespace Sessions3 {
 
         ISessionState Clone(bool p0);
 
-        void Apply(OllV0Lk0qIRoZQ1xtyT.OrderSet p0);
+        void Apply(OrderSets.OrderSet p0);
     }
 }

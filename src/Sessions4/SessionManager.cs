@@ -36,7 +36,7 @@ namespace Sessions4 {
         private class SessionHandler : ce7OnQX3dJB.ModelFactoryBase {
             private SessionManager owner;
             private AwfbLGjAhykP.Waypoint waypoint;
-            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag) {
+            public override BuildSteps.BuildStep Do(bool flag) {
                 return null;
             }
         }

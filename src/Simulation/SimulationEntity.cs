@@ -7,7 +7,7 @@ namespace Simulation
     internal class SimulationEntity : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, Messages2.ICollisionListener
     {
         private ip.ParticleSettings particleSettings;
-        private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;
+        private OrderSets.OrderSet orders;
         protected Effects3.ActorController positionVector;
         protected Effects3.ActorController velocityVector;
         protected Sim.Core.EntityBase orientation;

@@ -72,7 +72,7 @@ namespace Squadrons
 
 			private LayoutSlot slot;
 
-			public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+			public override BuildSteps.BuildStep Do(bool flag)
 			{
 				return null;
 			}

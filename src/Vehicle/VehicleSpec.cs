@@ -1,4 +1,4 @@
-using GhEdW0KbzxupI7EAdZG;
+using Specifications;
 using Core.Input;
 
 namespace Vehicle

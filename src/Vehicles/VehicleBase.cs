@@ -50,14 +50,14 @@ namespace Vehicles
         /// The default for flag is compiled into each call site, so changing it reaches callers
         /// only after they are rebuilt.
         /// </summary>
-        public abstract void MoveTo(OllV0Lk0qIRoZQ1xtyT.OrderSet orders, bool flag = false);
+        public abstract void MoveTo(OrderSets.OrderSet orders, bool flag = false);
 
         protected abstract void SetGear(int gear);
 
         /// <summary>
         /// value is a short, so a damage amount must fit in -32768..32767.
         /// </summary>
-        public abstract void ApplyDamage(OllV0Lk0qIRoZQ1xtyT.OrderSet orders, Core.Network.Connection connection, short value, bool flag);
+        public abstract void ApplyDamage(OrderSets.OrderSet orders, Core.Network.Connection connection, short value, bool flag);
 
         internal double AuxReading
         {
@@ -306,7 +306,7 @@ namespace Vehicles
             get;
         }
 
-        public void OnPlacement(int x, int y, OllV0Lk0qIRoZQ1xtyT.OrderSet orders)
+        public void OnPlacement(int x, int y, OrderSets.OrderSet orders)
         {
         }
 

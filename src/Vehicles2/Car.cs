@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Meshes2;
-using OllV0Lk0qIRoZQ1xtyT;
+using OrderSets;
 using Sim.Objects;
 
 namespace Vehicles2

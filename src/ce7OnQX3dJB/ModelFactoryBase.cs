@@ -1,6 +1,6 @@
 namespace ce7OnQX3dJB
 {
-    internal abstract class ModelFactoryBase : I7ckgZqu5ycwQtVWHLY.BuildStep
+    internal abstract class ModelFactoryBase : BuildSteps.BuildStep
     {
         protected Core.Base.ObjectBase owner;
 
@@ -9,11 +9,11 @@ namespace ce7OnQX3dJB
         protected CommandSettings.CommandSettingsBase settings;
         protected int stepIndex;
 
-        protected IxrCuuUDJQIm.StateBase state;
+        protected ObjectStates.StateBase state;
 
         /// <summary>
         /// Every concrete subclass must override Do, and each override decides what the flag means.
         /// </summary>
-        public abstract I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag);
+        public abstract BuildSteps.BuildStep Do(bool flag);
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using App.Events;
 using Archive2;
 using v8fvqk995jRZM;
-using MRzCxhoKaw;
+using StateVectors;
 
 namespace egdeX9On6Udw5
 {

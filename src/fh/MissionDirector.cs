@@ -194,7 +194,7 @@ namespace fh
 
             private Placement2 placement;
 
-            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            public override BuildSteps.BuildStep Do(bool flag)
             {
                 return null;
             }
@@ -297,7 +297,7 @@ namespace fh
                 Clear = 1
             }
 
-            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            public override BuildSteps.BuildStep Do(bool flag)
             {
                 return null;
             }
@@ -447,7 +447,7 @@ namespace fh
         {
             private ScenarioOptions options;
 
-            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+            public override BuildSteps.BuildStep Do(bool flag)
             {
                 return null;
             }

@@ -4,7 +4,7 @@ using Core;
 using Game.Positions;
 using Game.Vehicles.Ground;
 using Game.Weapons.Api;
-using OllV0Lk0qIRoZQ1xtyT;
+using OrderSets;
 using ModelNodes;
 
 #nullable disable
@@ -130,7 +130,7 @@ namespace rIICoRcEFOFnd
             this.operatorPosition = p0;
         }
 
-        public OllV0Lk0qIRoZQ1xtyT.OrderSet GetStatus()
+        public OrderSets.OrderSet GetStatus()
         {
             return this.orders;
         }

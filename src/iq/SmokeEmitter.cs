@@ -42,7 +42,7 @@ namespace iq
 
 		private int slot;
 
-		private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;
+		private OrderSets.OrderSet orders;
 
 		public int Call_Get_CurrentGunAmmoQtty()
 		{
@@ -131,7 +131,7 @@ namespace iq
 			position = p0;
 		}
 
-		public OllV0Lk0qIRoZQ1xtyT.OrderSet GetStatus()
+		public OrderSets.OrderSet GetStatus()
 		{
 			return orders;
 		}

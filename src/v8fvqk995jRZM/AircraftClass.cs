@@ -20,7 +20,7 @@ using AjUPUo8n90CyF;
 using Game.Positions;
 using Zeas7EWmuysbORjaEMQ;
 using ModelNodes;
-using OllV0Lk0qIRoZQ1xtyT;
+using OrderSets;
 using Game.Weapons.Api;
 using aI2GDcihoTraw7wMYX;
 using D2LqHgKkzR5AIcz3b;

@@ -4,7 +4,7 @@ using Compression;
 using App.Collections2;
 using Sim.Core;
 using yxv0jiZ4Zj;
-using OllV0Lk0qIRoZQ1xtyT;
+using OrderSets;
 using Munitions;
 using Filtering;
 namespace App.Physics2

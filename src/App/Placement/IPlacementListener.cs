@@ -8,6 +8,6 @@ namespace App.Placement
 		/// <summary>
 		/// Receives integer x and y coordinates alongside an OrderSet.
 		/// </summary>
-		void OnPlacement(int x, int y, OllV0Lk0qIRoZQ1xtyT.OrderSet orders);
+		void OnPlacement(int x, int y, OrderSets.OrderSet orders);
 	}
 }

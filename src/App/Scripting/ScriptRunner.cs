@@ -48,7 +48,7 @@ namespace App.Scripting
 			public ScriptEntry[] Items;
 		}
 
-		private class FlaggedScript : IxrCuuUDJQIm.Ki6V3EXujsxdqGKOXBm
+		private class FlaggedScript : ObjectStates.Ki6V3EXujsxdqGKOXBm
 		{
 			internal int Flags;
 		}

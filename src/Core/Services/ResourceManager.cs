@@ -3,7 +3,7 @@ namespace Core.Services
     using Core.Base;
     using YDANWT68EDiLnAo7;
     using Events2;
-    using HiYG5tVbifSD;
+    using CallbackBases;
     using UI.Controls;
     /// <summary>
     /// Each nested handle and listener keeps a reference back to its owning manager.
@@ -28,7 +28,7 @@ namespace Core.Services
             ResourceManager owner;
         }
 
-        class ResourceListener : HiYG5tVbifSD.ListenerBase
+        class ResourceListener : CallbackBases.ListenerBase
         {
             ResourceManager owner;
         }

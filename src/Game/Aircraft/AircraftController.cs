@@ -9,7 +9,7 @@ using CampaignData;
 using PooledLists;
 using Core.Units;
 using Graphs;
-using HiYG5tVbifSD;
+using CallbackBases;
 using Reports;
 using Sensors2;
 using XD0eRpyung;

@@ -92,7 +92,7 @@ namespace Game.Crew
 
 			private fh.MissionDirector.ScenarioOptions scenarioOptions;
 
-			public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+			public override BuildSteps.BuildStep Do(bool flag)
 			{
 				return null;
 			}
@@ -277,11 +277,11 @@ namespace Game.Resources
 					return false;
 				}
 
-				public void Attach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+				public void Attach(CallbackReceivers.ICallbackReceiver receiver)
 				{
 				}
 
-				public void Detach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+				public void Detach(CallbackReceivers.ICallbackReceiver receiver)
 				{
 				}
 
@@ -390,7 +390,7 @@ namespace Game.Resources
 			/// </summary>
 			protected internal int slotValue;
 		}
-		private class ResourceCache : HiYG5tVbifSD.XO4QEABWtdZSaHqIwZ
+		private class ResourceCache : CallbackBases.XO4QEABWtdZSaHqIwZ
 		{
 			private static Simulation7.SimulationUnit.FileNameResolver fileNameResolver;
 		}

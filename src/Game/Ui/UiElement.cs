@@ -9,7 +9,7 @@ namespace Game.Ui
 		/// </summary>
 		private string caption;
 
-		public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+		public override BuildSteps.BuildStep Do(bool flag)
 		{
 			return null;
 		}

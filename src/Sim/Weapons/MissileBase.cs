@@ -183,7 +183,7 @@ namespace Sim.Weapons
         {
         }
 
-        public OllV0Lk0qIRoZQ1xtyT.OrderSet GetStatus()
+        public OrderSets.OrderSet GetStatus()
         {
             return null;
         }

@@ -1,4 +1,4 @@
-using LveUfetcAOooCQ;
+using CallbackReceivers;
 using Game.Geometry;
 using WICSFEVanc2;
 using kc5icucZfs93;

@@ -49,12 +49,12 @@ namespace Storage.Items
 			return false;
 		}
 
-		public void Attach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+		public void Attach(CallbackReceivers.ICallbackReceiver receiver)
 		{
 			receivers.Add(receiver);
 		}
 
-		public void Detach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+		public void Detach(CallbackReceivers.ICallbackReceiver receiver)
 		{
 			receivers.Remove(receiver);
 		}

@@ -19,7 +19,7 @@ namespace UI.Markings
 
 		public MarkingKind   Kind;
 
-		public OtX80wZHdYz3izr.CameraRig.CameraMode.CameraLens   Selection;
+		public CameraRigs.CameraRig.CameraMode.CameraLens   Selection;
 
 		public CatalogEntry   Options;
 

@@ -6,7 +6,7 @@ namespace Game.Maps.Markers
 	{
 		internal EntityBase markerOwner;
 
-		internal MRzCxhoKaw.StateVector markerPosition;
+		internal StateVectors.StateVector markerPosition;
 
 		/// <summary>
 		/// markerIcon defaults to 0 when it is not set.

@@ -1,5 +1,5 @@
 using Game.Network;
-using Oa0ebhBxAVLtJCoL;
+using StreamSources;
 using System.IO;
 using Messaging;
 

@@ -1,4 +1,4 @@
-using OllV0Lk0qIRoZQ1xtyT;
+using OrderSets;
 using Game.Positions;
 using Zeas7EWmuysbORjaEMQ;
 using Sim.Core;

@@ -1,0 +1,6 @@
+namespace BuildSteps
+{
+	internal class BuildStep
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace GhEdW0KbzxupI7EAdZG
-{
-	internal class SpecBase
-	{
-	}
-}

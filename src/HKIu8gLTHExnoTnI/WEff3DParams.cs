@@ -1,6 +1,0 @@
-namespace HKIu8gLTHExnoTnI
-{
-	internal class WEff3DParams
-	{
-	}
-}

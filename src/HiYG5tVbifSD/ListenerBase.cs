@@ -1,6 +1,0 @@
-namespace HiYG5tVbifSD
-{
-	internal class ListenerBase
-	{
-	}
-}

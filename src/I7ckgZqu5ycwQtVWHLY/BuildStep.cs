@@ -1,6 +1,0 @@
-namespace I7ckgZqu5ycwQtVWHLY
-{
-	internal class BuildStep
-	{
-	}
-}

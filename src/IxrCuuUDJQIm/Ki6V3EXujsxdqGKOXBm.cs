@@ -1,6 +1,0 @@
-namespace IxrCuuUDJQIm
-{
-	internal class Ki6V3EXujsxdqGKOXBm
-	{
-	}
-}

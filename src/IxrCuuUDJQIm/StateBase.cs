@@ -1,6 +1,0 @@
-namespace IxrCuuUDJQIm
-{
-	internal class StateBase
-	{
-	}
-}

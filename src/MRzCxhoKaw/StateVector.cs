@@ -1,6 +1,0 @@
-namespace MRzCxhoKaw
-{
-	internal class StateVector
-	{
-	}
-}

@@ -1,0 +1,6 @@
+namespace Naval
+{
+    public class SoundSource
+    {
+    }
+}

@@ -1,6 +1,0 @@
-namespace Oa0ebhBxAVLtJCoL
-{
-	internal interface kbUUP2hpiiuvGhxd
-	{
-	}
-}

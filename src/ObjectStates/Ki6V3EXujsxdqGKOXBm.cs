@@ -1,0 +1,6 @@
+namespace ObjectStates
+{
+	internal class Ki6V3EXujsxdqGKOXBm
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace SA33tqYk0fo
-{
-    public class SoundSource
-    {
-    }
-}

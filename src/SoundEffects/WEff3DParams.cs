@@ -1,0 +1,6 @@
+namespace SoundEffects
+{
+	internal class WEff3DParams
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Specifications
+{
+	internal class SpecBase
+	{
+	}
+}

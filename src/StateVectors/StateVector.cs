@@ -1,0 +1,6 @@
+namespace StateVectors
+{
+	internal class StateVector
+	{
+	}
+}
