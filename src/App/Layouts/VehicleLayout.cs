@@ -22,7 +22,7 @@ namespace App.Layouts
 		/// <summary>
 		/// Parts and partNodes are separate collections, and nothing here keeps them aligned.
 		/// </summary>
-		internal List<IEstQYavYbMpg8xOdF.oa> Parts;
+		internal List<VehicleParts.VehiclePart> Parts;
 
 		internal GW7zu37DOn.ob[] partNodes;
 

@@ -204,12 +204,12 @@ namespace Game.Aircraft
 		/// Each nested callback holds a reference to its controller. While a callback stays
 		/// referenced, the controller cannot be collected.
 		/// </summary>
-		private class FirstCallback : XO4QEABWtdZSaHqIwZ
+		private class FirstCallback : CallbackBase
 		{
 			private AircraftController owner;
 		}
 
-		private class SecondCallback : XO4QEABWtdZSaHqIwZ
+		private class SecondCallback : CallbackBase
 		{
 			private AircraftController owner;
 		}
@@ -227,7 +227,7 @@ namespace Game.Aircraft
 			private List<string> names;
 		}
 
-		private class ThirdCallback : XO4QEABWtdZSaHqIwZ
+		private class ThirdCallback : CallbackBase
 		{
 			private AircraftController owner;
 		}

@@ -390,7 +390,7 @@ namespace Game.Resources
 			/// </summary>
 			protected internal int slotValue;
 		}
-		private class ResourceCache : CallbackBases.XO4QEABWtdZSaHqIwZ
+		private class ResourceCache : CallbackBases.CallbackBase
 		{
 			private static Simulation7.SimulationUnit.FileNameResolver fileNameResolver;
 		}

@@ -3,7 +3,7 @@ using Game.Net2;
 
 namespace Game.Streams
 {
-	internal class BinaryStreamWriter : Game.Network.NetSession, StreamSources.kbUUP2hpiiuvGhxd
+	internal class BinaryStreamWriter : Game.Network.NetSession, StreamSources.IStreamSink
 	{
 		/// <summary>
 		/// 10240 bytes is 10 × 1024, or 10 KiB.

@@ -1,0 +1,6 @@
+namespace CallbackBases
+{
+	internal class CallbackBase
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace CallbackBases
-{
-	internal class XO4QEABWtdZSaHqIwZ
-	{
-	}
-}

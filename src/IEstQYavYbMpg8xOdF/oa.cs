@@ -1,6 +1,0 @@
-namespace IEstQYavYbMpg8xOdF
-{
-	internal class oa
-	{
-	}
-}

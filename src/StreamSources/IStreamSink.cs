@@ -1,0 +1,6 @@
+namespace StreamSources
+{
+	internal interface IStreamSink
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace StreamSources
-{
-	internal interface kbUUP2hpiiuvGhxd
-	{
-	}
-}

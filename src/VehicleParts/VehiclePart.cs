@@ -1,0 +1,6 @@
+namespace VehicleParts
+{
+	internal class VehiclePart
+	{
+	}
+}
