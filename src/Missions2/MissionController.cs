@@ -4,9 +4,9 @@ namespace Missions2
 {
 	internal partial class MissionController : ModeSelection.ModeSelector
 	{
-		internal class pjBNLLqcbVDVRj { }
+		internal class MissionMode { }
 		private CampaignData.CampaignLoader campaignLoader;
-		private MissionController.pjBNLLqcbVDVRj mode;		
+		private MissionController.MissionMode mode;		
 		private y06XFbXYQrW.ValueSlot valueSlot1;
 		private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot;
 		private y06XFbXYQrW.ValueSlot valueSlot2;
