@@ -56,7 +56,7 @@ namespace Naval {
         IAltitudeSource,
         TaskControl.IReadyCheck,
         ITileSource,
-        Materials2.IThicknessProvider {
+        ThicknessProviders.IThicknessProvider {
         /// <summary>
         /// 255 is the top of a byte's range, 0 to 255, for both health and armour.
         /// </summary>
@@ -322,7 +322,7 @@ namespace Naval {
             return meshes != null;
         }
 
-        double Materials2.IThicknessProvider.getConstructionalThickness(string name) {
+        double ThicknessProviders.IThicknessProvider.getConstructionalThickness(string name) {
             return 0;
         }
 

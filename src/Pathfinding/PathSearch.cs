@@ -116,7 +116,7 @@ namespace Pathfinding {
         internal struct NodeEntry
         {
 
-            internal Hooks2.IHookSource Node;
+            internal HookSources.IHookSource Node;
 
             internal bool IsQueued;
 

@@ -1,4 +1,4 @@
-using Markers2;
+using MarkerItems;
 
 #nullable disable
 namespace RouteMarkers

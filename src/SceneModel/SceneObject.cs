@@ -2,20 +2,20 @@ using System;
 
 namespace SceneModel
 {
-    internal class SceneObject : Sim.Objects.MeshEntity, Messages2.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, Sessions3.ISessionState, Materials2.IThicknessProvider, Fdsr49oYSaGhaWTSXA.ILoggable, SensorData.ISensorReading
+    internal class SceneObject : Sim.Objects.MeshEntity, Messages2.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, Sessions3.ISessionState, ThicknessProviders.IThicknessProvider, Fdsr49oYSaGhaWTSXA.ILoggable, SensorData.ISensorReading
     {
-        internal class TypeBinding : Core.SessionInfo, Hooks2.IHookSource, DocumentFactory.IDocumentFactory
+        internal class TypeBinding : Core.SessionInfo, HookSources.IHookSource, DocumentFactory.IDocumentFactory
         {
             public Type type;
 
             public MeshData meshData;
 
-            GQcxoIHDvc8JIYp00.IHookHandle Hooks2.IHookSource.GetHookHandle()
+            GQcxoIHDvc8JIYp00.IHookHandle HookSources.IHookSource.GetHookHandle()
             {
                 return null;
             }
 
-            Sessions3.ISessionState Hooks2.IHookSource.ResolveHook(Game.Units.Data.UnitData unit)
+            Sessions3.ISessionState HookSources.IHookSource.ResolveHook(Game.Units.Data.UnitData unit)
             {
                 return null;
             }
@@ -182,7 +182,7 @@ namespace SceneModel
         {
         }
 
-        double Materials2.IThicknessProvider.getConstructionalThickness(string name)
+        double ThicknessProviders.IThicknessProvider.getConstructionalThickness(string name)
         {
             return 0;
         }

@@ -7,7 +7,7 @@ namespace Sound
 	{
 		public double[] Samples;
 
-		public Meshes2.ScaledMesh Source;
+		public ScaledMeshes.ScaledMesh Source;
 
 		/// <summary>
 		/// sharedList and scratch are static, so every SoundEffect uses the same two objects.

@@ -52,9 +52,9 @@ namespace VehicleControl
         /// <summary>
         /// Static, so every VehicleController shares these two meshes.
         /// </summary>
-        private static Meshes2.ScaledMesh activeMesh;
+        private static ScaledMeshes.ScaledMesh activeMesh;
 
-        private static Meshes2.ScaledMesh inactiveMesh;
+        private static ScaledMeshes.ScaledMesh inactiveMesh;
 
         /// <summary>
         /// This explicit implementation always returns true and is reachable only through an

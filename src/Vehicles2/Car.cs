@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
-using Meshes2;
+using ScaledMeshes;
 using OrderSets;
 using Sim.Objects;
 

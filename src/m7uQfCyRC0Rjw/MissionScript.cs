@@ -1,7 +1,7 @@
 using Actors;
 using Effects;
 using Game.Events.Contracts;
-using Materials2;
+using ThicknessProviders;
 using Sim.Core;
 using yEsAkp2CxJfC6gKRTs9;
 

@@ -9,7 +9,7 @@ using Targeting;
 using App.Emitters;
 using iw;
 using Game.Events.Contracts;
-using Materials2;
+using ThicknessProviders;
 using Sensing;
 using Effects;
 using Mathematics;

@@ -41,7 +41,7 @@ namespace App.SceneLoading
 
 			public string name;
 
-			public Hooks2.IHookSource Info;
+			public HookSources.IHookSource Info;
 		}
 	}
 }

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Markers2;
+using MarkerItems;
 
 namespace Game.Models
 {

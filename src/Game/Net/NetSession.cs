@@ -1,5 +1,5 @@
 using PooledLists;
-using Meshes2;
+using ScaledMeshes;
 
 namespace Game.Net
 {

@@ -12,7 +12,7 @@ using Crypto;
 using Files2;
 using ysEoOTYqtYIOC;
 using Campaign;
-using Geometry3;
+using LineSegments;
 using App.Collections;
 
 #pragma warning disable 1591

@@ -121,7 +121,7 @@ namespace cytevan.game
 
         private class EmitterState : Actors.Actor
         {
-            private Meshes2.ScaledMesh mesh;
+            private ScaledMeshes.ScaledMesh mesh;
             private float scale;
             private float alpha;
         }
@@ -156,7 +156,7 @@ namespace cytevan.game
 
         private class ParticleEmitter : Actors.Actor
         {
-            private Meshes2.ScaledMesh mesh;
+            private ScaledMeshes.ScaledMesh mesh;
             private float scale;
         }
 

@@ -1,4 +1,4 @@
-namespace Meshes2
+namespace ScaledMeshes
 {
     public class ScaledMesh : cytevan.core.WMesh
     {

@@ -1,4 +1,4 @@
-namespace Geometry2
+namespace GeoCoordinates
 {
 	using cPiFrN63HVCuE;
 	using GMY3lLgh1i2uO;

@@ -3,7 +3,7 @@ using System.Windows.Controls;
 using System.Windows;
 using Messaging;
 
-namespace Mechanisms2
+namespace MechanismKinds
 {
     enum MechanismKind
     {

@@ -3,7 +3,7 @@ using Sessions3;
 using Game.Units.Data;
 using GQcxoIHDvc8JIYp00;
 
-namespace Hooks2
+namespace HookSources
 {
 	internal interface IHookSource: IDocumentFactory
 	{

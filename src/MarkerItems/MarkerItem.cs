@@ -5,7 +5,7 @@ using cytevan.game.play;
 using cytevan.game;
 using ModelNodes;
 
-namespace Markers2
+namespace MarkerItems
 {
 	public class MarkerItem
 	{

@@ -1,4 +1,4 @@
-namespace Materials2 {
+namespace ThicknessProviders {
     internal interface IThicknessProvider {
         /// <summary>
         /// Thickness is looked up by a name string and returned as a double.

@@ -1,4 +1,4 @@
-namespace Instances2
+namespace ServiceLocators
 {
 	internal sealed class ServiceLocator
 	{

@@ -1,4 +1,4 @@
-namespace Geometry3 {
+namespace LineSegments {
     public class Segment {
         /// <summary>
         /// MaxLength 25000.0 is 5000 times MinLength 5.0.

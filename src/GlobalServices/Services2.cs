@@ -1,6 +1,6 @@
 using Sim.Objects;
 
-namespace Globals2
+namespace GlobalServices
 {
 	internal static class Services2
 	{

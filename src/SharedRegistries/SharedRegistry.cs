@@ -1,4 +1,4 @@
-namespace Instances3 {
+namespace SharedRegistries {
     internal sealed class SharedRegistry {
         /// <summary>
         /// Default is not readonly, so any code can replace it, and it is null until set.
