@@ -11,7 +11,7 @@ using Sim.Objects;
 
 namespace AircraftModel
 {
-    public partial class HumanClass : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, iw.ICartSource, Messages2.ICollisionListener, Effects.IExplosionListener, Game.Events.Contracts.IShotListener
+    public partial class HumanClass : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, iw.ICartSource, CollisionListeners.ICollisionListener, Effects.IExplosionListener, Game.Events.Contracts.IShotListener
     {
         #region Data
         private HumanClass.MissionData.Mission mission;

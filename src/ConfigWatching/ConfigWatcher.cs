@@ -121,7 +121,7 @@ namespace ConfigWatching
 
             private y06XFbXYQrW.ValueSlot ammoSlot;
 
-            private Missions3.MissionStep currentStep;
+            private MissionSteps.MissionStep currentStep;
         }
 
         private class AirBehavior : ControllerBase

@@ -212,7 +212,7 @@ namespace Layouts{ using System; using System.IO; using System.Text;  internal c
  protected int ColumnSpan;
  protected int Margin;
 }  }
-namespace Tiles{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics;using System.Runtime.InteropServices; internal interface ITileSource{Models3.MeshObject[] GetTiles();bool HasTiles();} }
+namespace Tiles{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics;using System.Runtime.InteropServices; internal interface ITileSource{MeshObjects.MeshObject[] GetTiles();bool HasTiles();} }
 namespace Targets{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics; internal enum TargetKind{ Armor, Vehicle, Train, Ship }}
 namespace R1jvngQewRc{ using System; using System.IO; using System.Text;  using ACSI13pjcXQLh; using GpG4yW6zDm5r42fq8d; using App.Readiness; using y06XFbXYQrW; internal class CloudTypeFlatOvercast : Vehicle.VehicleSpec{
  /// <summary>

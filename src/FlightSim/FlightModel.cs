@@ -720,7 +720,7 @@ namespace FlightSim
 
 			internal Aircraft.Model.AircraftModel aircraftModel;
 
-			internal Networking2.ModelBundle bundle;
+			internal ModelBundles.ModelBundle bundle;
 
 			protected double lastUpdate;
 		}

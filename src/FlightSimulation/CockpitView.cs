@@ -27,7 +27,7 @@ namespace FlightSimulation {
 		public UI.Controls.Button2 headingNeedle;
 		public UI.Controls.Button2 throttleLever;
 		MissionTask missionTask;
-		Missions6.MissionTracker missionTracker;
+		MissionTracking.MissionTracker missionTracker;
 		public UI.Controls.Button2 rudderPedal;
 		public UI.Controls.Button2 elevatorTrim;
 		/// <summary>

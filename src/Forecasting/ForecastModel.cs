@@ -1,6 +1,6 @@
 namespace Forecasting
 {
-    internal class ForecastModel : Sim.Physics.PhysicalBody, Messages2.ICollisionListener, App.Collisions.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener
+    internal class ForecastModel : Sim.Physics.PhysicalBody, CollisionListeners.ICollisionListener, App.Collisions.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener
     {
         private int stepCount;
 

@@ -47,7 +47,7 @@ namespace Naval {
         ILoggable,
         IShotListener,
         ICollisionListener,
-        Messages2.ICollisionListener,
+        CollisionListeners.ICollisionListener,
         IExplosionListener,
         Gunnery.IWeaponController,
         Controls3.IEventSource,
@@ -118,7 +118,7 @@ namespace Naval {
         private Effects3.ActorController gunController;
         private List<Effects3.ActorController> effectControllers;
         private Effects3.ActorController smokeController;
-        internal Models3.MeshObject[] meshes;
+        internal MeshObjects.MeshObject[] meshes;
         /// <summary>
         /// Static counters shared across all ships; they do not reset per instance.
         /// </summary>
@@ -314,7 +314,7 @@ namespace Naval {
             return false;
         }
 
-        Models3.MeshObject[] ITileSource.GetTiles() {
+        MeshObjects.MeshObject[] ITileSource.GetTiles() {
             return meshes;
         }
 

@@ -2,7 +2,7 @@ using System;
 
 namespace SceneModel
 {
-    internal class SceneObject : Sim.Objects.MeshEntity, Messages2.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, Sessions3.ISessionState, ThicknessProviders.IThicknessProvider, Fdsr49oYSaGhaWTSXA.ILoggable, SensorData.ISensorReading
+    internal class SceneObject : Sim.Objects.MeshEntity, CollisionListeners.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, Sessions3.ISessionState, ThicknessProviders.IThicknessProvider, Fdsr49oYSaGhaWTSXA.ILoggable, SensorData.ISensorReading
     {
         internal class TypeBinding : Core.SessionInfo, HookSources.IHookSource, DocumentFactory.IDocumentFactory
         {
@@ -144,11 +144,11 @@ namespace SceneModel
         /// </summary>
         bool Game.Events.Contracts.IShotListener.IsListening => true;
 
-        void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        void CollisionListeners.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
         {
         }
 
-        void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+        void CollisionListeners.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
         {
         }
 

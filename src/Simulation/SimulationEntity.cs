@@ -4,7 +4,7 @@ namespace Simulation
     /// Mesh entity that receives collisions through two separate listener interfaces, one from each
     /// namespace.
     /// </summary>
-    internal class SimulationEntity : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, Messages2.ICollisionListener
+    internal class SimulationEntity : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, CollisionListeners.ICollisionListener
     {
         private ip.ParticleSettings particleSettings;
         private OrderSets.OrderSet orders;

@@ -23,7 +23,7 @@ namespace Simulation4
 
         public Aircraft.Model.AircraftModel Engine;
 
-        public Networking2.ModelBundle Airframe;
+        public ModelBundles.ModelBundle Airframe;
 
         public Numerics.Estimator Navigation;
 

@@ -1,6 +1,6 @@
 namespace VehicleControl
 {
-    internal partial class VehicleController : Sim.Objects.MeshEntity, Messages2.ICollisionListener, App.Collisions.ICollisionListener, Effects.IExplosionListener, Targeting.ITargetSelector, Game.Events.Contracts.IShotListener
+    internal partial class VehicleController : Sim.Objects.MeshEntity, CollisionListeners.ICollisionListener, App.Collisions.ICollisionListener, Effects.IExplosionListener, Targeting.ITargetSelector, Game.Events.Contracts.IShotListener
     {
         private const int FrameRate = 30;
 
@@ -62,11 +62,11 @@ namespace VehicleControl
         /// </summary>
         bool Game.Events.Contracts.IShotListener.IsListening => true;
 
-        void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        void CollisionListeners.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
         {
         }
 
-        void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+        void CollisionListeners.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
         {
         }
 

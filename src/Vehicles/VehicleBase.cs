@@ -124,7 +124,7 @@ namespace Vehicles
         Effects3.ActorController actor2;
         Effects3.ActorController actor3;
         Effects3.ActorController actor4;
-        internal Models3.MeshObject[] Wheels;
+        internal MeshObjects.MeshObject[] Wheels;
         protected VehicleBase.RouteNode[] Route;
         double auxValue1;
         protected double Brake;
@@ -259,7 +259,7 @@ namespace Vehicles
             return null;
         }
 
-        public Models3.MeshObject[] GetTiles()
+        public MeshObjects.MeshObject[] GetTiles()
         {
             return null;
         }

@@ -44,7 +44,7 @@ using Hosting3;
 using zMCMhUYN7RjVS;
 namespace v8fvqk995jRZM
 {
- public partial class AircraftClass : MeshEntity, IArmed, ITargetSelector, IBulletEmitterProvider, PlaneInterface, ICartSource, IShotListener, IThicknessProvider, IAltitudeSource, App.Collisions.ICollisionListener, IExplosionListener, Messages2.ICollisionListener
+ public partial class AircraftClass : MeshEntity, IArmed, ITargetSelector, IBulletEmitterProvider, PlaneInterface, ICartSource, IShotListener, IThicknessProvider, IAltitudeSource, App.Collisions.ICollisionListener, IExplosionListener, CollisionListeners.ICollisionListener
  {
   /// <summary>
   /// Some nested types here share names with outer types, for example CrewPosition. Code in this
@@ -608,10 +608,10 @@ namespace v8fvqk995jRZM
   void IExplosionListener.msgExplosion(App.Physics2.PhysicsModel model)
   {
   }
-  void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+  void CollisionListeners.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
   {
   }
-  void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+  void CollisionListeners.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
   {
   }
  }

@@ -10,7 +10,7 @@ namespace App.Vehicles
 	/// </summary>
 	public abstract class Segment : TaskModel.TaskBase
 	{
-		internal Messaging3.Messenger messenger;
+		internal Messengers.Messenger messenger;
 
 		internal double Mass;
 

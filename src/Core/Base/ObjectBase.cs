@@ -11,7 +11,7 @@ namespace Core.Base
     {
         public static CockpitView Resolver;
 
-        internal Missions6.MissionTracker.TrackedItem[] Handlers;
+        internal MissionTracking.MissionTracker.TrackedItem[] Handlers;
 
         /// <summary>
         /// Static readonly, so these values can only be set in a static initializer or the static

@@ -1,6 +1,6 @@
 using Actors;
 using KeyboardControl;
-using Messages2;
+using CollisionListeners;
 using PlayerControl;
 using Sim.Physics;
 

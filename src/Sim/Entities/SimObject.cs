@@ -4,10 +4,10 @@ using App.Collisions;
 
 namespace Sim.Entities {
     /// <summary>
-    /// App.Collisions.ICollisionListener and Messages2.ICollisionListener are distinct interfaces
+    /// App.Collisions.ICollisionListener and CollisionListeners.ICollisionListener are distinct interfaces
     /// that share a name; both are implemented, so references must be qualified.
     /// </summary>
-    public class SimObject : PhysicalBody, IExplosionListener, ICollisionListener, Messages2.ICollisionListener {
+    public class SimObject : PhysicalBody, IExplosionListener, ICollisionListener, CollisionListeners.ICollisionListener {
         public override double Mass {
             get;
         }

@@ -18,7 +18,7 @@ using Wakes;
 using Structures;
 using Sim.Crew;
 using Effects3;
-using Models3;
+using MeshObjects;
 using Game.Campaign;
 using Core;
 using DocumentFactory;
@@ -31,7 +31,7 @@ using Ballistics;
 
 namespace Sim.Ships
 {
-    internal partial class Ship : PhysicalBody, IShotListener, ITargetSelector, IExplosionListener, App.Collisions.ICollisionListener, Messages2.ICollisionListener, ISteerable, IUpdatable, IAltitudeSource, IDamageable,
+    internal partial class Ship : PhysicalBody, IShotListener, ITargetSelector, IExplosionListener, App.Collisions.ICollisionListener, CollisionListeners.ICollisionListener, ISteerable, IUpdatable, IAltitudeSource, IDamageable,
         ITileSource, IValueAccessor
     {
         private const float DraftFactor = 0.04f;
@@ -234,11 +234,11 @@ namespace Sim.Ships
         {
         }
 
-        void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        void CollisionListeners.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
         {
         }
 
-        void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+        void CollisionListeners.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
         {
         }
 

@@ -1,5 +1,5 @@
 using Actors;
-using Messages2;
+using CollisionListeners;
 using GVKWYWMCPDYLyt;
 using Missions5;
 using Game.Physics.Model;

@@ -5,7 +5,7 @@ using cytevan.math;
 using ModelNodes;
 using Avionics;
 
-namespace Models3
+namespace MeshObjects
 {
 	public class MeshObject : IFlightData
 	{

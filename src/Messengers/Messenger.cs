@@ -1,6 +1,6 @@
 using PooledLists;
 
-namespace Messaging3
+namespace Messengers
 {
 	internal class Messenger
 	{

@@ -1,4 +1,4 @@
-namespace Networking2 {
+namespace ModelBundles {
     public class ModelBundle : Base3.AircraftInstance {
         private Simulation4.AircraftState aircraftState;
         private int modelCount;

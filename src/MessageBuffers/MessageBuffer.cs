@@ -1,6 +1,6 @@
 using cytevan.game.world;
 
-namespace Messaging2
+namespace MessageBuffers
 {
 	internal class MessageBuffer : TaskScheduling.ITaskScheduler
 	{

@@ -1,4 +1,4 @@
-namespace Navigation2 {
+namespace NavigationNodes {
     internal class NavigationNode {
         private const string NoNeedLink = "noneedlink";
         private const string Invalid = "invalid";

@@ -1,4 +1,4 @@
-namespace Missions3
+namespace MissionSteps
 {
     internal class MissionStep : TriggerSystem.TriggerBase
     {

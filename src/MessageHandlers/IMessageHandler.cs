@@ -1,4 +1,4 @@
-namespace Messaging4 {
+namespace MessageHandlers {
     /// <summary>
     /// Both calls take only the session and return nothing.
     /// </summary>

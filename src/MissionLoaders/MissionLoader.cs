@@ -1,6 +1,6 @@
 using Campaigns; 
 
-namespace Missions4
+namespace MissionLoaders
 {
 	internal class MissionLoader: Campaign2
 	{

@@ -1,4 +1,4 @@
-namespace Missions6
+namespace MissionTracking
 {
     internal class TrackSettings
     {

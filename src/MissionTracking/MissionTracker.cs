@@ -1,4 +1,4 @@
-namespace Missions6
+namespace MissionTracking
 {
     internal partial class MissionTracker : ModeSelection.ModeSelector
     {

@@ -3,7 +3,7 @@ using cytevan.core;
 using cytevan.game;
 using cytevan.game.world;
 
-namespace Messages2
+namespace CollisionListeners
 {
 	internal interface ICollisionListener
 	{
