@@ -76,7 +76,7 @@ namespace Flight4
 
 		private double currentSpeed;
 
-		private Pathfinding2.PathfindingService pathfinder;
+		private PathfindingServices.PathfindingService pathfinder;
 
 		private double targetSpeed;
 

@@ -20,7 +20,7 @@ namespace RouteSystem
         /// Waypoints are kept in order in a generic list.
         /// </summary>
         private List<MissionPlanning.WaypointRecord> waypoints;
-        private Pathfinding2.PathfindingService pathfinder;
+        private PathfindingServices.PathfindingService pathfinder;
         /// <summary>
         /// Routes can link to a following route.
         /// </summary>
@@ -48,10 +48,10 @@ namespace RouteSystem
         /// <summary>
         /// These static fields are shared by every route controller instance.
         /// </summary>
-        internal static Pathfinding2.PathfindingService defaultComparer;
+        internal static PathfindingServices.PathfindingService defaultComparer;
         internal static int maxRoutes;
         internal static double globalCost;
-        private Pathfinding2.PathfindingService.PathWorker.PathRequest pendingRequest;
+        private PathfindingServices.PathfindingService.PathWorker.PathRequest pendingRequest;
         private EntityBase target;
         /// <summary>
         /// Cache shared by all routes, which filters using its own owner reference.
@@ -84,7 +84,7 @@ namespace RouteSystem
         /// </summary>
         private class ByDistanceComparer : IComparer
         {
-            private Pathfinding2.PathfindingService service;
+            private PathfindingServices.PathfindingService service;
 
             public int Compare(object x, object y)
             {
@@ -94,7 +94,7 @@ namespace RouteSystem
 
         private class ByTimeComparer : IComparer
         {
-            private Pathfinding2.PathfindingService service;
+            private PathfindingServices.PathfindingService service;
 
             public int Compare(object x, object y)
             {

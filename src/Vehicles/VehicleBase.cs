@@ -140,7 +140,7 @@ namespace Vehicles
         protected uvlZd4ZOJM4e9e.sgNlkH3shLpWM GearboxUnit;
         protected double Fuel2;
         protected double Temperature;
-        protected Physics2.PhysicsBody Controller;
+        protected PhysicsBodies.PhysicsBody Controller;
         gv.lRtORIU5JCb linked;
         double auxValue4;
         internal World.Terrain2.TerrainCell Collider;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using cytevan.game;
 using cytevan.game.world;
 using d0aHUj6zeHQg;
-using Pathfinding2;
+using PathfindingServices;
 using Xunit;
 
 namespace Program.Tests

@@ -8,7 +8,7 @@ namespace App.Motion
 	/// </summary>
 	internal class MotionState : FlightDynamics.FlightModel
 	{
-		public Records4.UserRecord Position4;
+		public UserRecords.UserRecord Position4;
 
 		public MissionUnit Orientation;
 

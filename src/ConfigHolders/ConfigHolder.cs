@@ -3,7 +3,7 @@ using cytevan.game.play;
 using cytevan.game.world;
 using cytevan.core;
 
-namespace Players2
+namespace ConfigHolders
 {
 	internal class ConfigHolder : BlockModel.BlockBase, IGunnerControl, Persistence2.IPersistable
 	{

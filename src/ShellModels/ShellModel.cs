@@ -1,4 +1,4 @@
-namespace Physics3
+namespace ShellModels
 {
 	using System.Windows.Media.Media3D;
 	using Sim.Objects;

@@ -1,4 +1,4 @@
-namespace Physics4 {
+namespace VehicleStates {
     internal class VehicleState {
         public FXx7hxhPdM.PositionData Position;
         public long Timestamp;

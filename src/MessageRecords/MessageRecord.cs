@@ -2,7 +2,7 @@ using cytevan.game;
 using cytevan.game.world;
 using cytevan.GP;
 
-namespace Records2
+namespace MessageRecords
 {
     internal class MessageRecord : Sim.Messaging.NetworkMessages
     {

@@ -1,4 +1,4 @@
-namespace Reflection2 {
+namespace ReflectionCaches {
     internal class ReflectionCache : App.Settings.MissionOptions, WICSFEVanc2.IValueHolder {
         public System.Type ItemType;
         /// <summary>

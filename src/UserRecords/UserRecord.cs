@@ -1,6 +1,6 @@
 using cytevan.game.play;
 
-namespace Records4
+namespace UserRecords
 {
 	/// <summary>
 	/// Both fields are public and start null until assigned.

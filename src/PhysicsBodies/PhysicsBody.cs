@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-namespace Physics2
+namespace PhysicsBodies
 {
     internal class PhysicsBody
     {

@@ -6,7 +6,7 @@ using System.Threading;
 using cytevan.game;
 using cytevan.game.world;
 
-namespace Pathfinding2
+namespace PathfindingServices
 {
     internal class PathfindingService
     {
@@ -14,7 +14,7 @@ namespace Pathfinding2
 
         private const double MinSearchDistance = 10.0;
 
-        internal List<Physics4.VehicleState> vehicleStates;
+        internal List<VehicleStates.VehicleState> vehicleStates;
 
         private Aee6OonmllbIjm29I.TargetType2 target;
 

@@ -1,6 +1,6 @@
 using ir;
 
-namespace Records3 {
+namespace RecordEntries {
     internal class RecordEntry : ir.EntityBase {
         /// <summary>
         /// key and value are both strings that default to null.

@@ -2,7 +2,7 @@ using PooledLists;
 using cytevan.game;
 using cytevan.game.world;
 
-namespace Profiles3
+namespace SessionHosts
 {
 	internal class SessionHost : App.Keywords.KeywordBase
 	{
