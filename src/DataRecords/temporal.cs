@@ -264,7 +264,7 @@ namespace Airfields{using System;using System.Collections.Generic;using System.I
  /// MediumDelay (1000) to LongDelay (10000), even though they are declared in a different order.
  /// </summary>
  private const int MediumDelay=1000;private const int MaxSlots=50;private const int GridSize=48;private const string ConfigSection="airdrome";
- private  Resources2.RenderConfig renderConfig;private Game.Resources.ResourceLoader resourceLoader;
+ private  RenderConfigs.RenderConfig renderConfig;private Game.Resources.ResourceLoader resourceLoader;
  protected internal  class AirdromeState: ce7OnQX3dJB.ModelFactoryBase{private AirdromeController owner;private Vector2D location;
  public override BuildSteps.BuildStep Do(bool flag){ return null; }} private int slotCount;
  private  class SlotInfo{public string name;} private List<pbqyZLipSIQE.SortieLog> sortieLogs;private static float[] offsets;

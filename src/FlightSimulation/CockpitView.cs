@@ -179,7 +179,7 @@ namespace FlightSimulation {
 		int skinIndex;
 		Sim.Core.EntityBase observedEntity;
 		Game.Ai.Properties.IPropertyHolder propertyHolder;
-		Resources2.RenderConfig renderConfig;
+		RenderConfigs.RenderConfig renderConfig;
 		ValidateHandler gearChangedHandler;
 		UpdateHandler flapsChangedHandler;
 		StateChangedHandler landedHandler;

@@ -26,7 +26,7 @@ namespace RenderPipeline {
 		public UI.Scoreboard.Scoreboard2 postProcessor;
 		public ShadowSettings viewportSettings;
 		public ViewportSettings viewport;
-		public Rendering3.MeshModel frameStats;
+		public MeshModels.MeshModel frameStats;
 		public void Tick(int ticks){
 		}
 

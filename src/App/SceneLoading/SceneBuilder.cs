@@ -10,7 +10,7 @@ namespace App.SceneLoading
 
 		private PooledLists.PooledList list;
 
-		private Resources2.RenderConfig config;
+		private RenderConfigs.RenderConfig config;
 
 		internal SceneRecord[] Records;
 

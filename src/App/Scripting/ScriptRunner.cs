@@ -11,11 +11,11 @@ namespace App.Scripting
 		/// <summary>
 		/// The three RenderConfig fields are static, so every ScriptRunner shares them.
 		/// </summary>
-		private static Resources2.RenderConfig primaryConfig;
+		private static RenderConfigs.RenderConfig primaryConfig;
 
-		private static Resources2.RenderConfig secondaryConfig;
+		private static RenderConfigs.RenderConfig secondaryConfig;
 
-		private static Resources2.RenderConfig defaultConfig;
+		private static RenderConfigs.RenderConfig defaultConfig;
 
 		/// <summary>
 		/// entries and names are separate arrays, and nothing here ties their lengths together.

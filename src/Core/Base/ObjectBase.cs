@@ -23,11 +23,11 @@ namespace Core.Base
 
         public static readonly string Copyright;
 
-        public static Resources2.RenderConfig OnStart;
+        public static RenderConfigs.RenderConfig OnStart;
 
-        public static Resources2.RenderConfig OnStop;
+        public static RenderConfigs.RenderConfig OnStop;
 
-        public static Resources2.RenderConfig OnPause;
+        public static RenderConfigs.RenderConfig OnPause;
 
         /// <summary>
         /// The registry and pool are static and shared by every subclass.

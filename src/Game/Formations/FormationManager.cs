@@ -10,7 +10,7 @@ using Game.Hooks;
 using Game.Math;
 using Graphs;
 using ModeSelection;
-using Resources2;
+using RenderConfigs;
 using Tracking3;
 using Triggers3;
 using XD0eRpyung;

@@ -4,7 +4,7 @@ using SylMmZCesrsVinckMUK;
 using App.Vehicles;
 using Views2;
 using Detection;
-using Resources2;
+using RenderConfigs;
 using Sim.Sensors;
 using Hosting3;
 using Game.Ground;

@@ -2,7 +2,7 @@ using cytevan.core;
 using cytevan.game;
 using cytevan.game.world;
 
-namespace Rendering2
+namespace SpriteBatches
 {
 	internal class SpriteBatch : Meshes.MeshBase
 	{

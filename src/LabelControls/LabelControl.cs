@@ -1,4 +1,4 @@
-namespace Rendering4 {
+namespace LabelControls {
     /// <summary>
     /// Entity that adds only one private text string to EntityBase.
     /// </summary>

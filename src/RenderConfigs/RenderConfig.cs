@@ -1,7 +1,7 @@
 using PooledLists;
 using cytevan.core;
 
-namespace Resources2
+namespace RenderConfigs
 {
 	public class RenderConfig
 	{

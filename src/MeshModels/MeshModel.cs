@@ -1,6 +1,6 @@
 using cytevan.core;
 
-namespace Rendering3 {
+namespace MeshModels {
     internal class MeshModel {
         /// <summary>
         /// LodLevels is a const, so its value 3 is compiled into every caller.

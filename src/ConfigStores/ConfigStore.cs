@@ -1,6 +1,6 @@
 using Events2;
 
-namespace Registry5
+namespace ConfigStores
 {
 	internal class ConfigStore
 	{

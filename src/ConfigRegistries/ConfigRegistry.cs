@@ -1,4 +1,4 @@
-namespace Registry4
+namespace ConfigRegistries
 {
 	internal sealed class ConfigRegistry
 	{

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Windows.Forms;
 
-namespace Registry2
+namespace TypeRegistries
 {
     internal class TypeRegistry
     {
