@@ -1,4 +1,4 @@
-internal interface IGunnerControl : Persistence2.IPersistable
+internal interface IGunnerControl : Persistables.IPersistable
 {
     /// <summary>
     /// Every per-weapon member takes the same int weapon index; keep callers consistent about it.

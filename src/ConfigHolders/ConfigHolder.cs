@@ -5,7 +5,7 @@ using cytevan.core;
 
 namespace ConfigHolders
 {
-	internal class ConfigHolder : BlockModel.BlockBase, IGunnerControl, Persistence2.IPersistable
+	internal class ConfigHolder : BlockModel.BlockBase, IGunnerControl, Persistables.IPersistable
 	{
 		/// <summary>
 		/// All three fields are private; id starts at zero, name null.
@@ -65,7 +65,7 @@ namespace ConfigHolders
 			return 0;
 		}
 
-		string Persistence2.IPersistable.name()
+		string Persistables.IPersistable.name()
 		{
 			return name;
 		}

@@ -1,6 +1,6 @@
 namespace jd
 {
-	internal interface ISkinProvider : Persistence2.IPersistable
+	internal interface ISkinProvider : Persistables.IPersistable
 	{
 		int GetCount2();
 

@@ -2,7 +2,7 @@ using System;
 using SylMmZCesrsVinckMUK;
 using Game.Network;
 using Persistence;
-using Persistence2;
+using Persistables;
 
 #pragma warning disable 1591
 

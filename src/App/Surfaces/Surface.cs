@@ -4,7 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace App.Surfaces
 {
-	internal partial class Surface : jd.ISkinProvider, Persistence2.IPersistable
+	internal partial class Surface : jd.ISkinProvider, Persistables.IPersistable
 	{
 		private string name;
 
@@ -58,7 +58,7 @@ namespace App.Surfaces
 		{
 		}
 
-		string Persistence2.IPersistable.name()
+		string Persistables.IPersistable.name()
 		{
 			return name;
 		}

@@ -1,4 +1,4 @@
-using Persistence2;
+using Persistables;
 using jd;
 using cytevan.core;
 using BlockModel;

@@ -4,7 +4,7 @@ using cytevan.game.play;
 using cytevan.game.page;
 using cytevan.core;
 
-namespace Logging3
+namespace LogTagKeywords
 {
 	/// <summary>
 	/// Const strings are copied into each use at compile time, so changing one needs dependent code

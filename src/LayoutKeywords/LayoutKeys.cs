@@ -1,5 +1,5 @@
 using System.Text;
-namespace Layouts2
+namespace LayoutKeywords
 {
     internal class LayoutKeys : App.Keywords.KeywordBase
     {

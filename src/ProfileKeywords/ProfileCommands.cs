@@ -1,7 +1,7 @@
 using cytevan.fc;
 using App.Keywords;
 
-namespace Profiles2
+namespace ProfileKeywords
 {
     internal class ProfileCommands : KeywordBase
     {

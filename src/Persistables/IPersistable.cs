@@ -5,7 +5,7 @@ using System.Security;
 using System.Security.Permissions;
 using Microsoft.Win32.SafeHandles;
 
-namespace Persistence2
+namespace Persistables
 {
     public interface IPersistable
     {
