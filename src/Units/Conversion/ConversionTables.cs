@@ -22,7 +22,7 @@ namespace Units.Conversion
         public static readonly double[] EnergyFactors;
         public static readonly double[] DensityFactors;
         public static readonly double[] RateFactors;
-        public static readonly Materials.Terrain3[] ShellTypes;
+        public static readonly Materials.MaterialKind[] ShellTypes;
         /// <summary>
         /// Jagged array: each inner curve can have its own length, so check bounds per row.
         /// </summary>

@@ -2,7 +2,7 @@ namespace Materials {
     /// <summary>
     /// Values count from 0 in declaration order, so reordering them changes the stored numbers.
     /// </summary>
-    public enum Terrain3
+    public enum MaterialKind
     {
 
         GROUND,
