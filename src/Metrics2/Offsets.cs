@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 
 namespace Metrics2
 {
-	#region Union_1
 	internal struct Offsets
 	{
 		/// <summary>
@@ -14,5 +13,4 @@ namespace Metrics2
 		public static readonly int SlotB;
 		public static readonly int SlotC;
 	}
-	#endregion
 }

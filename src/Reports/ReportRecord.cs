@@ -14,7 +14,6 @@ using Graphs;
 
 namespace Reports
 {
-	#region Class_18
 	internal partial class ReportRecord : GraphNode
 	{
 		/// <summary>
@@ -28,12 +27,9 @@ namespace Reports
 		public ReportHeader header;
 		public ReportFooter footer;
 
-		#region ReportRecord_16
 		internal class ReportItem: MissionOptions
 		{
 			public SceneNode sourceItem;
 		}
-		#endregion
 	}
-	#endregion
 }

@@ -54,13 +54,10 @@ namespace Rigs
 		{
 		}
 
-		#region SkeletonRig_2
 		internal class RigBinding: LocalizedText
 		{
 			internal AnimalKind BoneMotion;
 		}
-		#endregion
-		#region SkeletonRig_3
 		public class RigNode: SessionInfo, IDocumentFactory
 		{
 			public RigBinding Binding;
@@ -70,8 +67,6 @@ namespace Rigs
 				return null;
 			}
 		}
-		#endregion
-		#region SkeletonRig_4
 		internal class RigController: NativeHandle
 		{
 			/// <summary>
@@ -80,8 +75,6 @@ namespace Rigs
 			private SkeletonRig rig;
 			private int handleIndex;
 		}
-		#endregion
-		#region SkeletonRig_5
 		private class JointData
 		{
 			internal cytevan.core.IMesh Mesh;
@@ -103,6 +96,5 @@ namespace Rigs
 				Idle = 4,
 			}
 		}
-		#endregion
 	}
 }
