@@ -3,11 +3,11 @@ using Munitions;
 
 namespace Graphics {
     public class Swatch {
-        public float Red2;
+        public float Red;
 
-        public float Green2;
+        public float Green;
 
-        public float Blue2;
+        public float Blue;
 
         public float Alpha;
 
