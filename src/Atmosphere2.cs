@@ -1,4 +1,4 @@
-using OllV0Lk0qIRoZQ1xtyT;
+using OrderSets;
 using GroundSurfaces;
 public class Atmosphere2
 {

@@ -3,9 +3,9 @@ namespace ActorControl {
         protected cytevan.core.EffectBase Body;
         private bool isActive;
         private bool isAttached;
-        private zklCoDUjEbhc7X7HnT.ModelNode primaryNode;
-        private zklCoDUjEbhc7X7HnT.ModelNode secondaryNode;
-        internal Qn9AebU0XaPHdl.RouteMarker Target3;
+        private ModelNodes.ModelNode primaryNode;
+        private ModelNodes.ModelNode secondaryNode;
+        internal RouteMarkers.RouteMarker Target3;
         protected object Tag;
         private bool isHidden;
         /// <summary>

@@ -23,7 +23,7 @@ namespace AircraftStates
 
         public Aircraft.Model.AircraftModel Engine;
 
-        public Networking2.ModelBundle Airframe;
+        public ModelBundles.ModelBundle Airframe;
 
         public Numerics.Estimator Navigation;
 

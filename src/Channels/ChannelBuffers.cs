@@ -1,4 +1,4 @@
-using CjPObG2dku6YET;
+using PooledLists;
 namespace Channels {
     internal class ChannelBuffers : ChannelMasks.ChannelMask {
         public const int MaxChannels = 256;

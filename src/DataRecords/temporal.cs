@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-namespace DataRecords{ class RouteData{ internal  string Title; internal  string[] Names; internal  string[] Codes; internal  string[] Aliases; internal  Game.Campaign.CampaignUnit Position; internal  CjPObG2dku6YET.PooledList Heading; internal  bool[] Flags; } }
+namespace DataRecords{ class RouteData{ internal  string Title; internal  string[] Names; internal  string[] Codes; internal  string[] Aliases; internal  Game.Campaign.CampaignUnit Position; internal  PooledLists.PooledList Heading; internal  bool[] Flags; } }
 namespace Controllers{ using System.Collections.Generic; internal  class TrackController : ModeSelection.ModeSelector{
  private FlightSimulation.CockpitView cockpitView;
  private InputBindings.InputBinding inputBinding;
@@ -134,7 +134,7 @@ namespace Rendering{ using System; using System.Collections.Generic; using Syste
  } protected  SpriteView.Texture Surface;
  protected int Width; protected int Height; protected BallisticShells.ShellBase Camera;
  public delegate void CameraCallback(BallisticShells.ShellBase camera);
- protected float Scale; protected bool Dirty; protected  bool Animated; protected static CjPObG2dku6YET.PooledList DefaultBrush;
+ protected float Scale; protected bool Dirty; protected  bool Animated; protected static PooledLists.PooledList DefaultBrush;
 } }
 namespace Clocks{ using System; internal  class ClockRecord : Trees2.ItemNode{
  private int ticks;
@@ -211,7 +211,7 @@ namespace Layouts{ using System; using System.IO; using System.Text;  internal c
  protected int ColumnSpan;
  protected int Margin;
 }  }
-namespace Tiles{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics;using System.Runtime.InteropServices; internal interface ITileSource{Models3.MeshObject[] GetTiles();bool HasTiles();} }
+namespace Tiles{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics;using System.Runtime.InteropServices; internal interface ITileSource{MeshObjects.MeshObject[] GetTiles();bool HasTiles();} }
 namespace Targets{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics; internal enum TargetKind{ Armor, Vehicle, Train, Ship }}
 namespace CloudTypes{ using System; using System.IO; using System.Text;  using InputBindings; using FloatSlots; using App.Readiness; using y06XFbXYQrW; internal class CloudTypeFlatOvercast : Vehicle.VehicleSpec{
  /// <summary>
@@ -239,7 +239,7 @@ namespace Missions{using System;using System.IO;using System.Text;using System.C
   internal  class PointData : App.UiState.ToggleState{private bool visible;private float radius;} public int  Difficulty, Duration; public SpawnInfo Spawn;
  public Radar.RadarSensor Rules; public Combat.Weapons.Weapon Briefing;
  private  XD0eRpyung.Quaternion rotation; public System.Collections.ArrayList Objectives; public App.UiState.ToggleState StartPoint, EndPoint;} }
-namespace UdpNetworking{using System;using System.Net;  using System.Net.NetworkInformation; internal class NetworkSendReceiveUDP : DvwiZDWtXk.NetworkMessage{private Game.Core.ProxyBase proxy;} }
+namespace UdpNetworking{using System;using System.Net;  using System.Net.NetworkInformation; internal class NetworkSendReceiveUDP : NetMessages.NetworkMessage{private Game.Core.ProxyBase proxy;} }
 namespace Math{using System;using System.IO;using System.Text;public class FixedMath{private const double TwoPow31=2147483648.0;private const double UnitsPerDegree=11930464.711111112;
  /// <summary>
  /// HalfUnitsPerDegree is 2^31 / 360, and DegreesPerUnit is its inverse, 360 / 2^32. For example,
@@ -263,9 +263,9 @@ namespace Airfields{using System;using System.Collections.Generic;using System.I
  /// MediumDelay (1000) to LongDelay (10000), even though they are declared in a different order.
  /// </summary>
  private const int MediumDelay=1000;private const int MaxSlots=50;private const int GridSize=48;private const string ConfigSection="airdrome";
- private  Resources2.RenderConfig renderConfig;private Game.Resources.ResourceLoader resourceLoader;
+ private  RenderConfigs.RenderConfig renderConfig;private Game.Resources.ResourceLoader resourceLoader;
  protected internal  class AirdromeState: ce7OnQX3dJB.ModelFactoryBase{private AirdromeController owner;private Vector2D location;
- public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag){ return null; }} private int slotCount;
+ public override BuildSteps.BuildStep Do(bool flag){ return null; }} private int slotCount;
  private  class SlotInfo{public string name;} private List<pbqyZLipSIQE.SortieLog> sortieLogs;private static float[] offsets;
  private int activeIndex;private bool loaded;private int lastUpdate;private Reports.ReportRecord.ReportItem arrivalReport;
  private  y06XFbXYQrW.ValueSlot firstSlot;private InputBindings.InputBinding firstBinding;private InputBindings.InputBinding secondBinding;
@@ -273,9 +273,9 @@ namespace Airfields{using System;using System.Collections.Generic;using System.I
  /// Vector2D is a struct, so assigning location copies X and Y. Changing the copy does not update
  /// the original.
  /// </summary>
- internal  struct Vector2D{internal double X;internal double Y;} private CampaignData.CampaignLoader campaignLoader;private App.Readiness.ReadinessTracker primaryTracker;private App.Readiness.ReadinessTracker secondaryTracker;private InputBindings.InputBinding thirdBinding;private InputBindings.InputBinding fourthBinding;private  App.UiState.ToggleState firstToggle;private App.UiState.ToggleState secondToggle;private y06XFbXYQrW.ValueSlot secondSlot;private Reports.ReportRecord.ReportItem departureReport;private AirdromeController.SlotInfo[] slots;private  class TimeWindow:IxrCuuUDJQIm.Ki6V3EXujsxdqGKOXBm{internal int Start;internal int End;internal int Step;internal bool Repeat;}} }
+ internal  struct Vector2D{internal double X;internal double Y;} private CampaignData.CampaignLoader campaignLoader;private App.Readiness.ReadinessTracker primaryTracker;private App.Readiness.ReadinessTracker secondaryTracker;private InputBindings.InputBinding thirdBinding;private InputBindings.InputBinding fourthBinding;private  App.UiState.ToggleState firstToggle;private App.UiState.ToggleState secondToggle;private y06XFbXYQrW.ValueSlot secondSlot;private Reports.ReportRecord.ReportItem departureReport;private AirdromeController.SlotInfo[] slots;private  class TimeWindow:ObjectStates.Ki6V3EXujsxdqGKOXBm{internal int Start;internal int End;internal int Step;internal bool Repeat;}} }
 namespace Widgets{using System;using System.Diagnostics;using System.Windows.Forms;using cytevan.game;using cytevan.game.world; 
- internal abstract class WidgetBase: Sim.Weapons.MissileBase, yIcYnZdeeh.kf{private Game.Positions.CrewPosition crewPosition;private int index;private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;} }
+ internal abstract class WidgetBase: Sim.Weapons.MissileBase, yIcYnZdeeh.kf{private Game.Positions.CrewPosition crewPosition;private int index;private OrderSets.OrderSet orders;} }
 namespace Triggers{using System;using System.IO;using System.Xml;using System.Collections;using System.Text;using cytevan.game;using cytevan.game.world; internal  class TriggerRule: TriggerSystem.TriggerBase{
  /// <summary>
  /// Player is the first member (0), so a TriggerRule whose Target is never set targets Player.

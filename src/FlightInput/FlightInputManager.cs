@@ -1,4 +1,4 @@
-using E3r2VHpIdlDuVbrI;
+using FlightControlListeners;
 namespace FlightInput {
     internal static partial class FlightInputManager {
         internal class PrimaryDevice { }

@@ -1,4 +1,4 @@
-using CjPObG2dku6YET;
+using PooledLists;
 using Cameras;
 using ce7OnQX3dJB;
 using XD0eRpyung;
@@ -27,7 +27,7 @@ namespace FlightSimulation {
 		public UI.Controls.Button2 headingNeedle;
 		public UI.Controls.Button2 throttleLever;
 		MissionTask missionTask;
-		Missions6.MissionTracker missionTracker;
+		MissionTracking.MissionTracker missionTracker;
 		public UI.Controls.Button2 rudderPedal;
 		public UI.Controls.Button2 elevatorTrim;
 		/// <summary>
@@ -128,7 +128,7 @@ namespace FlightSimulation {
 	
 		private class ViewBinding:ModelFactoryBase{
 			CockpitView owner;
-			public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag){
+			public override BuildSteps.BuildStep Do(bool flag){
 				return null;
 			}
 		}
@@ -179,7 +179,7 @@ namespace FlightSimulation {
 		int skinIndex;
 		Sim.Core.EntityBase observedEntity;
 		Game.Ai.Properties.IPropertyHolder propertyHolder;
-		Resources2.RenderConfig renderConfig;
+		RenderConfigs.RenderConfig renderConfig;
 		ValidateHandler gearChangedHandler;
 		UpdateHandler flapsChangedHandler;
 		StateChangedHandler landedHandler;

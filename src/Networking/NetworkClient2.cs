@@ -3,13 +3,13 @@ using System.Net;
 using NetworkClients;
 using oQUAlnatzXpfvF3p;
 using Game.Modes;
-using CjPObG2dku6YET;
+using PooledLists;
 
 namespace Networking {
     internal class NetworkClient2 : NetworkClients.NetworkClientBase {
         private Game.Modes.ModeConstants modes;
 
-        private CjPObG2dku6YET.PooledList pending;
+        private PooledLists.PooledList pending;
         internal class PacketInfo {
             public oQUAlnatzXpfvF3p.I09frobmAx Connection;
 

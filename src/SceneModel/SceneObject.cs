@@ -2,20 +2,20 @@ using System;
 
 namespace SceneModel
 {
-    internal class SceneObject : Sim.Objects.MeshEntity, Messages2.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, SessionStates.ISessionState, Materials2.IThicknessProvider, Loggables.ILoggable, E5RRMbHWqJCSr.ISensorReading
+    internal class SceneObject : Sim.Objects.MeshEntity, CollisionListeners.ICollisionListener, Game.Events.Contracts.IShotListener, Effects.IExplosionListener, SessionStates.ISessionState, ThicknessProviders.IThicknessProvider, Loggables.ILoggable, SensorData.ISensorReading
     {
-        internal class TypeBinding : Core.SessionInfo, Hooks2.IHookSource, DocumentFactory.IDocumentFactory
+        internal class TypeBinding : Core.SessionInfo, HookSources.IHookSource, DocumentFactory.IDocumentFactory
         {
             public Type type;
 
             public MeshData meshData;
 
-            HookHandles.IHookHandle Hooks2.IHookSource.GetHookHandle()
+            HookHandles.IHookHandle HookSources.IHookSource.GetHookHandle()
             {
                 return null;
             }
 
-            SessionStates.ISessionState Hooks2.IHookSource.ResolveHook(Game.Units.Data.UnitData unit)
+            SessionStates.ISessionState HookSources.IHookSource.ResolveHook(Game.Units.Data.UnitData unit)
             {
                 return null;
             }
@@ -111,7 +111,7 @@ namespace SceneModel
             /// <summary>
             /// Static, so every MeshData shares one pool.
             /// </summary>
-            internal static CjPObG2dku6YET.PooledList pool;
+            internal static PooledLists.PooledList pool;
 
             public GroundSurfaces.SurfaceType surface;
 
@@ -144,11 +144,11 @@ namespace SceneModel
         /// </summary>
         bool Game.Events.Contracts.IShotListener.IsListening => true;
 
-        void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        void CollisionListeners.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
         {
         }
 
-        void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+        void CollisionListeners.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
         {
         }
 
@@ -178,11 +178,11 @@ namespace SceneModel
             return null;
         }
 
-        void SessionStates.ISessionState.Apply(OllV0Lk0qIRoZQ1xtyT.OrderSet p0)
+        void SessionStates.ISessionState.Apply(OrderSets.OrderSet p0)
         {
         }
 
-        double Materials2.IThicknessProvider.getConstructionalThickness(string name)
+        double ThicknessProviders.IThicknessProvider.getConstructionalThickness(string name)
         {
             return 0;
         }

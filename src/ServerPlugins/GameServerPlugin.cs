@@ -1,5 +1,5 @@
-using EpgUv4mdLZlS2VZW;
-using DvwiZDWtXk;
+using NetworkListeners;
+using NetMessages;
 namespace ServerPlugins {
     internal class GameServerPlugin : MissionPlugins.MissionPlugin, cytevan.game.GameServerIterface, cytevan.game.GameIterface, INetworkListener {
         private cytevan.game.GameWorld gameWorld;

@@ -36,7 +36,7 @@ namespace SessionManagement {
         private class SessionHandler : ce7OnQX3dJB.ModelFactoryBase {
             private SessionManager owner;
             private RouteWaypoints.Waypoint waypoint;
-            public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag) {
+            public override BuildSteps.BuildStep Do(bool flag) {
                 return null;
             }
         }

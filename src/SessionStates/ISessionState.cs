@@ -1,12 +1,12 @@
-using OllV0Lk0qIRoZQ1xtyT;
+using OrderSets;
 using Loggables;
-using E5RRMbHWqJCSr;
+using SensorData;
 
 namespace SessionStates {
     /// <summary>
     /// Implementers must also satisfy ISensorReading and ILoggable.
     /// </summary>
-    internal interface ISessionState : E5RRMbHWqJCSr.ISensorReading, Loggables.ILoggable {
+    internal interface ISessionState : SensorData.ISensorReading, Loggables.ILoggable {
         bool IsConnected();
 
         void SetConnected(bool p0);
@@ -15,6 +15,6 @@ namespace SessionStates {
 
         ISessionState Clone(bool p0);
 
-        void Apply(OllV0Lk0qIRoZQ1xtyT.OrderSet p0);
+        void Apply(OrderSets.OrderSet p0);
     }
 }

@@ -4,10 +4,10 @@ namespace Simulation
     /// Mesh entity that receives collisions through two separate listener interfaces, one from each
     /// namespace.
     /// </summary>
-    internal class SimulationEntity : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, Messages2.ICollisionListener
+    internal class SimulationEntity : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, CollisionListeners.ICollisionListener
     {
         private ip.ParticleSettings particleSettings;
-        private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;
+        private OrderSets.OrderSet orders;
         protected ActorControl.ActorController positionVector;
         protected ActorControl.ActorController velocityVector;
         protected Sim.Core.EntityBase orientation;

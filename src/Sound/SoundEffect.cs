@@ -1,5 +1,5 @@
 using BP4gbJ1ngtnEOZ;
-using CjPObG2dku6YET;
+using PooledLists;
 
 namespace Sound
 {
@@ -7,7 +7,7 @@ namespace Sound
 	{
 		public double[] Samples;
 
-		public Meshes2.ScaledMesh Source;
+		public ScaledMeshes.ScaledMesh Source;
 
 		/// <summary>
 		/// sharedList and scratch are static, so every SoundEffect uses the same two objects.

@@ -1,4 +1,4 @@
-using CjPObG2dku6YET;
+using PooledLists;
 namespace Statistics {
     internal class PlayerStatistics : Units2.PhysicalUnits {
         private StatsMessaging.StatsMessages messages;

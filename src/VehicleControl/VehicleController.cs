@@ -1,6 +1,6 @@
 namespace VehicleControl
 {
-    internal partial class VehicleController : Sim.Objects.MeshEntity, Messages2.ICollisionListener, App.Collisions.ICollisionListener, Effects.IExplosionListener, Targeting.ITargetSelector, Game.Events.Contracts.IShotListener
+    internal partial class VehicleController : Sim.Objects.MeshEntity, CollisionListeners.ICollisionListener, App.Collisions.ICollisionListener, Effects.IExplosionListener, Targeting.ITargetSelector, Game.Events.Contracts.IShotListener
     {
         private const int FrameRate = 30;
 
@@ -52,9 +52,9 @@ namespace VehicleControl
         /// <summary>
         /// Static, so every VehicleController shares these two meshes.
         /// </summary>
-        private static Meshes2.ScaledMesh activeMesh;
+        private static ScaledMeshes.ScaledMesh activeMesh;
 
-        private static Meshes2.ScaledMesh inactiveMesh;
+        private static ScaledMeshes.ScaledMesh inactiveMesh;
 
         /// <summary>
         /// This explicit implementation always returns true and is reachable only through an
@@ -62,11 +62,11 @@ namespace VehicleControl
         /// </summary>
         bool Game.Events.Contracts.IShotListener.IsListening => true;
 
-        void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+        void CollisionListeners.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
         {
         }
 
-        void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+        void CollisionListeners.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
         {
         }
 

@@ -1,4 +1,4 @@
-using DvwiZDWtXk;
+using NetMessages;
 namespace VehicleMotion
 {
 	internal class VehiclePhysics

@@ -50,14 +50,14 @@ namespace Vehicles
         /// The default for flag is compiled into each call site, so changing it reaches callers
         /// only after they are rebuilt.
         /// </summary>
-        public abstract void MoveTo(OllV0Lk0qIRoZQ1xtyT.OrderSet orders, bool flag = false);
+        public abstract void MoveTo(OrderSets.OrderSet orders, bool flag = false);
 
         protected abstract void SetGear(int gear);
 
         /// <summary>
         /// value is a short, so a damage amount must fit in -32768..32767.
         /// </summary>
-        public abstract void ApplyDamage(OllV0Lk0qIRoZQ1xtyT.OrderSet orders, Core.Network.Connection connection, short value, bool flag);
+        public abstract void ApplyDamage(OrderSets.OrderSet orders, Core.Network.Connection connection, short value, bool flag);
 
         internal double AuxReading
         {
@@ -124,7 +124,7 @@ namespace Vehicles
         ActorControl.ActorController actor2;
         ActorControl.ActorController actor3;
         ActorControl.ActorController actor4;
-        internal Models3.MeshObject[] Wheels;
+        internal MeshObjects.MeshObject[] Wheels;
         protected VehicleBase.RouteNode[] Route;
         double auxValue1;
         protected double Brake;
@@ -140,7 +140,7 @@ namespace Vehicles
         protected uvlZd4ZOJM4e9e.sgNlkH3shLpWM GearboxUnit;
         protected double Fuel2;
         protected double Temperature;
-        protected Physics2.PhysicsBody Controller;
+        protected PhysicsBodies.PhysicsBody Controller;
         gv.lRtORIU5JCb linked;
         double auxValue4;
         internal World.Terrain2.TerrainCell Collider;
@@ -259,7 +259,7 @@ namespace Vehicles
             return null;
         }
 
-        public Models3.MeshObject[] GetTiles()
+        public MeshObjects.MeshObject[] GetTiles()
         {
             return null;
         }
@@ -306,7 +306,7 @@ namespace Vehicles
             get;
         }
 
-        public void OnPlacement(int x, int y, OllV0Lk0qIRoZQ1xtyT.OrderSet orders)
+        public void OnPlacement(int x, int y, OrderSets.OrderSet orders)
         {
         }
 

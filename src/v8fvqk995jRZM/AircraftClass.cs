@@ -9,7 +9,7 @@ using Targeting;
 using App.Emitters;
 using iw;
 using Game.Events.Contracts;
-using Materials2;
+using ThicknessProviders;
 using Sensing;
 using Effects;
 using Mathematics;
@@ -19,8 +19,8 @@ using FlightSim;
 using AirframeData;
 using Game.Positions;
 using Airframes;
-using zklCoDUjEbhc7X7HnT;
-using OllV0Lk0qIRoZQ1xtyT;
+using ModelNodes;
+using OrderSets;
 using Game.Weapons.Api;
 using aI2GDcihoTraw7wMYX;
 using D2LqHgKkzR5AIcz3b;
@@ -38,13 +38,13 @@ using Sensors3;
 using Game.Events.Lifecycle;
 using DocumentFactory;
 using DataLoaders;
-using CjPObG2dku6YET;
+using PooledLists;
 using NativeHandles;
 using Hosting3;
 using zMCMhUYN7RjVS;
 namespace v8fvqk995jRZM
 {
- public partial class AircraftClass : MeshEntity, IArmed, ITargetSelector, IBulletEmitterProvider, PlaneInterface, ICartSource, IShotListener, IThicknessProvider, IAltitudeSource, App.Collisions.ICollisionListener, IExplosionListener, Messages2.ICollisionListener
+ public partial class AircraftClass : MeshEntity, IArmed, ITargetSelector, IBulletEmitterProvider, PlaneInterface, ICartSource, IShotListener, IThicknessProvider, IAltitudeSource, App.Collisions.ICollisionListener, IExplosionListener, CollisionListeners.ICollisionListener
  {
   /// <summary>
   /// Some nested types here share names with outer types, for example CrewPosition. Code in this
@@ -608,10 +608,10 @@ namespace v8fvqk995jRZM
   void IExplosionListener.msgExplosion(App.Physics2.PhysicsModel model)
   {
   }
-  void Messages2.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
+  void CollisionListeners.ICollisionListener.msgCollision(Sim.Core.EntityBase entity, string partA, string partB)
   {
   }
-  void Messages2.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
+  void CollisionListeners.ICollisionListener.msgCollisionAlert(Sim.Core.EntityBase entity)
   {
   }
  }

@@ -4,7 +4,7 @@ using Compression;
 using App.ItemCollections;
 using Sim.Core;
 using GroundSurfaces;
-using OllV0Lk0qIRoZQ1xtyT;
+using OrderSets;
 using Munitions;
 using Filtering;
 namespace App.Physics2

@@ -8,9 +8,9 @@ namespace App.SceneLoading
 	{
 		private ArrayList pending;
 
-		private CjPObG2dku6YET.PooledList list;
+		private PooledLists.PooledList list;
 
-		private Resources2.RenderConfig config;
+		private RenderConfigs.RenderConfig config;
 
 		internal SceneRecord[] Records;
 
@@ -41,7 +41,7 @@ namespace App.SceneLoading
 
 			public string name;
 
-			public Hooks2.IHookSource Info;
+			public HookSources.IHookSource Info;
 		}
 	}
 }

@@ -2,7 +2,7 @@ using System.Security.Policy;
 using System.Collections;
 namespace Core.Base
 {
-    using CjPObG2dku6YET;
+    using PooledLists;
     using FlightSimulation;
     /// <summary>
     /// Abstract, so it is only used through subclasses.
@@ -11,7 +11,7 @@ namespace Core.Base
     {
         public static CockpitView Resolver;
 
-        internal Missions6.MissionTracker.TrackedItem[] Handlers;
+        internal MissionTracking.MissionTracker.TrackedItem[] Handlers;
 
         /// <summary>
         /// Static readonly, so these values can only be set in a static initializer or the static
@@ -23,11 +23,11 @@ namespace Core.Base
 
         public static readonly string Copyright;
 
-        public static Resources2.RenderConfig OnStart;
+        public static RenderConfigs.RenderConfig OnStart;
 
-        public static Resources2.RenderConfig OnStop;
+        public static RenderConfigs.RenderConfig OnStop;
 
-        public static Resources2.RenderConfig OnPause;
+        public static RenderConfigs.RenderConfig OnPause;
 
         /// <summary>
         /// The registry and pool are static and shared by every subclass.

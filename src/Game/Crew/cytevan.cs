@@ -25,7 +25,7 @@ namespace Game.Crew
 
 		private int selectedIndex;
 
-		private CjPObG2dku6YET.PooledList pooledItems;
+		private PooledLists.PooledList pooledItems;
 
 		private string[] optionNames;
 
@@ -92,7 +92,7 @@ namespace Game.Crew
 
 			private fh.MissionDirector.ScenarioOptions scenarioOptions;
 
-			public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
+			public override BuildSteps.BuildStep Do(bool flag)
 			{
 				return null;
 			}
@@ -277,11 +277,11 @@ namespace Game.Resources
 					return false;
 				}
 
-				public void Attach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+				public void Attach(CallbackReceivers.ICallbackReceiver receiver)
 				{
 				}
 
-				public void Detach(LveUfetcAOooCQ.ICallbackReceiver receiver)
+				public void Detach(CallbackReceivers.ICallbackReceiver receiver)
 				{
 				}
 
@@ -334,7 +334,7 @@ namespace Game.Resources
 		{
 			public string levelName;
 
-			public CjPObG2dku6YET.PooledList levelPosition;
+			public PooledLists.PooledList levelPosition;
 
 			public List<bj.Briefing> levelObjects;
 		}
@@ -390,7 +390,7 @@ namespace Game.Resources
 			/// </summary>
 			protected internal int slotValue;
 		}
-		private class ResourceCache : HiYG5tVbifSD.XO4QEABWtdZSaHqIwZ
+		private class ResourceCache : CallbackBases.CallbackBase
 		{
 			private static SimulationUnits.SimulationUnit.FileNameResolver fileNameResolver;
 		}
@@ -417,7 +417,7 @@ namespace Game.Campaign
 
 		private static List<Routing.RouteSegment> routeSegments;
 
-		private static CjPObG2dku6YET.PooledList unitPool;
+		private static PooledLists.PooledList unitPool;
 
 		private static App.Collections.IndexedList unitIndex;
 
@@ -431,7 +431,7 @@ namespace Game.Campaign
 		{
 			private string infoName;
 
-			private CjPObG2dku6YET.PooledList infoPool;
+			private PooledLists.PooledList infoPool;
 		}
 	}
 }

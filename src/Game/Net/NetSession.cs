@@ -1,5 +1,5 @@
-using CjPObG2dku6YET;
-using Meshes2;
+using PooledLists;
+using ScaledMeshes;
 
 namespace Game.Net
 {

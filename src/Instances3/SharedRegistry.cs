@@ -1,8 +1,0 @@
-namespace Instances3 {
-    internal sealed class SharedRegistry {
-        /// <summary>
-        /// Default is not readonly, so any code can replace it, and it is null until set.
-        /// </summary>
-        public static SharedRegistry Default;
-    }
-}

@@ -1,8 +1,0 @@
-namespace Materials2 {
-    internal interface IThicknessProvider {
-        /// <summary>
-        /// Thickness is looked up by a name string and returned as a double.
-        /// </summary>
-        double getConstructionalThickness(string name);
-    }
-}

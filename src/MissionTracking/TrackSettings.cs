@@ -1,0 +1,6 @@
+namespace MissionTracking
+{
+    internal class TrackSettings
+    {
+    }
+}

@@ -1,6 +1,0 @@
-namespace Missions6
-{
-    internal class TrackSettings
-    {
-    }
-}

@@ -1,8 +1,0 @@
-namespace Rendering4 {
-    /// <summary>
-    /// Entity that adds only one private text string to EntityBase.
-    /// </summary>
-    internal class LabelControl : Entities.EntityBase {
-        private string labelText;
-    }
-}
