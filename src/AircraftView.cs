@@ -9,7 +9,7 @@ internal class AircraftView : Pages.ScreenPage
 	private Brush brush;
 	private MissionControl.MissionController.MissionData missionData;
 	private bool flag;
-	private List<v8fvqk995jRZM.AircraftClass.AircraftDefinition.Skin> skins;
+	private List<AircraftClasses.AircraftClass.AircraftDefinition.Skin> skins;
 	/// <summary>
 	/// Reading skins[skinIndex] needs skinIndex within 0..skins.Count-1; otherwise List&lt;T&gt;
 	/// throws ArgumentOutOfRangeException. The same holds for engineIndex and channelIndex.
@@ -19,7 +19,7 @@ internal class AircraftView : Pages.ScreenPage
 	private byte[] data2;
 	private int value1;
 	private List<Campaign.Airfield.Briefing.Marker> markers;
-	private List<v8fvqk995jRZM.AircraftClass.AircraftDefinition.EngineSpec> engines;
+	private List<AircraftClasses.AircraftClass.AircraftDefinition.EngineSpec> engines;
 	private int engineIndex;
 	private App.Collections.IndexedList list1;
 	private App.Collections.IndexedList list2;

@@ -1,4 +1,4 @@
-using balrJTqND2Ke0fkoN;
+using MotionCurves;
 internal class DamageEffect : MotionCurve
 {
     /// <summary>

@@ -4,7 +4,7 @@ internal class FlightState : Sim.Core.EntityBase, ILoggable
     /// <summary>
     /// Fields are internal and mutable; any code in the assembly can change them.
     /// </summary>
-    internal pbqyZLipSIQE.SortieLog Position2;
+    internal SortieLogs.SortieLog Position2;
     internal double Speed;
     internal double Altitude2;
     internal bool IsGrounded;

@@ -1,6 +1,6 @@
-using ce7OnQX3dJB;
+using ModelFactories;
 using System.Collections.Generic;
-using y06XFbXYQrW;
+using ValueSlots;
 
 internal sealed class MissionRunner : ModeSelection.ModeSelector
 {

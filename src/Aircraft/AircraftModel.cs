@@ -97,7 +97,7 @@ namespace Aircraft
         /// <summary>
         /// Holds its own copy of a WayPoint, not a link to one kept elsewhere.
         /// </summary>
-        internal class PilotState : ce7OnQX3dJB.ModelFactoryBase
+        internal class PilotState : ModelFactories.ModelFactoryBase
         {
             private AircraftModel owner;
 
@@ -119,7 +119,7 @@ namespace Aircraft
             internal Reports.ReportRecord record;
         }
 
-        private class StateHolder : ce7OnQX3dJB.ModelFactoryBase
+        private class StateHolder : ModelFactories.ModelFactoryBase
         {
             private AircraftModel owner;
 
@@ -172,7 +172,7 @@ namespace Aircraft
             internal int targetIndex;
         }
 
-        internal class WingState : ce7OnQX3dJB.ModelFactoryBase
+        internal class WingState : ModelFactories.ModelFactoryBase
         {
             private AircraftModel owner;
 
@@ -190,9 +190,9 @@ namespace Aircraft
         /// </summary>
         public class WeaponSlot
         {
-            public v8fvqk995jRZM.AircraftClass.SettingLoader loader;
+            public AircraftClasses.AircraftClass.SettingLoader loader;
 
-            public v8fvqk995jRZM.AircraftClass.AircraftDefinition definition;
+            public AircraftClasses.AircraftClass.AircraftDefinition definition;
             public string name;
             public Type slotType;
 
@@ -287,11 +287,11 @@ namespace Aircraft
 
         private App.UiState.ToggleState toggle1;
 
-        private y06XFbXYQrW.ValueSlot valueSlot1;
+        private ValueSlots.ValueSlot valueSlot1;
 
         private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot1;
 
-        private y06XFbXYQrW.ValueSlot valueSlot2;
+        private ValueSlots.ValueSlot valueSlot2;
 
         private CampaignData.CampaignLoader loader7;
 
@@ -305,7 +305,7 @@ namespace Aircraft
 
         private App.UiState.ToggleState toggle4;
 
-        private y06XFbXYQrW.ValueSlot valueSlot3;
+        private ValueSlots.ValueSlot valueSlot3;
 
         private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot2;
 
@@ -335,13 +335,13 @@ namespace Aircraft
 
         internal App.UiState.ToggleState toggle6;
 
-        internal y06XFbXYQrW.ValueSlot valueSlot4;
+        internal ValueSlots.ValueSlot valueSlot4;
 
         internal ACSI13pjcXQLh.InputBinding binding1;
 
         internal ACSI13pjcXQLh.InputBinding binding2;
 
-        internal y06XFbXYQrW.ValueSlot valueSlot5;
+        internal ValueSlots.ValueSlot valueSlot5;
 
         internal CampaignData.CampaignLoader loader12;
 
@@ -351,7 +351,7 @@ namespace Aircraft
 
         internal App.Readiness.ReadinessTracker tracker6;
 
-        internal y06XFbXYQrW.ValueSlot valueSlot6;
+        internal ValueSlots.ValueSlot valueSlot6;
 
         internal Sim.Core.EntityBase linkedEntity;
 
@@ -393,7 +393,7 @@ namespace Aircraft
 
         internal CampaignData.CampaignLoader[] loaderGroup3;
 
-        internal y06XFbXYQrW.ValueSlot[] valueSlots1;
+        internal ValueSlots.ValueSlot[] valueSlots1;
 
         internal GpG4yW6zDm5r42fq8d.FloatSlot[] floatSlots;
 
@@ -403,11 +403,11 @@ namespace Aircraft
 
         internal CampaignData.CampaignLoader[] loaderGroup5;
 
-        internal y06XFbXYQrW.ValueSlot[] valueSlots2;
+        internal ValueSlots.ValueSlot[] valueSlots2;
 
-        internal y06XFbXYQrW.ValueSlot[] valueSlots3;
+        internal ValueSlots.ValueSlot[] valueSlots3;
 
-        internal y06XFbXYQrW.ValueSlot[] valueSlots4;
+        internal ValueSlots.ValueSlot[] valueSlots4;
 
         internal Colors2.AircraftSystems.PaintJob[] paintJobs1;
 

@@ -18,7 +18,7 @@ namespace AircraftData
     using System;
     using System.Collections;
     using System.Collections.Generic;
-    using y06XFbXYQrW;
+    using ValueSlots;
 
     internal partial class AircraftRecord : ModeSelection.ModeSelector
     {

@@ -18,7 +18,7 @@ namespace AircraftModel
 
         private Persons.PersonActor person;
 
-        private v8fvqk995jRZM.AircraftClass aircraft;
+        private AircraftClasses.AircraftClass aircraft;
 
         public LayoutSystem.LayoutOptions Loadout;
 
@@ -523,7 +523,7 @@ namespace AircraftModel
         {
             private Game.Vehicles.AircraftBase vehicle;
 
-            private v8fvqk995jRZM.AircraftClass.AircraftDefinition.CrewPosition position;
+            private AircraftClasses.AircraftClass.AircraftDefinition.CrewPosition position;
         }
 
         /// <summary>
@@ -620,7 +620,7 @@ namespace AircraftModel
 
             private double fuel;
 
-            private v8fvqk995jRZM.AircraftClass aircraft;
+            private AircraftClasses.AircraftClass aircraft;
 
             private int count;
         }
@@ -701,7 +701,7 @@ namespace AircraftModel
         {
             private Game.Vehicles.AircraftBase vehicle;
 
-            private v8fvqk995jRZM.AircraftClass.AircraftDefinition.CrewPosition position;
+            private AircraftClasses.AircraftClass.AircraftDefinition.CrewPosition position;
 
             private int index;
         }

@@ -23,7 +23,7 @@ namespace AjUPUo8n90CyF
 
 		public const int SlotCount = 18;
 
-		private v8fvqk995jRZM.AircraftClass airframe;
+		private AircraftClasses.AircraftClass airframe;
 
 		public AircraftClass2.FlightState flightState;
 
@@ -34,7 +34,7 @@ namespace AjUPUo8n90CyF
 		/// </summary>
 		public static OllV0Lk0qIRoZQ1xtyT.OrderSet defaultEngine;
 
-		public static v8fvqk995jRZM.AircraftClass defaultAirframe;
+		public static AircraftClasses.AircraftClass defaultAirframe;
 
 		public bool isStalled;
 
@@ -52,7 +52,7 @@ namespace AjUPUo8n90CyF
 
 			public bool hasSlat;
 
-			public wCnSYRACUA4OX.DocumentStore.CMayvyaD5iZZOfwtu3y material;
+			public DocumentStores.DocumentStore.CMayvyaD5iZZOfwtu3y material;
 		}
 
 		public enum InductionType

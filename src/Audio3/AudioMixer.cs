@@ -8,24 +8,24 @@ namespace Audio3 {
         /// ValueSlot fields run from slot01 to slot30, split into runs by other fields. Keep the
         /// numbering continuous when adding one.
         /// </summary>
-        private y06XFbXYQrW.ValueSlot slot01;
-        private y06XFbXYQrW.ValueSlot slot02;
-        private y06XFbXYQrW.ValueSlot slot03;
-        private y06XFbXYQrW.ValueSlot slot04;
-        private y06XFbXYQrW.ValueSlot slot05;
-        private y06XFbXYQrW.ValueSlot slot06;
-        private y06XFbXYQrW.ValueSlot slot07;
-        private y06XFbXYQrW.ValueSlot slot08;
-        private y06XFbXYQrW.ValueSlot slot09;
-        private y06XFbXYQrW.ValueSlot slot10;
-        private y06XFbXYQrW.ValueSlot slot11;
-        private y06XFbXYQrW.ValueSlot slot12;
+        private ValueSlots.ValueSlot slot01;
+        private ValueSlots.ValueSlot slot02;
+        private ValueSlots.ValueSlot slot03;
+        private ValueSlots.ValueSlot slot04;
+        private ValueSlots.ValueSlot slot05;
+        private ValueSlots.ValueSlot slot06;
+        private ValueSlots.ValueSlot slot07;
+        private ValueSlots.ValueSlot slot08;
+        private ValueSlots.ValueSlot slot09;
+        private ValueSlots.ValueSlot slot10;
+        private ValueSlots.ValueSlot slot11;
+        private ValueSlots.ValueSlot slot12;
         /// <summary>
         /// Three ReadinessTrackers, numbered 1 to 3, sit between the slot runs.
         /// </summary>
         private App.Readiness.ReadinessTracker tracker1;
         private App.Readiness.ReadinessTracker tracker2;
-        private y06XFbXYQrW.ValueSlot slot13;
+        private ValueSlots.ValueSlot slot13;
         /// <summary>
         /// FloatSlot fields run from floatSlot01 to floatSlot30 across several groups.
         /// </summary>
@@ -50,19 +50,19 @@ namespace Audio3 {
         private App.UiState.ToggleState toggle2;
         private App.UiState.ToggleState toggle3;
         private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot15;
-        private y06XFbXYQrW.ValueSlot slot14;
-        private y06XFbXYQrW.ValueSlot slot15;
-        private y06XFbXYQrW.ValueSlot slot16;
-        private y06XFbXYQrW.ValueSlot slot17;
-        private y06XFbXYQrW.ValueSlot slot18;
-        private y06XFbXYQrW.ValueSlot slot19;
-        private y06XFbXYQrW.ValueSlot slot20;
-        private y06XFbXYQrW.ValueSlot slot21;
-        private y06XFbXYQrW.ValueSlot slot22;
-        private y06XFbXYQrW.ValueSlot slot23;
-        private y06XFbXYQrW.ValueSlot slot24;
-        private y06XFbXYQrW.ValueSlot slot25;
-        private y06XFbXYQrW.ValueSlot slot26;
+        private ValueSlots.ValueSlot slot14;
+        private ValueSlots.ValueSlot slot15;
+        private ValueSlots.ValueSlot slot16;
+        private ValueSlots.ValueSlot slot17;
+        private ValueSlots.ValueSlot slot18;
+        private ValueSlots.ValueSlot slot19;
+        private ValueSlots.ValueSlot slot20;
+        private ValueSlots.ValueSlot slot21;
+        private ValueSlots.ValueSlot slot22;
+        private ValueSlots.ValueSlot slot23;
+        private ValueSlots.ValueSlot slot24;
+        private ValueSlots.ValueSlot slot25;
+        private ValueSlots.ValueSlot slot26;
         private App.Readiness.ReadinessTracker tracker3;
         private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot16;
         private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot17;
@@ -84,10 +84,10 @@ namespace Audio3 {
         /// firstValue and secondValue are the only double fields and are declared far apart.
         /// </summary>
         private double firstValue;
-        private y06XFbXYQrW.ValueSlot slot27;
-        private y06XFbXYQrW.ValueSlot slot28;
-        private y06XFbXYQrW.ValueSlot slot29;
-        private y06XFbXYQrW.ValueSlot slot30;
+        private ValueSlots.ValueSlot slot27;
+        private ValueSlots.ValueSlot slot28;
+        private ValueSlots.ValueSlot slot29;
+        private ValueSlots.ValueSlot slot30;
         private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot28;
         /// <summary>
         /// Six LayoutState fields come in two groups of three, split by floatSlot29.

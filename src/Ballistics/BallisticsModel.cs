@@ -6,6 +6,6 @@ namespace Ballistics
         /// Every subclass must implement this. The shooter and the target each come with their own
         /// flight model.
         /// </summary>
-        public abstract void ApplyBallistics(v8fvqk995jRZM.AircraftClass shooter, FlightSim.FlightModel shooterModel, v8fvqk995jRZM.AircraftClass target, FlightSim.FlightModel targetModel, Game.Flight.FlightGroup group);
+        public abstract void ApplyBallistics(AircraftClasses.AircraftClass shooter, FlightSim.FlightModel shooterModel, AircraftClasses.AircraftClass target, FlightSim.FlightModel targetModel, Game.Flight.FlightGroup group);
     }
 }

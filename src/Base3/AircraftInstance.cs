@@ -2,7 +2,7 @@ namespace Base3
 {
     public class AircraftInstance
     {
-        public v8fvqk995jRZM.AircraftClass classInfo;
+        public AircraftClasses.AircraftClass classInfo;
         /// <summary>
         /// static readonly: assignable only in an initializer or static constructor.
         /// </summary>

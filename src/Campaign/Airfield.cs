@@ -115,7 +115,7 @@ namespace Campaign
 
 			public string Code;
 
-			public List<v8fvqk995jRZM.AircraftClass.AircraftDefinition.Skin> Aircraft;
+			public List<AircraftClasses.AircraftClass.AircraftDefinition.Skin> Aircraft;
 
 			public List<Marker> Rules;
 

@@ -5,7 +5,7 @@ namespace CampaignData
     using System;
     using System.Collections.Generic;
 
-    internal partial class CampaignLoader : App.Settings.MissionOptions, WICSFEVanc2.IValueHolder
+    internal partial class CampaignLoader : App.Settings.MissionOptions, ValueHolders.IValueHolder
     {
         internal bool isTranslated;
 
@@ -140,7 +140,7 @@ namespace CampaignData
                     return false;
                 }
 
-                public WICSFEVanc2.IValueHolder OpenStream(TextToken token, bool write)
+                public ValueHolders.IValueHolder OpenStream(TextToken token, bool write)
                 {
                     return null;
                 }

@@ -165,7 +165,7 @@ namespace Campaigns
         public class Sortie
         {
             #region Fields
-            internal v8fvqk995jRZM.AircraftClass.AircraftDefinition.Skin flight;
+            internal AircraftClasses.AircraftClass.AircraftDefinition.Skin flight;
 
             internal bool isCompleted;
 

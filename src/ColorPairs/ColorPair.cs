@@ -1,6 +1,6 @@
 namespace ColorPairs
 {
-    internal class ColorPair : cPiFrN63HVCuE.CloudLayer
+    internal class ColorPair : CloudLayers.CloudLayer
     {
         /// <summary>
         /// Two byte values, each limited to the range 0 through 255.

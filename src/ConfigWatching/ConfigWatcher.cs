@@ -48,7 +48,7 @@ namespace ConfigWatching
         /// This class is private and nested, so only types declared inside ConfigWatcher can derive
         /// from it.
         /// </summary>
-        private class ControllerBase : Graphs.GraphNode, WICSFEVanc2.IValueHolder
+        private class ControllerBase : Graphs.GraphNode, ValueHolders.IValueHolder
         {
             /// <summary>
             /// Protected constants are inlined where they are used. The behavior classes below see
@@ -96,30 +96,30 @@ namespace ConfigWatching
         {
             private GpG4yW6zDm5r42fq8d.FloatSlot moraleSlot;
 
-            private y06XFbXYQrW.ValueSlot sizeSlot;
+            private ValueSlots.ValueSlot sizeSlot;
 
             private GpG4yW6zDm5r42fq8d.FloatSlot experienceSlot;
 
-            private y06XFbXYQrW.ValueSlot strengthSlot;
+            private ValueSlots.ValueSlot strengthSlot;
 
             private App.UiState.ToggleState retreatToggle;
 
-            private y06XFbXYQrW.ValueSlot supplySlot;
+            private ValueSlots.ValueSlot supplySlot;
 
             private App.Geometry2.Vector2Data offset;
         }
 
         private class InfantryBehavior : ControllerBase
         {
-            private y06XFbXYQrW.ValueSlot countSlot;
+            private ValueSlots.ValueSlot countSlot;
 
-            private y06XFbXYQrW.ValueSlot healthSlot;
+            private ValueSlots.ValueSlot healthSlot;
 
             private App.UiState.ToggleState coverToggle;
 
             private GpG4yW6zDm5r42fq8d.FloatSlot fatigueSlot;
 
-            private y06XFbXYQrW.ValueSlot ammoSlot;
+            private ValueSlots.ValueSlot ammoSlot;
 
             private Missions3.MissionStep currentStep;
         }
@@ -128,7 +128,7 @@ namespace ConfigWatching
         {
             private App.UiState.ToggleState patrolToggle;
 
-            private y06XFbXYQrW.ValueSlot altitudeSlot;
+            private ValueSlots.ValueSlot altitudeSlot;
 
             private Sessions.SessionState2 session;
         }
@@ -214,17 +214,17 @@ namespace ConfigWatching
 
             private App.UiState.ToggleState convoyToggle;
 
-            private y06XFbXYQrW.ValueSlot fuelSlot;
+            private ValueSlots.ValueSlot fuelSlot;
 
-            private y06XFbXYQrW.ValueSlot speedSlot;
+            private ValueSlots.ValueSlot speedSlot;
 
             private Game.Hooks.WindowProcHook secondaryHook;
 
-            private y06XFbXYQrW.ValueSlot depthSlot;
+            private ValueSlots.ValueSlot depthSlot;
 
-            private y06XFbXYQrW.ValueSlot rangeSlot;
+            private ValueSlots.ValueSlot rangeSlot;
 
-            private y06XFbXYQrW.ValueSlot courseSlot;
+            private ValueSlots.ValueSlot courseSlot;
 
             private GpG4yW6zDm5r42fq8d.FloatSlot damageSlot;
 

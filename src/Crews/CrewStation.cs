@@ -25,9 +25,9 @@ namespace Crews
         /// All of these reference fields stay null until set. The nine toggles are separate fields,
         /// not a collection.
         /// </summary>
-        private v8fvqk995jRZM.AircraftClass.SettingLoader settingLoader;
+        private AircraftClasses.AircraftClass.SettingLoader settingLoader;
         private List<Campaign.Airfield.Briefing.Marker> markers;
-        private List<v8fvqk995jRZM.AircraftClass.AircraftDefinition.EngineSpec> engineSpecs;
+        private List<AircraftClasses.AircraftClass.AircraftDefinition.EngineSpec> engineSpecs;
         private App.Collections.IndexedList primaryList;
         private App.Collections.IndexedList secondaryList;
         private CampaignData.CampaignLoader primaryLoader;

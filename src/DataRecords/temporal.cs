@@ -214,7 +214,7 @@ namespace Layouts{ using System; using System.IO; using System.Text;  internal c
 }  }
 namespace Tiles{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics;using System.Runtime.InteropServices; internal interface ITileSource{Models3.MeshObject[] GetTiles();bool HasTiles();} }
 namespace Targets{using System;using System.Drawing;using cytevan.game;using cytevan.game.world;using cytevan.game.play;using cytevan.rts;using cytevan.graphics; internal enum TargetKind{ Armor, Vehicle, Train, Ship }}
-namespace R1jvngQewRc{ using System; using System.IO; using System.Text;  using ACSI13pjcXQLh; using GpG4yW6zDm5r42fq8d; using App.Readiness; using y06XFbXYQrW; internal class CloudTypeFlatOvercast : Vehicle.VehicleSpec{
+namespace R1jvngQewRc{ using System; using System.IO; using System.Text;  using ACSI13pjcXQLh; using GpG4yW6zDm5r42fq8d; using App.Readiness; using ValueSlots; internal class CloudTypeFlatOvercast : Vehicle.VehicleSpec{
  /// <summary>
  /// density is a byte, so it ranges from 0 to 255 and wraps on overflow in an unchecked context.
  /// </summary>
@@ -236,10 +236,10 @@ namespace Missions{using System;using System.IO;using System.Text;using System.C
    /// <summary>
    /// All of these flags start as false until the settings are set.
    /// </summary>
-   internal  class SpawnInfo : Core.Model.SceneNode{ public int MinCount; public int MaxCount; public XD0eRpyung.Quaternion Area;private XD0eRpyung.Quaternion orientation; }   public bool ShowMarkers,AutoSave,EnableSound,EnableHints,LockCamera,ShowMap,Cheats;public WICSFEVanc2.IValueHolder Weather;
+   internal  class SpawnInfo : Core.Model.SceneNode{ public int MinCount; public int MaxCount; public Rotations.Quaternion Area;private Rotations.Quaternion orientation; }   public bool ShowMarkers,AutoSave,EnableSound,EnableHints,LockCamera,ShowMap,Cheats;public ValueHolders.IValueHolder Weather;
   internal  class PointData : App.UiState.ToggleState{private bool visible;private float radius;} public int  Difficulty, Duration; public SpawnInfo Spawn;
  public Radar.RadarSensor Rules; public Combat.Weapons.Weapon Briefing;
- private  XD0eRpyung.Quaternion rotation; public System.Collections.ArrayList Objectives; public App.UiState.ToggleState StartPoint, EndPoint;} }
+ private  Rotations.Quaternion rotation; public System.Collections.ArrayList Objectives; public App.UiState.ToggleState StartPoint, EndPoint;} }
 namespace RHKDsCotfgGF7EON3{using System;using System.Net;  using System.Net.NetworkInformation; internal class NetworkSendReceiveUDP : DvwiZDWtXk.NetworkMessage{private di.ProxyBase proxy;} }
 namespace Math{using System;using System.IO;using System.Text;public class FixedMath{private const double TwoPow31=2147483648.0;private const double UnitsPerDegree=11930464.711111112;
  /// <summary>
@@ -265,16 +265,16 @@ namespace Airfields{using System;using System.Collections.Generic;using System.I
  /// </summary>
  private const int MediumDelay=1000;private const int MaxSlots=50;private const int GridSize=48;private const string ConfigSection="airdrome";
  private  Resources2.RenderConfig renderConfig;private Game.Resources.ResourceLoader resourceLoader;
- protected internal  class AirdromeState: ce7OnQX3dJB.ModelFactoryBase{private AirdromeController owner;private Vector2D location;
+ protected internal  class AirdromeState: ModelFactories.ModelFactoryBase{private AirdromeController owner;private Vector2D location;
  public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag){ return null; }} private int slotCount;
- private  class SlotInfo{public string name;} private List<pbqyZLipSIQE.SortieLog> sortieLogs;private static float[] offsets;
+ private  class SlotInfo{public string name;} private List<SortieLogs.SortieLog> sortieLogs;private static float[] offsets;
  private int activeIndex;private bool loaded;private int lastUpdate;private Reports.ReportRecord.ReportItem arrivalReport;
- private  y06XFbXYQrW.ValueSlot firstSlot;private ACSI13pjcXQLh.InputBinding firstBinding;private ACSI13pjcXQLh.InputBinding secondBinding;
+ private  ValueSlots.ValueSlot firstSlot;private ACSI13pjcXQLh.InputBinding firstBinding;private ACSI13pjcXQLh.InputBinding secondBinding;
  /// <summary>
  /// Vector2D is a struct, so assigning location copies X and Y. Changing the copy does not update
  /// the original.
  /// </summary>
- internal  struct Vector2D{internal double X;internal double Y;} private CampaignData.CampaignLoader campaignLoader;private App.Readiness.ReadinessTracker primaryTracker;private App.Readiness.ReadinessTracker secondaryTracker;private ACSI13pjcXQLh.InputBinding thirdBinding;private ACSI13pjcXQLh.InputBinding fourthBinding;private  App.UiState.ToggleState firstToggle;private App.UiState.ToggleState secondToggle;private y06XFbXYQrW.ValueSlot secondSlot;private Reports.ReportRecord.ReportItem departureReport;private AirdromeController.SlotInfo[] slots;private  class TimeWindow:IxrCuuUDJQIm.Ki6V3EXujsxdqGKOXBm{internal int Start;internal int End;internal int Step;internal bool Repeat;}} }
+ internal  struct Vector2D{internal double X;internal double Y;} private CampaignData.CampaignLoader campaignLoader;private App.Readiness.ReadinessTracker primaryTracker;private App.Readiness.ReadinessTracker secondaryTracker;private ACSI13pjcXQLh.InputBinding thirdBinding;private ACSI13pjcXQLh.InputBinding fourthBinding;private  App.UiState.ToggleState firstToggle;private App.UiState.ToggleState secondToggle;private ValueSlots.ValueSlot secondSlot;private Reports.ReportRecord.ReportItem departureReport;private AirdromeController.SlotInfo[] slots;private  class TimeWindow:IxrCuuUDJQIm.Ki6V3EXujsxdqGKOXBm{internal int Start;internal int End;internal int Step;internal bool Repeat;}} }
 namespace Widgets{using System;using System.Diagnostics;using System.Windows.Forms;using cytevan.game;using cytevan.game.world; 
  internal abstract class WidgetBase: Sim.Weapons.MissileBase, yIcYnZdeeh.kf{private Game.Positions.CrewPosition crewPosition;private int index;private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;} }
 namespace Triggers{using System;using System.IO;using System.Xml;using System.Collections;using System.Text;using cytevan.game;using cytevan.game.world; internal  class TriggerRule: TriggerSystem.TriggerBase{

@@ -5,7 +5,7 @@ namespace ElrGYavPg1
     using System.Collections.Generic;
     using System.Windows;
     using System.Windows.Controls;
-    using v8fvqk995jRZM;
+    using AircraftClasses;
 
     internal partial class PlaneSelector
     {

@@ -1,7 +1,7 @@
 using cytevan.core;
 using cytevan.game;
 using cytevan.game.world;
-using Zn404Icn3Mfq3q;
+using Navigables;
 
 namespace Entities2
 {

@@ -42,7 +42,7 @@ namespace FlightDynamics
         private SceneNode cachedNode;
         private Vectors.Vector3 cachedPosition;
         private Vectors.Vector3 cachedVelocity;
-        private XD0eRpyung.Quaternion cachedRotation;
+        private Rotations.Quaternion cachedRotation;
         private Vectors.Vector3 cachedForce;
         private SceneNode cachedTarget;
         private double lastUpdateTime;

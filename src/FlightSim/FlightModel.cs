@@ -928,7 +928,7 @@ namespace FlightSim
 		/// </summary>
 		public struct EngineSlot
 		{
-			public v8fvqk995jRZM.AircraftClass aircraftClass;
+			public AircraftClasses.AircraftClass aircraftClass;
 
 			public double slotThrust;
 

@@ -1,9 +1,9 @@
 using CjPObG2dku6YET;
 using Cameras;
-using ce7OnQX3dJB;
-using XD0eRpyung;
+using ModelFactories;
+using Rotations;
 using hv1oxn61DMgrmwDzrL;
-using ZWTY7Yix6iANqakiZp;
+using ControlPanels;
 namespace FlightSimulation {
 	sealed internal partial class CockpitView {
 		/// <summary>

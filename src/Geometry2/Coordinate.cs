@@ -1,6 +1,6 @@
 namespace Geometry2
 {
-	using cPiFrN63HVCuE;
+	using CloudLayers;
 	using GMY3lLgh1i2uO;
 	using System.Runtime;
 

@@ -10,11 +10,11 @@ namespace Graph
 {
 	internal class NodeRegistry
 	{
-		private List<egdeX9On6Udw5.KeyBindings> bindings;
+		private List<InputDevices.KeyBindings> bindings;
 
 		/// <summary>
 		/// current holds one KeyBindings apart from the bindings list; both start null.
 		/// </summary>
-		private egdeX9On6Udw5.KeyBindings current;
+		private InputDevices.KeyBindings current;
 	}
 }

@@ -13,7 +13,7 @@ namespace Input
         private bool isCaptured;
         private MouseWinImpl mouse;
 
-        public void SetMouseCursor(YBtvdBoMRv.CursorKind cursor)
+        public void SetMouseCursor(CursorKinds.CursorKind cursor)
         {
         }
     }

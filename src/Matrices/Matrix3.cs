@@ -1,6 +1,6 @@
 namespace Matrices
 {
-	using XD0eRpyung;
+	using Rotations;
 	/// <summary>
 	/// As a struct, assignment copies all nine fields together.
 	/// </summary>

@@ -11,7 +11,7 @@ namespace MissionControl
     using Sim.Objects;
     using System;
     using System.Windows.Input;
-    using v8fvqk995jRZM;
+    using AircraftClasses;
 
     internal class MissionController : Pages.ScreenPage
     {

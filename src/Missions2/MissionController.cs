@@ -7,22 +7,22 @@ namespace Missions2
 		internal class pjBNLLqcbVDVRj { }
 		private CampaignData.CampaignLoader campaignLoader;
 		private MissionController.pjBNLLqcbVDVRj mode;		
-		private y06XFbXYQrW.ValueSlot valueSlot1;
+		private ValueSlots.ValueSlot valueSlot1;
 		private GpG4yW6zDm5r42fq8d.FloatSlot floatSlot;
-		private y06XFbXYQrW.ValueSlot valueSlot2;
-		private y06XFbXYQrW.ValueSlot valueSlot3;
-		private y06XFbXYQrW.ValueSlot valueSlot4;
-		private y06XFbXYQrW.ValueSlot valueSlot5;
-		private y06XFbXYQrW.ValueSlot valueSlot6;
-		private y06XFbXYQrW.ValueSlot valueSlot7;
+		private ValueSlots.ValueSlot valueSlot2;
+		private ValueSlots.ValueSlot valueSlot3;
+		private ValueSlots.ValueSlot valueSlot4;
+		private ValueSlots.ValueSlot valueSlot5;
+		private ValueSlots.ValueSlot valueSlot6;
+		private ValueSlots.ValueSlot valueSlot7;
 		private App.UiState.ToggleState toggle1;
 		private App.UiState.ToggleState toggle2;
 		private App.UiState.ToggleState toggle3;
 		private App.UiState.ToggleState toggle4;
 		private App.UiState.ToggleState toggle5;
-		private System.Collections.Generic.List<v8fvqk995jRZM.AircraftClass.AircraftDefinition.Skin> skins;
+		private System.Collections.Generic.List<AircraftClasses.AircraftClass.AircraftDefinition.Skin> skins;
 		private int skinIndex;
-		private v8fvqk995jRZM.AircraftClass.SettingLoader settingLoader;
+		private AircraftClasses.AircraftClass.SettingLoader settingLoader;
 		/// <summary>
 		/// data and previousData are separate arrays, so the current and previous contents can be
 		/// held side by side.

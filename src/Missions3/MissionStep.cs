@@ -8,7 +8,7 @@ namespace Missions3
         /// <summary>
         /// This array stays null until assigned, and its index starts at 0.
         /// </summary>
-        private v8fvqk995jRZM.AircraftClass[] aircraft;
+        private AircraftClasses.AircraftClass[] aircraft;
         private int aircraftIndex;
     }
 }

@@ -7,7 +7,7 @@ using System.Timers;
 
 namespace Missions5
 {
-    internal partial class MissionController : Sim.Objects.MeshEntity, Game.Events.Contracts.IShotListener, Targeting.ITargetSelector, App.Collisions.ICollisionListener, Effects.IExplosionListener, Accessors.IDisplayable, whUbIZKSY3VZ.IValueAccessor, AtzH9R09effUg.IUpdatable, Fdsr49oYSaGhaWTSXA.ILoggable
+    internal partial class MissionController : Sim.Objects.MeshEntity, Game.Events.Contracts.IShotListener, Targeting.ITargetSelector, App.Collisions.ICollisionListener, Effects.IExplosionListener, Accessors.IDisplayable, ValueAccessors.IValueAccessor, AtzH9R09effUg.IUpdatable, Fdsr49oYSaGhaWTSXA.ILoggable
     {
         internal MissionController.AircraftSpec Spec;
 
@@ -89,12 +89,12 @@ namespace Missions5
             return false;
         }
 
-        Game.Campaign.CampaignUnit whUbIZKSY3VZ.IValueAccessor.Value()
+        Game.Campaign.CampaignUnit ValueAccessors.IValueAccessor.Value()
         {
             return unit;
         }
 
-        void whUbIZKSY3VZ.IValueAccessor.SetValue(Game.Campaign.CampaignUnit p0)
+        void ValueAccessors.IValueAccessor.SetValue(Game.Campaign.CampaignUnit p0)
         {
             unit = p0;
         }
@@ -165,7 +165,7 @@ namespace Missions5
 
             internal double Drag;
 
-            internal balrJTqND2Ke0fkoN.MotionCurve Curve;
+            internal MotionCurves.MotionCurve Curve;
 
             internal string Label;
             #endregion

@@ -1,12 +1,12 @@
 using System.Collections;
 using System.Net;
 using ActorTracking;
-using gVTO12o1lWvty2cIB0S;
+using RemoteSessions;
 using MissionPlugins;
 using cytevan.game;
 using cytevan.game.world;
 using SP3FLYcm0vSu;
-using ce7OnQX3dJB;
+using ModelFactories;
 using EpgUv4mdLZlS2VZW;
 using DvwiZDWtXk;
 using App.NetEvents;
@@ -17,7 +17,7 @@ namespace NetworkClient
     /// GameIterface is already implemented by MissionPlugin. Listing it again here lets this class
     /// supply its own mapping for that interface's members.
     /// </summary>
-    internal class NetworkSession : MissionPlugins.MissionPlugin, cytevan.game.GameIterface, gVTO12o1lWvty2cIB0S.BABkzoBHdotaktaV, EpgUv4mdLZlS2VZW.INetworkListener, App.NetEvents.INetConnectHandler
+    internal class NetworkSession : MissionPlugins.MissionPlugin, cytevan.game.GameIterface, RemoteSessions.BABkzoBHdotaktaV, EpgUv4mdLZlS2VZW.INetworkListener, App.NetEvents.INetConnectHandler
     {
         private bool isConnected;
 

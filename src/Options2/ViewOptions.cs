@@ -6,8 +6,8 @@ using cytevan.math;
 using cytevan.game.page;
 using kc5icucZfs93;
 using LveUfetcAOooCQ;
-using WICSFEVanc2;
-using XD0eRpyung;
+using ValueHolders;
+using Rotations;
 
 namespace Options2
 {

@@ -1,5 +1,5 @@
 namespace Reflection2 {
-    internal class ReflectionCache : App.Settings.MissionOptions, WICSFEVanc2.IValueHolder {
+    internal class ReflectionCache : App.Settings.MissionOptions, ValueHolders.IValueHolder {
         public System.Type ItemType;
         /// <summary>
         /// ValueType fields hold boxed values, so reads need unboxing casts.

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Drawing.Drawing2D;
 using System.Security.Policy;
-using lebhAd7CBAlZ;
+using RouteNodes;
 using Gunnery;
 using Sim.Core;
 using Targeting;

@@ -11,7 +11,7 @@ using NativeHandles;
 using Targeting;
 using App.Commands;
 using Sensors2;
-using lebhAd7CBAlZ;
+using RouteNodes;
 
 namespace Rigs
 {

@@ -29,7 +29,7 @@ using Sim.Entities;
 using Sim.Core;
 using Core;
 using Core.Network;
-using cwtUrbZ78y;
+using DamageProfiles;
 using Fx;
 using Audio;
 using Subsystems;
@@ -141,7 +141,7 @@ namespace SA33tqYk0fo {
         private CrewPosition[] crewPositions;
         private RouteInfo routeInfo;
         public Location spawnLocation;
-        public v8fvqk995jRZM.AircraftClass carriedAircraftClass;
+        public AircraftClasses.AircraftClass carriedAircraftClass;
         public int carriedAircraftCount;
         public ModelNode modelNode;
         internal static double timeScale;

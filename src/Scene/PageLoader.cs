@@ -53,12 +53,12 @@ namespace Scene
 
 		private UI.Controls.Button2 button;
 
-		private y06XFbXYQrW.ValueSlot firstSlot;
+		private ValueSlots.ValueSlot firstSlot;
 
 		private string[] names;
 
 		private CampaignData.CampaignLoader campaignLoader;
 
-		private y06XFbXYQrW.ValueSlot secondSlot;
+		private ValueSlots.ValueSlot secondSlot;
 	}
 }

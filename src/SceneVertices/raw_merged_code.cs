@@ -454,7 +454,7 @@ namespace GpG4yW6zDm5r42fq8d {
     }
 }
 namespace Clouds {
-    using cPiFrN63HVCuE;
+    using CloudLayers;
     internal class CloudLayerInfo : CloudLayer {
         /// <summary>
         /// A byte, so density runs from 0 to 255 with no fractional or negative values.
@@ -547,18 +547,18 @@ namespace Routes {
         private const int MaxPoints = 64;
         private int[] indices;
         private int count;
-        internal Zn404Icn3Mfq3q.INavigable[] Points;
-        public int Evaluate(Zn404Icn3Mfq3q.INavigable navigable, bool flag) {
+        internal Navigables.INavigable[] Points;
+        public int Evaluate(Navigables.INavigable navigable, bool flag) {
             return 0;
         }
-        public void Initialize(Zn404Icn3Mfq3q.INavigable navigable) {
+        public void Initialize(Navigables.INavigable navigable) {
         }
-        public bool tick(Zn404Icn3Mfq3q.INavigable navigable) {
+        public bool tick(Navigables.INavigable navigable) {
             return false;
         }
         public void destroy() {
         }
-        public void MoveTo(Zn404Icn3Mfq3q.INavigable navigable, double x, double y) {
+        public void MoveTo(Navigables.INavigable navigable, double x, double y) {
         }
     }
 }

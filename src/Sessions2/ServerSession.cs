@@ -1,6 +1,6 @@
 namespace Sessions2
 {
-	using ce7OnQX3dJB;
+	using ModelFactories;
 	using Core.Base;
 	using App.Markers;
 	using System.Collections.Generic;

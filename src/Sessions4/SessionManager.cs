@@ -21,19 +21,19 @@ namespace Sessions4 {
         private ACSI13pjcXQLh.InputBinding binding2;
         private ACSI13pjcXQLh.InputBinding binding3;
         private ACSI13pjcXQLh.InputBinding binding4;
-        private y06XFbXYQrW.ValueSlot slot1;
-        private y06XFbXYQrW.ValueSlot slot2;
-        private y06XFbXYQrW.ValueSlot slot3;
-        private y06XFbXYQrW.ValueSlot slot4;
+        private ValueSlots.ValueSlot slot1;
+        private ValueSlots.ValueSlot slot2;
+        private ValueSlots.ValueSlot slot3;
+        private ValueSlots.ValueSlot slot4;
         private App.Readiness.ReadinessTracker tracker1;
-        private y06XFbXYQrW.ValueSlot slot5;
+        private ValueSlots.ValueSlot slot5;
         private App.Readiness.ReadinessTracker tracker2;
         private Reports.ReportRecord.ReportItem reportItem2;
         private Reports.ReportRecord.ReportItem reportItem3;
         /// <summary>
         /// Private nested handler holding a back reference to its manager and one waypoint.
         /// </summary>
-        private class SessionHandler : ce7OnQX3dJB.ModelFactoryBase {
+        private class SessionHandler : ModelFactories.ModelFactoryBase {
             private SessionManager owner;
             private AwfbLGjAhykP.Waypoint waypoint;
             public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag) {

@@ -61,7 +61,7 @@ namespace Simulation4
 
         public Sensing.SensorSuite Sensors;
 
-        public wCnSYRACUA4OX.DocumentStore Controls;
+        public DocumentStores.DocumentStore Controls;
 
         /// <summary>
         /// Mass through Elapsed are protected internal, so derived types in other assemblies can

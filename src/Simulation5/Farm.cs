@@ -3,7 +3,7 @@ namespace Simulation5
     using Simulation4;
     using Zeas7EWmuysbORjaEMQ;
     using FlightSim;
-    using lebhAd7CBAlZ;
+    using RouteNodes;
     using yxv0jiZ4Zj;
     using Data.Statistics;
     public partial class Farm

@@ -9,10 +9,10 @@ using Combat.Weapons;
 using Storage.Items;
 using App.UiState;
 using App.Config;
-using XD0eRpyung;
+using Rotations;
 using IUQnxkm7jUWSSSswVn3;
 using ACSI13pjcXQLh;
-using y06XFbXYQrW;
+using ValueSlots;
 
 namespace Simulation7 {
     internal partial class SimulationUnit : ModeSelection.ModeSelector {
@@ -99,9 +99,9 @@ namespace Simulation7 {
 
         public SimulationUnit.Sample State;
 
-        public y06XFbXYQrW.ValueSlot Primary;
+        public ValueSlots.ValueSlot Primary;
 
-        public y06XFbXYQrW.ValueSlot Secondary;
+        public ValueSlots.ValueSlot Secondary;
 
         public ACSI13pjcXQLh.InputBinding Color;
 
@@ -114,9 +114,9 @@ namespace Simulation7 {
         /// <summary>
         /// rotation and inverseRotation are static, so every SimulationUnit shares one pair.
         /// </summary>
-        private static XD0eRpyung.Quaternion rotation;
+        private static Rotations.Quaternion rotation;
 
-        private static XD0eRpyung.Quaternion inverseRotation;
+        private static Rotations.Quaternion inverseRotation;
 
         /// <summary>
         /// If several resolvers are combined into one delegate, an invoke returns only the last

@@ -54,7 +54,7 @@ namespace Squadrons
 		{
 			private class SchedulerState : Missions.MissionSettings
 			{
-				private v8fvqk995jRZM.AircraftClass.SettingLoader settingLoader;
+				private AircraftClasses.AircraftClass.SettingLoader settingLoader;
 
 				private BitArray flags;
 
@@ -66,7 +66,7 @@ namespace Squadrons
 			private SchedulerState state;
 		}
 
-		private class SquadronWatcher : ce7OnQX3dJB.ModelFactoryBase
+		private class SquadronWatcher : ModelFactories.ModelFactoryBase
 		{
 			private SquadronData owner;
 
@@ -160,11 +160,11 @@ namespace Squadrons
 
 		internal App.UiState.ToggleState Margin;
 
-		internal y06XFbXYQrW.ValueSlot Clip;
+		internal ValueSlots.ValueSlot Clip;
 
 		internal Sensors2.SensorReading Skeleton;
 
-		internal y06XFbXYQrW.ValueSlot Overlay;
+		internal ValueSlots.ValueSlot Overlay;
 
 		internal CampaignData.CampaignLoader Border;
 
@@ -177,7 +177,7 @@ namespace Squadrons
 
 		internal App.UiState.ToggleState Acceleration;
 
-		internal y06XFbXYQrW.ValueSlot Fade;
+		internal ValueSlots.ValueSlot Fade;
 
 		internal CampaignData.CampaignLoader Glow;
 
@@ -190,7 +190,7 @@ namespace Squadrons
 
 		internal App.UiState.ToggleState Height;
 
-		internal y06XFbXYQrW.ValueSlot Tint;
+		internal ValueSlots.ValueSlot Tint;
 
 		internal CampaignData.CampaignLoader Flash;
 

@@ -208,7 +208,7 @@ namespace Meshes
 		public class MeshPart
 		{
 			public bool IsVisible;
-			public XD0eRpyung.Quaternion Bounds;
+			public Rotations.Quaternion Bounds;
 			public MeshBase Owner;
 			private float weightValue;
 			public float Weight { get; set; }
@@ -218,8 +218,8 @@ namespace Meshes
 			private string name;
 			private cytevan.core.MeshMat primaryMaterial;
 			private cytevan.core.MeshMat secondaryMaterial;
-			private XD0eRpyung.Quaternion[] rotations;
-			private XD0eRpyung.Quaternion[] targetRotations;
+			private Rotations.Quaternion[] rotations;
+			private Rotations.Quaternion[] targetRotations;
 			private int index;
 			private double distance;
 			private int startIndex;

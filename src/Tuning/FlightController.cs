@@ -5,7 +5,7 @@ using App.Commands;
 using Filtering;
 using Sim.Core;
 using Gunnery;
-using lebhAd7CBAlZ;
+using RouteNodes;
 using Math;
 
 namespace Tuning

@@ -4,7 +4,7 @@ namespace Vehicles
     /// Concrete vehicles must supply the abstract movement, gear, damage and measurement members.
     /// The shared physics, route, lighting and sound state lives here.
     /// </summary>
-    abstract class VehicleBase : Sim.Physics.PhysicalBody, iw.ICartSource, Tiles.ITileSource, Controls3.IEventSource, gv.lRtORIU5JCb, AtzH9R09effUg.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, whUbIZKSY3VZ.IValueAccessor, App.Controllers.IDamageable
+    abstract class VehicleBase : Sim.Physics.PhysicalBody, iw.ICartSource, Tiles.ITileSource, Controls3.IEventSource, gv.lRtORIU5JCb, AtzH9R09effUg.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, ValueAccessors.IValueAccessor, App.Controllers.IDamageable
     {
         internal float Pitch
         {
@@ -180,7 +180,7 @@ namespace Vehicles
 
         double auxValue5;
 
-        protected class Tuning : btIFemh24Z0CSD.ujuF8RriBjcmeff
+        protected class Tuning : ToggleViews.ujuF8RriBjcmeff
         {
             protected double Value1;
             protected double Value2;

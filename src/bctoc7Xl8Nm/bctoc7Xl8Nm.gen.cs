@@ -53,7 +53,7 @@ namespace bctoc7Xl8Nm
 
             private bool isEngaged;
 
-            private balrJTqND2Ke0fkoN.MotionCurve curve;
+            private MotionCurves.MotionCurve curve;
 
             internal Sim.Core.EntityBase Origin;
 
@@ -138,7 +138,7 @@ namespace bctoc7Xl8Nm
 
         internal class ConfigRecord
         {
-            private v8fvqk995jRZM.AircraftClass aircraftClass;
+            private AircraftClasses.AircraftClass aircraftClass;
 
             public double Latitude;
 

@@ -1,4 +1,4 @@
-using lebhAd7CBAlZ;
+using RouteNodes;
 
 #nullable disable
 namespace ex

@@ -61,23 +61,23 @@ namespace fh
 
         private App.UiState.ToggleState toggle4;
 
-        private y06XFbXYQrW.ValueSlot slot1;
+        private ValueSlots.ValueSlot slot1;
 
         private App.Readiness.ReadinessTracker tracker1;
 
-        private y06XFbXYQrW.ValueSlot slot2;
+        private ValueSlots.ValueSlot slot2;
 
         private ACSI13pjcXQLh.InputBinding binding1;
 
-        private y06XFbXYQrW.ValueSlot slot3;
+        private ValueSlots.ValueSlot slot3;
 
         private Sensors2.SensorReading sensorReading;
 
-        private y06XFbXYQrW.ValueSlot slot4;
+        private ValueSlots.ValueSlot slot4;
 
         private CampaignData.CampaignLoader loader1;
 
-        private y06XFbXYQrW.ValueSlot slot5;
+        private ValueSlots.ValueSlot slot5;
 
         private CampaignData.CampaignLoader loader2;
 
@@ -89,7 +89,7 @@ namespace fh
 
         private Game.Collections.ScriptArguments arguments2;
 
-        private y06XFbXYQrW.ValueSlot slot6;
+        private ValueSlots.ValueSlot slot6;
 
         private App.Readiness.ReadinessTracker tracker2;
 
@@ -105,39 +105,39 @@ namespace fh
 
         private App.UiState.ToggleState toggle8;
 
-        private y06XFbXYQrW.ValueSlot slot7;
+        private ValueSlots.ValueSlot slot7;
 
-        private y06XFbXYQrW.ValueSlot slot8;
+        private ValueSlots.ValueSlot slot8;
 
-        private y06XFbXYQrW.ValueSlot slot9;
+        private ValueSlots.ValueSlot slot9;
 
-        private y06XFbXYQrW.ValueSlot slot10;
+        private ValueSlots.ValueSlot slot10;
 
         private ACSI13pjcXQLh.InputBinding binding2;
 
-        private y06XFbXYQrW.ValueSlot slot11;
+        private ValueSlots.ValueSlot slot11;
 
         private ACSI13pjcXQLh.InputBinding binding3;
 
-        private y06XFbXYQrW.ValueSlot slot12;
+        private ValueSlots.ValueSlot slot12;
 
-        private y06XFbXYQrW.ValueSlot slot13;
+        private ValueSlots.ValueSlot slot13;
 
         private ACSI13pjcXQLh.InputBinding binding4;
 
-        private y06XFbXYQrW.ValueSlot slot14;
+        private ValueSlots.ValueSlot slot14;
 
         private Game.Hooks.WindowProcHook windowHook;
 
-        private y06XFbXYQrW.ValueSlot slot15;
+        private ValueSlots.ValueSlot slot15;
 
-        private y06XFbXYQrW.ValueSlot slot16;
+        private ValueSlots.ValueSlot slot16;
 
         private App.UiState.ToggleState toggle9;
 
         private App.UiState.ToggleState toggle10;
 
-        private y06XFbXYQrW.ValueSlot slot17;
+        private ValueSlots.ValueSlot slot17;
 
         private ACSI13pjcXQLh.InputBinding binding5;
 
@@ -188,7 +188,7 @@ namespace fh
             }
         }
 
-        protected internal class EventBinding : ce7OnQX3dJB.ModelFactoryBase
+        protected internal class EventBinding : ModelFactories.ModelFactoryBase
         {
             private MissionDirector owner;
 
@@ -223,66 +223,66 @@ namespace fh
         /// </summary>
         internal class WaypointSet
         {
-            internal y06XFbXYQrW.ValueSlot Start;
+            internal ValueSlots.ValueSlot Start;
 
-            internal y06XFbXYQrW.ValueSlot Middle;
+            internal ValueSlots.ValueSlot Middle;
 
-            internal y06XFbXYQrW.ValueSlot End;
+            internal ValueSlots.ValueSlot End;
 
             internal Game.Hooks.WindowProcHook Route;
 
-            internal y06XFbXYQrW.ValueSlot Exit;
+            internal ValueSlots.ValueSlot Exit;
 
             internal CampaignData.CampaignLoader Entry;
 
             internal CampaignData.CampaignLoader Approach;
 
-            internal y06XFbXYQrW.ValueSlot Landing;
+            internal ValueSlots.ValueSlot Landing;
 
             internal ACSI13pjcXQLh.InputBinding Destination;
 
-            internal y06XFbXYQrW.ValueSlot Departure;
+            internal ValueSlots.ValueSlot Departure;
 
             internal ACSI13pjcXQLh.InputBinding Hold;
 
-            internal y06XFbXYQrW.ValueSlot Alternate;
+            internal ValueSlots.ValueSlot Alternate;
 
             internal CampaignData.CampaignLoader Reserve;
 
-            internal y06XFbXYQrW.ValueSlot Extra;
+            internal ValueSlots.ValueSlot Extra;
 
             internal ACSI13pjcXQLh.InputBinding Backup;
 
-            internal y06XFbXYQrW.ValueSlot Fallback;
+            internal ValueSlots.ValueSlot Fallback;
 
             internal App.Readiness.ReadinessTracker Checkpoint;
 
             internal Game.Scripting.Weapons.WeaponController Beacon;
 
-            internal y06XFbXYQrW.ValueSlot Relay;
+            internal ValueSlots.ValueSlot Relay;
 
             internal CampaignData.CampaignLoader[] Relays;
 
             internal Game.Scripting.Weapons.WeaponController Bridge;
 
-            internal y06XFbXYQrW.ValueSlot Hangar;
+            internal ValueSlots.ValueSlot Hangar;
 
             internal CampaignData.CampaignLoader[] Hangars;
 
-            internal y06XFbXYQrW.ValueSlot[] Gates;
+            internal ValueSlots.ValueSlot[] Gates;
 
             internal CampaignData.CampaignLoader[] Lanes;
 
-            internal y06XFbXYQrW.ValueSlot Tower;
+            internal ValueSlots.ValueSlot Tower;
 
             internal CampaignData.CampaignLoader[] Towers;
 
-            internal y06XFbXYQrW.ValueSlot Depot;
+            internal ValueSlots.ValueSlot Depot;
 
             internal CampaignData.CampaignLoader Shelter;
         }
 
-        internal class CommandBinding : ce7OnQX3dJB.ModelFactoryBase
+        internal class CommandBinding : ModelFactories.ModelFactoryBase
         {
             private MissionDirector owner;
 
@@ -315,13 +315,13 @@ namespace fh
 
             internal App.Readiness.ReadinessTracker tracker;
 
-            internal y06XFbXYQrW.ValueSlot Seed;
+            internal ValueSlots.ValueSlot Seed;
 
             internal CampaignData.CampaignLoader Spread;
 
             internal ACSI13pjcXQLh.InputBinding Margin;
 
-            internal y06XFbXYQrW.ValueSlot Limit;
+            internal ValueSlots.ValueSlot Limit;
 
             internal Game.Hooks.WindowProcHook Cursor;
 
@@ -329,11 +329,11 @@ namespace fh
 
             internal App.UiState.ToggleState EndIndex;
 
-            internal y06XFbXYQrW.ValueSlot Gap;
+            internal ValueSlots.ValueSlot Gap;
 
             internal CampaignData.CampaignLoader Step;
 
-            internal y06XFbXYQrW.ValueSlot Delay;
+            internal ValueSlots.ValueSlot Delay;
 
             internal App.Readiness.ReadinessTracker Timer;
 
@@ -341,7 +341,7 @@ namespace fh
 
             internal App.UiState.ToggleState Back;
 
-            internal y06XFbXYQrW.ValueSlot Offset;
+            internal ValueSlots.ValueSlot Offset;
 
             internal int Rows;
 
@@ -443,7 +443,7 @@ namespace fh
             internal bool IsLocked;
         }
 
-        private class OptionsBinding : ce7OnQX3dJB.ModelFactoryBase
+        private class OptionsBinding : ModelFactories.ModelFactoryBase
         {
             private ScenarioOptions options;
 

@@ -2,7 +2,7 @@ using App.Settings; using App.Collections2;
 using cytevan.game.world;
 using ACSI13pjcXQLh;
 using GpG4yW6zDm5r42fq8d;
-using y06XFbXYQrW;
+using ValueSlots;
 namespace gj
 {
 	internal class CloudTypeCumulus : Vehicle.VehicleSpec

@@ -103,9 +103,9 @@ namespace iu
 
 		public App.Sockets.NetworkClient2 networkClient;
 
-		internal qm30FRWO1vx6pF2bJHx.WeatherSystem weather;
+		internal WeatherSystems.WeatherSystem weather;
 
-		internal qm30FRWO1vx6pF2bJHx.WeatherSystem targetWeather;
+		internal WeatherSystems.WeatherSystem targetWeather;
 
 		protected internal Sim.Messaging.NetworkMessages messages;
 

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using ACSI13pjcXQLh;
 using GpG4yW6zDm5r42fq8d;
 using Vehicle;
-using y06XFbXYQrW;
+using ValueSlots;
 
 namespace r81uljm3KZ9Q6W
 {

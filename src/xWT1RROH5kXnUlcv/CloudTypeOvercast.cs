@@ -2,7 +2,7 @@ using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Threading;
 using System.Windows.Input;
-using y06XFbXYQrW;
+using ValueSlots;
 using GpG4yW6zDm5r42fq8d;
 using ACSI13pjcXQLh;
 
@@ -13,23 +13,23 @@ namespace xWT1RROH5kXnUlcv {
     internal class CloudTypeOvercast : Vehicle.VehicleSpec
     {
 
-        private static y06XFbXYQrW.ValueSlot baseSlot;
+        private static ValueSlots.ValueSlot baseSlot;
 
-        private static y06XFbXYQrW.ValueSlot topSlot;
+        private static ValueSlots.ValueSlot topSlot;
 
         private static ACSI13pjcXQLh.InputBinding primaryBinding;
 
-        private static y06XFbXYQrW.ValueSlot lowerSlot;
+        private static ValueSlots.ValueSlot lowerSlot;
 
-        private static y06XFbXYQrW.ValueSlot upperSlot;
+        private static ValueSlots.ValueSlot upperSlot;
 
-        private static y06XFbXYQrW.ValueSlot shadeSlot;
+        private static ValueSlots.ValueSlot shadeSlot;
 
         private static GpG4yW6zDm5r42fq8d.FloatSlot heightSlot;
 
         private static ACSI13pjcXQLh.InputBinding secondaryBinding;
 
-        private static y06XFbXYQrW.ValueSlot fadeSlot;
+        private static ValueSlots.ValueSlot fadeSlot;
 
         private static GpG4yW6zDm5r42fq8d.FloatSlot densitySlot;
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using cytevan.game;
 using cytevan.game.world;
-using d0aHUj6zeHQg;
+using StationaryActors;
 using Pathfinding2;
 using Xunit;
 

@@ -24,7 +24,7 @@ namespace App.Flags
 
 		protected Sim.Core.EntityBase Target = null;
 
-		protected balrJTqND2Ke0fkoN.MotionCurve Sink;
+		protected MotionCurves.MotionCurve Sink;
 
 		private ArrayList items;
 

@@ -26,7 +26,7 @@ namespace App.Layouts
 
 		internal GW7zu37DOn.ob[] partNodes;
 
-		private cwtUrbZ78y.DamageProfile[] damageProfiles;
+		private DamageProfiles.DamageProfile[] damageProfiles;
 
 		private MeshEntity mesh;
 

@@ -1,4 +1,4 @@
-using App.Settings; using WICSFEVanc2;
+using App.Settings; using ValueHolders;
 using System;
 using System.Collections;
 using System.Text;

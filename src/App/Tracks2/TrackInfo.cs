@@ -1,6 +1,6 @@
 using cytevan.game;
 using Sim.Core;
-using cMDNmaAdqUsZh25J;
+using MeshParts;
 using App.Vehicles2;
 namespace tAhZPQBIMiQa991y
 {

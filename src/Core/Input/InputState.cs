@@ -1,6 +1,6 @@
 using P1LqTZAkGp1sqT5;
 using ACSI13pjcXQLh;
-using y06XFbXYQrW;
+using ValueSlots;
 namespace Core.Input
 {
     using et;

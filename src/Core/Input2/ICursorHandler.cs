@@ -1,4 +1,4 @@
-using YBtvdBoMRv;
+using CursorKinds;
 namespace Core.Input2
 {
     internal interface ICursorHandler

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Core.Model
 {
     using Game.Physics2;
-    using XD0eRpyung;
+    using Rotations;
     /// <summary>
     /// Scene graph node. The integer constant groups below (Type, Align, Anchor, Order, Side, Key,
     /// Event, Layer) each start at 0, except Side, which starts at 1.

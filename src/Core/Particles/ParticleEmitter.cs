@@ -1,7 +1,7 @@
 using GpG4yW6zDm5r42fq8d;
 using ACSI13pjcXQLh;
-using cPiFrN63HVCuE;
-using y06XFbXYQrW;
+using CloudLayers;
+using ValueSlots;
 namespace Core.Particles
 {
     using App.UiState;

@@ -1,4 +1,4 @@
-using balrJTqND2Ke0fkoN;
+using MotionCurves;
 namespace Core.Rendering
 {
     internal class MeshRenderer : MotionCurve

@@ -7,7 +7,7 @@ using ACSI13pjcXQLh;
 using App.UiState;
 using KeyboardControl;
 using PlayerControl;
-using y06XFbXYQrW;
+using ValueSlots;
 
 namespace Game.Ai
 {

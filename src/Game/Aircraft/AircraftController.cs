@@ -12,8 +12,8 @@ using Graphs;
 using HiYG5tVbifSD;
 using Reports;
 using Sensors2;
-using XD0eRpyung;
-using y06XFbXYQrW;
+using Rotations;
+using ValueSlots;
 
 namespace Game.Aircraft
 {

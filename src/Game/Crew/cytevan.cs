@@ -33,47 +33,47 @@ namespace Game.Crew
 
 		private Reports.ReportRecord.ReportItem reportItem;
 
-		private y06XFbXYQrW.ValueSlot valueSlot1;
+		private ValueSlots.ValueSlot valueSlot1;
 
 		private ACSI13pjcXQLh.InputBinding inputBinding1;
 
-		private y06XFbXYQrW.ValueSlot valueSlot2;
+		private ValueSlots.ValueSlot valueSlot2;
 
 		private ACSI13pjcXQLh.InputBinding inputBinding2;
 
 		private ACSI13pjcXQLh.InputBinding inputBinding3;
 
-		private y06XFbXYQrW.ValueSlot valueSlot3;
+		private ValueSlots.ValueSlot valueSlot3;
 
-		private y06XFbXYQrW.ValueSlot valueSlot4;
+		private ValueSlots.ValueSlot valueSlot4;
 
-		private y06XFbXYQrW.ValueSlot valueSlot5;
+		private ValueSlots.ValueSlot valueSlot5;
 
 		private ACSI13pjcXQLh.InputBinding inputBinding4;
 
-		private y06XFbXYQrW.ValueSlot valueSlot6;
+		private ValueSlots.ValueSlot valueSlot6;
 
 		private ACSI13pjcXQLh.InputBinding inputBinding5;
 
-		private y06XFbXYQrW.ValueSlot valueSlot7;
+		private ValueSlots.ValueSlot valueSlot7;
 
 		private App.Readiness.ReadinessTracker readinessTracker1;
 
-		private y06XFbXYQrW.ValueSlot valueSlot8;
+		private ValueSlots.ValueSlot valueSlot8;
 
 		private ACSI13pjcXQLh.InputBinding inputBinding6;
 
-		private y06XFbXYQrW.ValueSlot valueSlot9;
+		private ValueSlots.ValueSlot valueSlot9;
 
 		private ACSI13pjcXQLh.InputBinding inputBinding7;
 
-		private y06XFbXYQrW.ValueSlot valueSlot10;
+		private ValueSlots.ValueSlot valueSlot10;
 
 		private App.Readiness.ReadinessTracker readinessTracker2;
 
-		private y06XFbXYQrW.ValueSlot valueSlot11;
+		private ValueSlots.ValueSlot valueSlot11;
 
-		private y06XFbXYQrW.ValueSlot valueSlot12;
+		private ValueSlots.ValueSlot valueSlot12;
 
 		private App.UiState.ToggleState toggleState1;
 
@@ -86,7 +86,7 @@ namespace Game.Crew
 			CrewMembers.Add(entity);
 		}
 
-		private class CrewSeatWatcher : ce7OnQX3dJB.ModelFactoryBase
+		private class CrewSeatWatcher : ModelFactories.ModelFactoryBase
 		{
 			private CrewManager owner;
 
@@ -315,7 +315,7 @@ namespace Game.Resources
 					return false;
 				}
 
-				public WICSFEVanc2.IValueHolder OpenStream(TextToken token, bool write)
+				public ValueHolders.IValueHolder OpenStream(TextToken token, bool write)
 				{
 					return null;
 				}
@@ -551,7 +551,7 @@ namespace Game.Vehicles
 		/// </summary>
 		public int[][] engineSlots;
 
-		public aW2edVDjaJpyenuWs.NHq1m7FEBI2jiI0[] wingSections;
+		public TurretGunners.NHq1m7FEBI2jiI0[] wingSections;
 
 		private bool isInitialized;
 

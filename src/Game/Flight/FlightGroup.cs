@@ -10,8 +10,8 @@ using Game.Units.Regiments;
 using cytevan.game;
 using cytevan.game.world;
 using Sim.Core;
-using v8fvqk995jRZM;
-using XD0eRpyung;
+using AircraftClasses;
+using Rotations;
 using yxZvZUc8t0gSDCsR;
 
 namespace Game.Flight

@@ -13,7 +13,7 @@ using ModeSelection;
 using Resources2;
 using Tracking3;
 using Triggers3;
-using XD0eRpyung;
+using Rotations;
 
 namespace Game.Formations
 {

@@ -1,5 +1,5 @@
 using Actions2;
-using XD0eRpyung;
+using Rotations;
 
 namespace Game.Geometry
 {

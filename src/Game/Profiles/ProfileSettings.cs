@@ -1,6 +1,6 @@
 using CjPObG2dku6YET;
 using Core;
-using v8fvqk995jRZM;
+using AircraftClasses;
 
 namespace Game.Profiles
 {

@@ -1,4 +1,4 @@
-using ce7OnQX3dJB;
+using ModelFactories;
 
 namespace Game.Ui
 {

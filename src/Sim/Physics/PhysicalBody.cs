@@ -9,7 +9,7 @@ using Core.Physics2;
 using Sim.Caching;
 using Entities2;
 using Core.Network;
-using Zn404Icn3Mfq3q;
+using Navigables;
 
 #pragma warning disable 1591 
 

@@ -11,7 +11,7 @@ using Sensing;
 using App.Controllers;
 using Tiles;
 using App.Commands;
-using whUbIZKSY3VZ;
+using ValueAccessors;
 using Game.Scripting;
 using App.Tokens;
 using Wakes;

@@ -1,6 +1,6 @@
 using LveUfetcAOooCQ;
 using Game.Geometry;
-using WICSFEVanc2;
+using ValueHolders;
 using kc5icucZfs93;
 
 namespace Storage.Abstractions

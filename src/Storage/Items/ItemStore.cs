@@ -89,7 +89,7 @@ namespace Storage.Items
 			return false;
 		}
 
-		public WICSFEVanc2.IValueHolder OpenStream(TextToken token, bool write)
+		public ValueHolders.IValueHolder OpenStream(TextToken token, bool write)
 		{
 			return null;
 		}

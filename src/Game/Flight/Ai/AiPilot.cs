@@ -4,13 +4,13 @@ using Game.Flight.Ai;
 using ACSI13pjcXQLh;
 using ModeSelection;
 using GpG4yW6zDm5r42fq8d;
-using y06XFbXYQrW;
+using ValueSlots;
 using App.UiState;
 using Campaign;
 using CampaignData;
 using Radio;
 using App.Collections;
-using v8fvqk995jRZM;
+using AircraftClasses;
 
 namespace Game.Flight.Ai
 {

@@ -1,0 +1,6 @@
+namespace AircraftTypes
+{
+	public class AircraftType
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace AircraftTypes
+{
+	internal class E3EsPV6Y7snT
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace AircraftTypes
+{
+	internal class ySqsIZa9It0vRogzIQ
+	{
+	}
+}

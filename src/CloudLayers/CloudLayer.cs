@@ -1,0 +1,11 @@
+namespace CloudLayers
+{
+    /// <summary>
+    /// Abstract, so only subclasses are created. LayerIndex starts at zero.
+    /// </summary>
+    internal abstract class CloudLayer
+    {
+        internal int LayerIndex;
+        internal ed.CloudTypesEnum CloudType;
+    }
+}

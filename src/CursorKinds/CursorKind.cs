@@ -1,0 +1,6 @@
+namespace CursorKinds
+{
+	internal class CursorKind
+	{
+	}
+}

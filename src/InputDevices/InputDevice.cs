@@ -1,0 +1,6 @@
+namespace InputDevices
+{
+	internal class InputDevice
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace MotionCurves
+{
+	public class MotionCurve
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RadioVoices
+{
+    internal class iABVWobs7Apx
+    {
+    }
+}

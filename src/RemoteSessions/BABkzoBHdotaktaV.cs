@@ -1,0 +1,6 @@
+namespace RemoteSessions
+{
+	internal interface BABkzoBHdotaktaV
+	{
+	}
+}

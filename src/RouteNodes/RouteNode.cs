@@ -1,0 +1,6 @@
+namespace RouteNodes
+{
+	internal class RouteNode
+	{
+	}
+}

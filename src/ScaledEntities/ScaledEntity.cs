@@ -1,0 +1,7 @@
+namespace ScaledEntities
+{
+    internal class ScaledEntity : Entities.EntityBase
+    {
+        internal double scaleFactor;
+    }
+}

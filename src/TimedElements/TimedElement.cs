@@ -1,0 +1,14 @@
+using App.Rendering2;
+using yIcYnZdeeh;
+
+namespace TimedElements
+{
+	/// <summary>
+	/// Abstract, so a concrete subclass supplies the viewport and ITimed parts; elapsedTicks starts
+	/// at zero.
+	/// </summary>
+	internal abstract class TimedElement: ViewportBase, ITimed
+	{
+		protected long elapsedTicks;
+	}
+}

@@ -1,0 +1,12 @@
+using Trees2;
+
+namespace ToggleStates
+{
+	internal class ToggleState : ItemNode
+	{
+		/// <summary>
+		/// Starts false, so a new ToggleState is off until set.
+		/// </summary>
+		private bool isOn;
+	}
+}

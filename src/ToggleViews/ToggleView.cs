@@ -1,0 +1,7 @@
+namespace ToggleViews
+{
+    internal class ToggleView : ARaiWRebjQBB0RMT.ViewBase
+    {
+        public bool IsEnabled;
+    }
+}

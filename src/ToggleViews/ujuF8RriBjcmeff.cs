@@ -1,0 +1,6 @@
+namespace ToggleViews
+{
+    internal class ujuF8RriBjcmeff
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ValueSlots
+{
+	internal class ValueSlot
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace YBtvdBoMRv
-{
-	internal class CursorKind
-	{
-	}
-}

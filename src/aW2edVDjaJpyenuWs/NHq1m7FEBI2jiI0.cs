@@ -1,6 +1,0 @@
-namespace aW2edVDjaJpyenuWs
-{
-    public class NHq1m7FEBI2jiI0
-    {
-    }
-}

@@ -1,6 +1,0 @@
-namespace am8mlJrfb6i
-{
-    internal class iABVWobs7Apx
-    {
-    }
-}

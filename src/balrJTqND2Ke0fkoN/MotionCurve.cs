@@ -1,6 +1,0 @@
-namespace balrJTqND2Ke0fkoN
-{
-	public class MotionCurve
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace btIFemh24Z0CSD
-{
-    internal class ujuF8RriBjcmeff
-    {
-    }
-}

@@ -1,6 +1,0 @@
-namespace egdeX9On6Udw5
-{
-	internal class InputDevice
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace lebhAd7CBAlZ
-{
-	internal class RouteNode
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace y06XFbXYQrW
-{
-	internal class ValueSlot
-	{
-	}
-}

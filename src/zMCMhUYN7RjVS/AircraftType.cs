@@ -1,6 +1,0 @@
-namespace zMCMhUYN7RjVS
-{
-	public class AircraftType
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace zMCMhUYN7RjVS
-{
-	internal class ySqsIZa9It0vRogzIQ
-	{
-	}
-}
