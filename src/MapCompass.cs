@@ -1,4 +1,4 @@
-using n4gIvAiUurho;
+using InventoryItems;
 namespace CYvXwxQhkr;
 internal class MapCompass : Game.Base.ObjectBase
 {

@@ -4,7 +4,7 @@ public abstract partial class ObjectBase
     /// <summary>
     /// protected internal: open to derived classes and to any code in this assembly.
     /// </summary>
-    protected internal oQUAlnatzXpfvF3p.ObjectOwner Owner;
+    protected internal NetObjects.ObjectOwner Owner;
     protected internal ObjectBase.MovementState Movement;
     protected Core.SessionInfo Target;
 }

@@ -1,6 +1,6 @@
 using System.Windows.Documents;
 
-internal class TableRenderer : jc.MissionScreen
+internal class TableRenderer : MissionScreens.MissionScreen
 {
     private bool isHeader;
     /// <summary>

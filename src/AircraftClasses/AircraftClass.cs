@@ -7,7 +7,7 @@ using Sim.Objects;
 using Armaments;
 using Targeting;
 using App.Emitters;
-using iw;
+using CartSources;
 using Game.Events.Contracts;
 using Materials2;
 using Sensing;

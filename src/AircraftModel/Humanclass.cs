@@ -11,7 +11,7 @@ using Sim.Objects;
 
 namespace AircraftModel
 {
-    public partial class HumanClass : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, iw.ICartSource, Messages2.ICollisionListener, Effects.IExplosionListener, Game.Events.Contracts.IShotListener
+    public partial class HumanClass : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, CartSources.ICartSource, Messages2.ICollisionListener, Effects.IExplosionListener, Game.Events.Contracts.IShotListener
     {
         #region Data
         private HumanClass.MissionData.Mission mission;
@@ -24,7 +24,7 @@ namespace AircraftModel
 
         public HumanClass.PropulsionSystem Propulsion;
 
-        protected rIICoRcEFOFnd.Sensor Sensor;
+        protected SensorUnits.Sensor Sensor;
 
         /// <summary>
         /// These int fields all start at 0 until assigned.
@@ -551,7 +551,7 @@ namespace AircraftModel
 
         internal class Hull : HumanClass.AircraftBase
         {
-            protected rIICoRcEFOFnd.Sensor armorPlate;
+            protected SensorUnits.Sensor armorPlate;
 
             private bool isActive;
         }
@@ -565,7 +565,7 @@ namespace AircraftModel
 
         internal class Gunner : HumanClass.AircraftBase
         {
-            protected rIICoRcEFOFnd.Sensor turret;
+            protected SensorUnits.Sensor turret;
 
             protected bool isFiring;
         }
@@ -591,7 +591,7 @@ namespace AircraftModel
             private HumanClass.Bomber.qt target;
 
             #region Data
-            protected rIICoRcEFOFnd.Sensor bayMount;
+            protected SensorUnits.Sensor bayMount;
 
             private double distance;
 
@@ -611,7 +611,7 @@ namespace AircraftModel
 
         internal class Scout : HumanClass.AircraftBase
         {
-            protected rIICoRcEFOFnd.Sensor sensorMount;
+            protected SensorUnits.Sensor sensorMount;
         }
 
         internal class Tanker : HumanClass.AircraftBase
@@ -627,7 +627,7 @@ namespace AircraftModel
 
         internal class Transport : HumanClass.AircraftBase
         {
-            protected rIICoRcEFOFnd.Sensor cargoBay;
+            protected SensorUnits.Sensor cargoBay;
 
             protected bool isLoaded;
         }
@@ -671,15 +671,15 @@ namespace AircraftModel
 
         internal class Interceptor : HumanClass.AircraftBase
         {
-            protected rIICoRcEFOFnd.Sensor radar;
+            protected SensorUnits.Sensor radar;
 
             private bool isTracking;
 
-            protected rIICoRcEFOFnd.Sensor missileRack;
+            protected SensorUnits.Sensor missileRack;
 
             private double lockTime;
 
-            protected rIICoRcEFOFnd.Sensor targetLock;
+            protected SensorUnits.Sensor targetLock;
         }
 
         /// <summary>

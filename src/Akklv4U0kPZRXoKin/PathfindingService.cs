@@ -97,7 +97,7 @@ namespace Akklv4U0kPZRXoKin
 
 		internal class WorkerState
 		{
-			internal List<db.BridgeClass> bridges;
+			internal List<BridgeClasses.BridgeClass> bridges;
 
 			/// <summary>
 			/// Volatile because the state is written and read across threads.

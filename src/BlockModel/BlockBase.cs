@@ -6,7 +6,7 @@ namespace BlockModel
         /// Const value 2 is copied into calling code when that code compiles.
         /// </summary>
         public const int LinkCount = 2;
-        protected internal wX6beEuaec0ILPT.ImportBase parentLink;
+        protected internal Importing.ImportBase parentLink;
         protected internal string blockName;
     }
 }

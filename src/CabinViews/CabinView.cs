@@ -1,4 +1,4 @@
-using iw;
+using CartSources;
 namespace CabinViews {
 	public class CabinView : Sim.Core.EntityBase, part.CabinInterface {
 		/// <summary>

@@ -135,15 +135,15 @@ namespace Campaign
 		internal App.Collections.IndexedList Bounds;
 
 		/// <summary>
-		/// Holds bj.Briefing, a different type from the nested Airfield.Briefing.
+		/// Holds Briefings.Briefing, a different type from the nested Airfield.Briefing.
 		/// </summary>
-		internal bj.Briefing[] Runways;
+		internal Briefings.Briefing[] Runways;
 
 		private int count;
 
 		private bool loaded;
 
-		private iw.ICartSource cartSource;
+		private CartSources.ICartSource cartSource;
 
 		protected internal Game.Positions.CrewPosition Placement;
 

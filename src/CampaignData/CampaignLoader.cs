@@ -1,7 +1,7 @@
 namespace CampaignData
 {
     using Game.Geometry;
-    using kc5icucZfs93;
+    using TextTokens;
     using System;
     using System.Collections.Generic;
 
@@ -63,7 +63,7 @@ namespace CampaignData
                 /// Back reference to the node set that owns this binding.
                 /// </summary>
                 private TreeNodeSet owner;
-                public kc5icucZfs93.TextToken view;
+                public TextTokens.TextToken view;
                 private TreeNode node;
                 private PositionPair start;
                 private PositionPair end;

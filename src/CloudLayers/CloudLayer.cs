@@ -6,6 +6,6 @@ namespace CloudLayers
     internal abstract class CloudLayer
     {
         internal int LayerIndex;
-        internal ed.CloudTypesEnum CloudType;
+        internal CloudTypeEnums.CloudTypesEnum CloudType;
     }
 }

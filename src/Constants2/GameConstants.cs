@@ -58,7 +58,7 @@ namespace Constants2
 
         private static App.Collections.IndexedList pending;
 
-        internal static System.Collections.Generic.List<ci23Mqvdhg5ja.RegionInfo> Markers;
+        internal static System.Collections.Generic.List<MapRegions.RegionInfo> Markers;
 
         private static CjPObG2dku6YET.PooledList pool;
         #endregion

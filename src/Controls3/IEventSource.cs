@@ -1,4 +1,4 @@
-using iw;
+using CartSources;
 namespace Controls3
 {
 	internal interface IEventSource : ICartSource

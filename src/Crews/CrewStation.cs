@@ -6,7 +6,7 @@ namespace Crews
         /// <summary>
         /// Each nested class keeps its own reference to the owning station.
         /// </summary>
-        private class CrewTask : dEkxfPvHrAvM.MissionSettings
+        private class CrewTask : MissionConfiguration.MissionSettings
         {
             private CrewStation station;
             private ACSI13pjcXQLh.InputBinding binding;

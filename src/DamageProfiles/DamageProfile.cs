@@ -29,7 +29,7 @@ namespace DamageProfiles
 
         internal float durability;
 
-        internal ex.ExportSettings exportSettings;
+        internal Exporting.ExportSettings exportSettings;
 
         internal float repairTime;
 

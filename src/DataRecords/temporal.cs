@@ -300,4 +300,4 @@ namespace BitMasks{using System;using System.Collections.Generic;using System.IO
 namespace Sprites{ internal  partial class SpriteInfo{
  private string name; private float duration;private float[] frameTimes;
  internal class Pjv6LHPvqwCC{}
- private int frameCount; private  class AnimatorNode : ZWebePv4TzMG.TrackingBase{private SpriteInfo sprite; private SpriteInfo.Pjv6LHPvqwCC state;} } }
+ private int frameCount; private  class AnimatorNode : TrackingBases.TrackingBase{private SpriteInfo sprite; private SpriteInfo.Pjv6LHPvqwCC state;} } }

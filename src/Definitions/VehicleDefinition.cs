@@ -2,7 +2,7 @@ using System;
 
 namespace Definitions
 {
-    class VehicleDefinition : d6pjYZGkRvEuTyavDVS.ShipSettings
+    class VehicleDefinition : ShipConfiguration.ShipSettings
     {
         /// <summary>
         /// The array is handed out by reference, so callers that write into it change this

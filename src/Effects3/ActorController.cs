@@ -11,7 +11,7 @@ namespace Effects3 {
         /// <summary>
         /// Static, so every controller shares one particle settings value.
         /// </summary>
-        private static ip.ParticleSettings particleSettings;
+        private static ParticleEffects.ParticleSettings particleSettings;
         /// <summary>
         /// Private nested type, reachable only from inside ActorController.
         /// </summary>

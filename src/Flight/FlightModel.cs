@@ -3,7 +3,7 @@ using System.Drawing.Drawing2D;
 using cytevan.core;
 using cytevan.game;
 using cytevan.game.world;
-using oIuvcJYKfzqVroUmm;
+using WeatherRendering;
 
 namespace Flight
 {
@@ -99,7 +99,7 @@ namespace Flight
 
 		private double factor20;
 
-		private ev.hWakyh8N4WPAbQ6 helper;
+		private BufferStates.hWakyh8N4WPAbQ6 helper;
 
 		private I3m2oNrN8vbV5BL8iHU.KVSxzpQ7ofZFlY6ziJY provider;
 

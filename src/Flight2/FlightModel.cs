@@ -123,7 +123,7 @@ namespace Flight2
 		}
 		#endregion
 		#region Help_4
-		private class ModelHolder: ZWebePv4TzMG.TrackingBase
+		private class ModelHolder: TrackingBases.TrackingBase
 		{
 			private Meshes.MeshBase.MeshHandle meshHandle;
 		}

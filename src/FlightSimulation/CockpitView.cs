@@ -2,7 +2,7 @@ using CjPObG2dku6YET;
 using Cameras;
 using ModelFactories;
 using Rotations;
-using hv1oxn61DMgrmwDzrL;
+using LandCells;
 using ControlPanels;
 namespace FlightSimulation {
 	sealed internal partial class CockpitView {

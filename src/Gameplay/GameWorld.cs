@@ -31,7 +31,7 @@ namespace cytevan.game
         /// into it.
         /// </summary>
         private static string[][] textTable;
-        private zG64ojOaX1Gr.Ship ship;
+        private ShipActors.Ship ship;
         private bool isStarted;
         private int stateIndex;
         private int frameCount;

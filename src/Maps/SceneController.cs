@@ -1,6 +1,6 @@
 namespace Maps
 {
-	using bj;
+	using Briefings;
 	using E3r2VHpIdlDuVbrI;
 	using cytevan.game;
 	using Pages;

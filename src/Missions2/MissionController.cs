@@ -33,7 +33,7 @@ namespace Missions2
 		/// <summary>
 		/// Keeps a reference back to its owning MissionController.
 		/// </summary>
-		private class MissionCommand : dEkxfPvHrAvM.MissionSettings
+		private class MissionCommand : MissionConfiguration.MissionSettings
 		{
 			private MissionController owner;
 			private ACSI13pjcXQLh.InputBinding binding;

@@ -1,6 +1,6 @@
 namespace Movement
 {
-	using oQUAlnatzXpfvF3p;
+	using NetObjects;
 	using Game.Network;
 
 	

@@ -12,7 +12,7 @@ namespace NativeInterop
         private bool isOpen;
         private int readIndex;
         private int writeIndex;
-        private ev.BufferState state;
+        private BufferStates.BufferState state;
         private CjPObG2dku6YET.PooledList headers;
         private bool isDisposed;
 

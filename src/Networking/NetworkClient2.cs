@@ -1,7 +1,7 @@
 using System;
 using System.Net;
 using GPfPtnWSiQ3UiQqv;
-using oQUAlnatzXpfvF3p;
+using NetObjects;
 using Game.Modes;
 using CjPObG2dku6YET;
 
@@ -11,7 +11,7 @@ namespace Networking {
 
         private CjPObG2dku6YET.PooledList pending;
         internal class PacketInfo {
-            public oQUAlnatzXpfvF3p.I09frobmAx Connection;
+            public NetObjects.I09frobmAx Connection;
 
             public int Length;
 

@@ -4,7 +4,7 @@ using cytevan.game.play;
 using cytevan.game.world;
 using cytevan.math;
 using cytevan.game.page;
-using kc5icucZfs93;
+using TextTokens;
 using LveUfetcAOooCQ;
 using ValueHolders;
 using Rotations;

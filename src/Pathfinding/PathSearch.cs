@@ -36,7 +36,7 @@ namespace Pathfinding {
         /// <summary>
         /// Bridges is a public mutable list, so any holder can add or remove entries.
         /// </summary>
-        public System.Collections.Generic.List<db.BridgeClass> Bridges;
+        public System.Collections.Generic.List<BridgeClasses.BridgeClass> Bridges;
 
         private Game.Units.Data.UnitData unitData;
         private bool initialized;

@@ -15,9 +15,9 @@ namespace Persistence2
 
         bool IsReady();
 
-        void load(wX6beEuaec0ILPT.ImportBase source, string key);
+        void load(Importing.ImportBase source, string key);
 
-        wX6beEuaec0ILPT.ImportBase GetSaveData();
+        Importing.ImportBase GetSaveData();
 
         string GetDisplayName();
 
@@ -27,7 +27,7 @@ namespace Persistence2
         /// </summary>
         void save();
 
-        void save(wX6beEuaec0ILPT.ImportBase target, string key);
+        void save(Importing.ImportBase target, string key);
 
         int GetCount();
 

@@ -3,7 +3,7 @@ namespace Physics4 {
         public FXx7hxhPdM.PositionData Position;
         public long Timestamp;
         internal int Health;
-        public db.BridgeClass Bridge;
+        public BridgeClasses.BridgeClass Bridge;
         public Forecasting.ForecastModel Status;
         /// <summary>
         /// Speed is kept per axis as three floats, not as a vector.

@@ -80,11 +80,11 @@ namespace Players2
 			return false;
 		}
 
-		public void load(wX6beEuaec0ILPT.ImportBase source, string key)
+		public void load(Importing.ImportBase source, string key)
 		{
 		}
 
-		public wX6beEuaec0ILPT.ImportBase GetSaveData()
+		public Importing.ImportBase GetSaveData()
 		{
 			return null;
 		}
@@ -98,7 +98,7 @@ namespace Players2
 		{
 		}
 
-		public void save(wX6beEuaec0ILPT.ImportBase target, string key)
+		public void save(Importing.ImportBase target, string key)
 		{
 		}
 

@@ -21,7 +21,7 @@ using zklCoDUjEbhc7X7HnT;
 using yEsAkp2CxJfC6gKRTs9;
 using Campaign;
 using Navigation;
-using et;
+using Locations;
 using Geometry.Bounds;
 using Models;
 using Meshes;
@@ -33,7 +33,7 @@ using DamageProfiles;
 using Fx;
 using Audio;
 using Subsystems;
-using d6pjYZGkRvEuTyavDVS;
+using ShipConfiguration;
 using Ballistics;
 using Damage;
 using Loading;
@@ -51,7 +51,7 @@ namespace SA33tqYk0fo {
         IExplosionListener,
         Gunnery.IWeaponController,
         Controls3.IEventSource,
-        iw.ICartSource,
+        CartSources.ICartSource,
         IPropertyHolder,
         IAltitudeSource,
         TaskControl.IReadyCheck,

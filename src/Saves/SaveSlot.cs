@@ -1,4 +1,4 @@
-using bj;
+using Briefings;
 using Pages;
 
 namespace Saves

@@ -275,23 +275,23 @@ namespace ArmedUnits {
 }
 namespace NetworkEvents {
     internal interface IConnectionListener {
-        void OnConnected(oQUAlnatzXpfvF3p.I09frobmAx channel, int id, System.Net.EndPoint endPoint);
-        void OnDisconnected(oQUAlnatzXpfvF3p.I09frobmAx channel, int id);
-        void OnMessage(oQUAlnatzXpfvF3p.I09frobmAx channel, int id, string text);
+        void OnConnected(NetObjects.I09frobmAx channel, int id, System.Net.EndPoint endPoint);
+        void OnDisconnected(NetObjects.I09frobmAx channel, int id);
+        void OnMessage(NetObjects.I09frobmAx channel, int id, string text);
         /// <summary>
         /// The string and byte[] overloads of OnMessage both accept a null literal, so a call
         /// passing null as the last argument does not compile without a cast to one of the two
         /// types.
         /// </summary>
-        void OnMessage(oQUAlnatzXpfvF3p.I09frobmAx channel, int id, byte[] data);
+        void OnMessage(NetObjects.I09frobmAx channel, int id, byte[] data);
         /// <summary>
         /// connectRequest has the same byte[]/string overload pair as OnMessage, so a null last
         /// argument needs a cast here as well.
         /// </summary>
-        void connectRequest(oQUAlnatzXpfvF3p.I09frobmAx channel, int id, byte[] data);
-        void connectRequest(oQUAlnatzXpfvF3p.I09frobmAx channel, int id, string text);
-        void OnTimeout(oQUAlnatzXpfvF3p.I09frobmAx channel, int id);
-        void OnError(oQUAlnatzXpfvF3p.I09frobmAx channel, int id, string reason);
+        void connectRequest(NetObjects.I09frobmAx channel, int id, byte[] data);
+        void connectRequest(NetObjects.I09frobmAx channel, int id, string text);
+        void OnTimeout(NetObjects.I09frobmAx channel, int id);
+        void OnError(NetObjects.I09frobmAx channel, int id, string reason);
     }
 }
 namespace LabelTexts {
@@ -413,7 +413,7 @@ namespace Ranges {
     }
 }
 namespace Instruments {
-    internal class GaugeSettings : et.VD8gwig6YDO {
+    internal class GaugeSettings : Locations.VD8gwig6YDO {
         internal float Scale;
         internal float Offset;
         internal float Min;
@@ -432,8 +432,8 @@ namespace Channels {
         public const int PacketSize = 2048;
         private Counters.RateCounter sendRate;
         private Counters.RateCounter receiveRate;
-        private ev.hWakyh8N4WPAbQ6 sendQueue;
-        private ev.hWakyh8N4WPAbQ6 receiveQueue;
+        private BufferStates.hWakyh8N4WPAbQ6 sendQueue;
+        private BufferStates.hWakyh8N4WPAbQ6 receiveQueue;
         private PooledList sendPool;
         private PooledList receivePool;
         private PooledList sendList;
@@ -515,7 +515,7 @@ namespace ChatKeywords {
     }
 }
 namespace ClientConfiguration {
-    using iu;
+    using GameConfiguration;
     internal class ClientConfig : GameConfig {
         public App.Mouse.MouseHandler MouseHandler;
         public Input.MouseInput MouseInput;
@@ -593,7 +593,7 @@ namespace Statistics {
         private App.Scores.ScoreBoard scoreBoard;
         private object syncRoot;
         private PooledList pendingList;
-        private ev.hWakyh8N4WPAbQ6 queue;
+        private BufferStates.hWakyh8N4WPAbQ6 queue;
         private PooledList freeList;
         private Game.Buffers.IndexTable playerIndex;
         private Game.Buffers.IndexTable unitIndex;

@@ -3,6 +3,6 @@ namespace Scripting3 {
         /// <summary>
         /// Public field, so callers can replace the Node reference directly.
         /// </summary>
-        public zG64ojOaX1Gr.Ship Node;
+        public ShipActors.Ship Node;
     }
 }

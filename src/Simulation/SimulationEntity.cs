@@ -6,7 +6,7 @@ namespace Simulation
     /// </summary>
     internal class SimulationEntity : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, Messages2.ICollisionListener
     {
-        private ip.ParticleSettings particleSettings;
+        private ParticleEffects.ParticleSettings particleSettings;
         private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;
         protected Effects3.ActorController positionVector;
         protected Effects3.ActorController velocityVector;

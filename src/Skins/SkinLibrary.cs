@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 using cytevan.core;
-using pZOO7bhB0UqzNNU;
+using Catalog;
 
 namespace Skins
 {

@@ -1,4 +1,4 @@
-using hv1oxn61DMgrmwDzrL;
+using LandCells;
 
 #nullable disable
 namespace TerrainTiles

@@ -1,4 +1,4 @@
-using oQUAlnatzXpfvF3p;
+using NetObjects;
 
 namespace Trees
 {

@@ -8,15 +8,15 @@ namespace Units4
 {
 	internal class SpawnRecord : Sim.Core.EntityBase
 	{
-		internal ed.CloudTypesEnum CloudType;
+		internal CloudTypeEnums.CloudTypesEnum CloudType;
 
 		internal AwfbLGjAhykP.Waypoint Placement;
 
 		/// <summary>
 		/// Origin and Destination share one type; both start unassigned.
 		/// </summary>
-		internal et.Location Origin;
+		internal Locations.Location Origin;
 
-		internal et.Location Destination;
+		internal Locations.Location Destination;
 	}
 }

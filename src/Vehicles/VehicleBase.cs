@@ -4,7 +4,7 @@ namespace Vehicles
     /// Concrete vehicles must supply the abstract movement, gear, damage and measurement members.
     /// The shared physics, route, lighting and sound state lives here.
     /// </summary>
-    abstract class VehicleBase : Sim.Physics.PhysicalBody, iw.ICartSource, Tiles.ITileSource, Controls3.IEventSource, gv.lRtORIU5JCb, AtzH9R09effUg.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, ValueAccessors.IValueAccessor, App.Controllers.IDamageable
+    abstract class VehicleBase : Sim.Physics.PhysicalBody, CartSources.ICartSource, Tiles.ITileSource, Controls3.IEventSource, Towing.lRtORIU5JCb, AtzH9R09effUg.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, ValueAccessors.IValueAccessor, App.Controllers.IDamageable
     {
         internal float Pitch
         {
@@ -141,7 +141,7 @@ namespace Vehicles
         protected double Fuel2;
         protected double Temperature;
         protected Physics2.PhysicsBody Controller;
-        gv.lRtORIU5JCb linked;
+        Towing.lRtORIU5JCb linked;
         double auxValue4;
         internal World.Terrain2.TerrainCell Collider;
         int auxCounter;

@@ -28,8 +28,8 @@ namespace cytevan
 		[STAThread]
 		static void Main(string[] args)
 		{
-			iu.GameConfig.commandArgs = args;
-			iu.GameConfig.instance = new iu.GameConfig();
+			GameConfiguration.GameConfig.commandArgs = args;
+			GameConfiguration.GameConfig.instance = new GameConfiguration.GameConfig();
 			new ServerSelectionUI.ServerSelectionForm().ShowDialog();
 		}
 	}

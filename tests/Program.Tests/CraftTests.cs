@@ -9,8 +9,8 @@ namespace Program.Tests
         [Fact]
         public void AircraftRangeScalesItsStateAndItListensUnlessIgnoringShots()
         {
-            var aircraft = new lHJyBCXKmsfV5xSMp.Aircraft();
-            Fields.Set(aircraft, "state", new lHJyBCXKmsfV5xSMp.Aircraft.AircraftState { FuelCapacity = 1.5f });
+            var aircraft = new AircraftEntities.Aircraft();
+            Fields.Set(aircraft, "state", new AircraftEntities.Aircraft.AircraftState { FuelCapacity = 1.5f });
             Assert.Equal(33, aircraft.Range, 6);
             Assert.True(((IShotListener)aircraft).IsListening);
             Fields.Set(aircraft, "ignoreShots", true);
@@ -20,7 +20,7 @@ namespace Program.Tests
         [Fact]
         public void ShipCountsTorpedoesThroughItsHull()
         {
-            var ship = new zG64ojOaX1Gr.Ship();
+            var ship = new ShipActors.Ship();
             Assert.Equal(0, ship.TorpedoCount);
             ship.hull = new TelemetryLog();
             Fields.Set(ship.hull, "samples", new TelemetryLog.Sample[3]);

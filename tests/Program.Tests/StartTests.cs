@@ -44,8 +44,8 @@ namespace Program.Tests
             Assert.Equal(27, controls);
             Assert.Equal(2, columns);
             Assert.True(buttons);
-            Assert.Same(args, iu.GameConfig.commandArgs);
-            Assert.NotNull(iu.GameConfig.instance);
+            Assert.Same(args, GameConfiguration.GameConfig.commandArgs);
+            Assert.NotNull(GameConfiguration.GameConfig.instance);
             Assert.False(stuck);
             Assert.False(shown.Visible);
             Assert.Null(Application.OpenForms["ServerSelectionForm"]);

@@ -14,13 +14,13 @@ namespace App.Bridges
 
 		private static int selectedIndex;
 
-		public static List<db.BridgeClass> Bridges;
+		public static List<BridgeClasses.BridgeClass> Bridges;
 
 		public static bool IsLoaded;
 
 		private BridgeRow[] rows;
 
-		private dEkxfPvHrAvM.MissionSettings settings;
+		private MissionConfiguration.MissionSettings settings;
 
 		private BridgeEntry selected;
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using E6C3LfifRXIdpXJzb;
-using db;
+using BridgeClasses;
 using Sim.Core;
 namespace App.Collections2
 {

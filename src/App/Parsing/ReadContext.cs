@@ -1,7 +1,7 @@
 using Compression;
 using Game.Interop;
 using cytevan.game;
-using oQUAlnatzXpfvF3p;
+using NetObjects;
 using Streaming;
 namespace App.Parsing
 {

@@ -12,7 +12,7 @@ using Game.Net2;
 using Trees;
 using Core.Collections;
 using App.Collections;
-using oQUAlnatzXpfvF3p;
+using NetObjects;
 namespace App.Sockets
 {
 	internal sealed class NetworkClient2

@@ -4,7 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace App.Surfaces
 {
-	internal partial class Surface : jd.ISkinProvider, Persistence2.IPersistable
+	internal partial class Surface : SkinProviders.ISkinProvider, Persistence2.IPersistable
 	{
 		private string name;
 
@@ -20,7 +20,7 @@ namespace App.Surfaces
 		/// protected internal makes these reachable from subclasses and from any code in the same
 		/// assembly.
 		/// </summary>
-		protected internal wX6beEuaec0ILPT.ImportBase importer;
+		protected internal Importing.ImportBase importer;
 
 		protected internal string Path;
 
@@ -73,11 +73,11 @@ namespace App.Surfaces
 			return false;
 		}
 
-		public void load(wX6beEuaec0ILPT.ImportBase source, string key)
+		public void load(Importing.ImportBase source, string key)
 		{
 		}
 
-		public wX6beEuaec0ILPT.ImportBase GetSaveData()
+		public Importing.ImportBase GetSaveData()
 		{
 			return null;
 		}
@@ -91,7 +91,7 @@ namespace App.Surfaces
 		{
 		}
 
-		public void save(wX6beEuaec0ILPT.ImportBase target, string key)
+		public void save(Importing.ImportBase target, string key)
 		{
 		}
 

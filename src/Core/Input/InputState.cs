@@ -3,7 +3,7 @@ using ACSI13pjcXQLh;
 using ValueSlots;
 namespace Core.Input
 {
-    using et;
+    using Locations;
     using CampaignData;
     using GpG4yW6zDm5r42fq8d;
     using Core.Model;

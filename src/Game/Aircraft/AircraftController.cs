@@ -4,7 +4,7 @@ using ACSI13pjcXQLh;
 using Actions2;
 using App.Readiness;
 using App.UiState;
-using bj;
+using Briefings;
 using CampaignData;
 using CjPObG2dku6YET;
 using Core.Units;
@@ -218,7 +218,7 @@ namespace Game.Aircraft
 		/// MissionSetup keeps its own loader and name list, apart from the controller's loader1 and
 		/// loader2.
 		/// </summary>
-		private class MissionSetup : dEkxfPvHrAvM.MissionSettings
+		private class MissionSetup : MissionConfiguration.MissionSettings
 		{
 			private AircraftController owner;
 

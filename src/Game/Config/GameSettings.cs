@@ -108,9 +108,9 @@ namespace Game.Config
 		/// </summary>
 		public static GameSettings Instance;
 
-		public wX6beEuaec0ILPT.ImportBase PrimaryBuffer;
+		public Importing.ImportBase PrimaryBuffer;
 
-		public wX6beEuaec0ILPT.ImportBase SecondaryBuffer;
+		public Importing.ImportBase SecondaryBuffer;
 
 		public string UserName;
 

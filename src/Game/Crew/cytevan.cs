@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Input;
 using System.Xml.Serialization;
-using kc5icucZfs93;
+using TextTokens;
 
 namespace Game.Crew
 {
@@ -29,7 +29,7 @@ namespace Game.Crew
 
 		private string[] optionNames;
 
-		private fh.MissionDirector.WaypointSet waypoints;
+		private MissionDirectors.MissionDirector.WaypointSet waypoints;
 
 		private Reports.ReportRecord.ReportItem reportItem;
 
@@ -90,7 +90,7 @@ namespace Game.Crew
 		{
 			private CrewManager owner;
 
-			private fh.MissionDirector.ScenarioOptions scenarioOptions;
+			private MissionDirectors.MissionDirector.ScenarioOptions scenarioOptions;
 
 			public override I7ckgZqu5ycwQtVWHLY.BuildStep Do(bool flag)
 			{
@@ -154,7 +154,7 @@ namespace Game.Resources
 
 		private UI.Controls.Button2 markerRoot;
 
-		private dEkxfPvHrAvM.MissionSettings missionSettings;
+		private MissionConfiguration.MissionSettings missionSettings;
 
 		private ResourceLoader.ResourceCache resourceCache;
 
@@ -233,7 +233,7 @@ namespace Game.Resources
 			{
 				private ResourceLoader.SceneLoader.YY8NjO4E6No3OOgoTY owner;
 
-				public kc5icucZfs93.TextToken EntryFlags;
+				public TextTokens.TextToken EntryFlags;
 
 				private ResourceLoader.SceneLoader.SceneNode node;
 
@@ -336,7 +336,7 @@ namespace Game.Resources
 
 			public CjPObG2dku6YET.PooledList levelPosition;
 
-			public List<bj.Briefing> levelObjects;
+			public List<Briefings.Briefing> levelObjects;
 		}
 		private class FileWatcher : YDANWT68EDiLnAo7.eVVIq4bPYK5mNQL
 		{
@@ -585,7 +585,7 @@ namespace Game.Positions
 	{
 		protected internal CabinViews.CabinView cabinView;
 
-		private iw.ICartSource cartSource;
+		private CartSources.ICartSource cartSource;
 
 		private int positionIndex;
 

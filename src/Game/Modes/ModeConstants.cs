@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using oQUAlnatzXpfvF3p;
+using NetObjects;
 
 namespace Game.Modes
 {

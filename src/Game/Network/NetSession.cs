@@ -6,7 +6,7 @@ using App.Networking;
 using CjPObG2dku6YET;
 using DvwiZDWtXk;
 using Movement;
-using oQUAlnatzXpfvF3p;
+using NetObjects;
 using SylMmZCesrsVinckMUK;
 using Trees;
 using ZZs292C5Q4OwEu7Tlwe;

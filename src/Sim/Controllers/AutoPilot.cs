@@ -1,4 +1,4 @@
-using oQUAlnatzXpfvF3p;
+using NetObjects;
 using CjPObG2dku6YET;
 using EventSinks;
 using Scheduling;

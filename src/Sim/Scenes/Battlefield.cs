@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
-using oQUAlnatzXpfvF3p;
+using NetObjects;
 using Trees;
 using Core;
 using EventSinks;

@@ -1,7 +1,7 @@
 using LveUfetcAOooCQ;
 using Game.Geometry;
 using ValueHolders;
-using kc5icucZfs93;
+using TextTokens;
 
 namespace Storage.Abstractions
 {

@@ -1,5 +1,5 @@
 using System.Collections;
-using kc5icucZfs93;
+using TextTokens;
 using Storage.Abstractions;
 
 namespace Storage.Items

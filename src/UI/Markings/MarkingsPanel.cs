@@ -2,8 +2,8 @@ using System.Collections.ObjectModel;
 using Behaviors;
 using CYvXwxQhkr;
 using cytevan.game.page;
-using n4gIvAiUurho;
-using pZOO7bhB0UqzNNU;
+using InventoryItems;
+using Catalog;
 
 namespace UI.Markings
 {

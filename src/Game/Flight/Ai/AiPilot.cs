@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using dEkxfPvHrAvM;
+using MissionConfiguration;
 using Game.Flight.Ai;
 using ACSI13pjcXQLh;
 using ModeSelection;

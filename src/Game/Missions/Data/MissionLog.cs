@@ -1,4 +1,4 @@
-using WdqXGmHvv1wK0ONpu;
+using CrewVehicles;
 using System.Collections.Generic;
 using Zeas7EWmuysbORjaEMQ;
 using Sim.Core;
@@ -12,6 +12,6 @@ namespace Game.Missions.Data
 	/// </summary>
 	internal class MissionLog
 	{
-		private List<WdqXGmHvv1wK0ONpu.Vehicle> vehicles;
+		private List<CrewVehicles.Vehicle> vehicles;
 	}
 }

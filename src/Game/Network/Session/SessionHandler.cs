@@ -1,4 +1,4 @@
-using wX6beEuaec0ILPT;
+using Importing;
 using bAF34gftejzBU7z;
 
 namespace Game.Network.Session

@@ -1,5 +1,5 @@
 using Persistence2;
-using jd;
+using SkinProviders;
 using cytevan.core;
 using BlockModel;
 
@@ -65,11 +65,11 @@ namespace Game.Ui.Hud
 			return false;
 		}
 
-		public void load(wX6beEuaec0ILPT.ImportBase source, string key)
+		public void load(Importing.ImportBase source, string key)
 		{
 		}
 
-		public wX6beEuaec0ILPT.ImportBase GetSaveData()
+		public Importing.ImportBase GetSaveData()
 		{
 			return null;
 		}
@@ -83,7 +83,7 @@ namespace Game.Ui.Hud
 		{
 		}
 
-		public void save(wX6beEuaec0ILPT.ImportBase target, string key)
+		public void save(Importing.ImportBase target, string key)
 		{
 		}
 

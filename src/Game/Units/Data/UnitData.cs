@@ -1,5 +1,5 @@
 using AircraftModel;
-using ip;
+using ParticleEffects;
 using CjPObG2dku6YET;
 using Sim.Core;
 

@@ -1,0 +1,6 @@
+namespace Briefings
+{
+    internal interface IBriefing
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BufferStates
+{
+	internal class BufferState
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace CloudTypeEnums
+{
+	internal class CloudTypesEnum
+	{
+	}
+}

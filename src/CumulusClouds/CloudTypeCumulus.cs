@@ -1,0 +1,42 @@
+using App.Settings; using App.Collections2;
+using cytevan.game.world;
+using ACSI13pjcXQLh;
+using GpG4yW6zDm5r42fq8d;
+using ValueSlots;
+namespace CumulusClouds
+{
+	internal class CloudTypeCumulus : Vehicle.VehicleSpec
+	{
+		/// <summary>
+		/// Each version part is one byte, so each ranges from 0 to 255.
+		/// </summary>
+		internal byte Major;
+
+		internal byte Minor;
+
+		internal byte Patch;
+
+		/// <summary>
+		/// Every slot and binding below is static, so all instances share them.
+		/// </summary>
+		private static ValueSlot valueSlot1;
+
+		private static ValueSlot valueSlot2;
+
+		private static FloatSlot floatSlot1;
+
+		private static InputBinding inputBinding1;
+
+		private static ValueSlot valueSlot3;
+
+		private static FloatSlot floatSlot2;
+
+		private static InputBinding inputBinding2;
+
+		private static ValueSlot valueSlot4;
+
+		private static FloatSlot floatSlot3;
+
+		private static InputBinding inputBinding3;
+	}
+}

@@ -1,0 +1,6 @@
+namespace LandCells
+{
+    internal class WLand2D
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LightEffects
+{
+	internal class EffectSet
+	{
+	}
+}

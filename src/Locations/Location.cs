@@ -1,0 +1,6 @@
+namespace Locations
+{
+	public class Location
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Locations
+{
+	internal class VD8gwig6YDO
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace NetObjects
+{
+    public class I09frobmAx
+    {
+    }
+}

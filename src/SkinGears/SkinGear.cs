@@ -1,0 +1,10 @@
+namespace SkinGears
+{
+    internal class SkinGear : Trees2.ItemNode
+    {
+        /// <summary>
+        /// Private with no initializer, so it holds the enum's zero value.
+        /// </summary>
+        private Game.Flight.FlightGroup.FormationType formation;
+    }
+}

@@ -1,0 +1,14 @@
+using Sim.Core;
+using System.Runtime.CompilerServices;
+namespace TaggedEntities
+{
+	internal class TaggedEntity : EntityBase
+	{
+		public Tracking3.TrackRecord Tag;
+
+		/// <summary>
+		/// Signed int, so a quantity can hold negative values.
+		/// </summary>
+		public int Quantity;
+	}
+}

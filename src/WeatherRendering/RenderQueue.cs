@@ -1,0 +1,6 @@
+namespace WeatherRendering
+{
+	internal class RenderQueue
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace bj
-{
-    internal interface IBriefing
-    {
-    }
-}

@@ -1,6 +1,0 @@
-namespace ed
-{
-	internal class CloudTypesEnum
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace et
-{
-	public class Location
-	{
-	}
-}

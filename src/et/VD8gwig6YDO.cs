@@ -1,6 +1,0 @@
-namespace et
-{
-	internal class VD8gwig6YDO
-	{
-	}
-}

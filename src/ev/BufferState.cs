@@ -1,6 +1,0 @@
-namespace ev
-{
-	internal class BufferState
-	{
-	}
-}

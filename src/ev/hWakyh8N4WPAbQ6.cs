@@ -1,6 +1,0 @@
-namespace ev
-{
-	internal class hWakyh8N4WPAbQ6
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace gt
-{
-	internal class KX4rt9ldsip0rdx
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace gv
-{
-	internal interface lRtORIU5JCb
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace hv1oxn61DMgrmwDzrL
-{
-    internal class WLand2D
-    {
-    }
-}

@@ -1,6 +1,0 @@
-namespace itKg0zrumHKlLOz4Fo1
-{
-	internal class LightSetup
-	{
-	}
-}

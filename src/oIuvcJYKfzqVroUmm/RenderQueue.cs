@@ -1,6 +1,0 @@
-namespace oIuvcJYKfzqVroUmm
-{
-	internal class RenderQueue
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace oQUAlnatzXpfvF3p
-{
-    public class I09frobmAx
-    {
-    }
-}
