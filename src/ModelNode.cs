@@ -1,7 +1,7 @@
 using cytevan.core;
 
 namespace zklCoDUjEbhc7X7HnT;
-public class ModelNode : prSuy5o1ZeWCV45R8Z.ActorBase
+public class ModelNode : ActorBases.ActorBase
 {
 	/// <summary>
 	/// This equals (float)Math.PI, the float rounding of pi, 3.1415927f.

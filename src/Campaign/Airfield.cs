@@ -165,7 +165,7 @@ namespace Campaign
 
 		private bool paused;
 
-		private boiemnZ6nkSwi5a.Command command;
+		private CommandTrees.Command command;
 
 		private int mode;
 

@@ -168,7 +168,7 @@ namespace Dictionaries{ internal  class SpellChecker : MissionPlugins.MissionPlu
  /// NoErrors is the first member, so it is 0 and is the default value of a SpellError variable.
  /// </summary>
  private enum SpellError{ NoErrors, NoDictionaryPath, NoDictionaryFile, NoWordInDictionary, NoWordInLanguage,
- WrongDictionaryFile, msgIsNull } private static bAF34gftejzBU7z.XHSAYuWWI76qZju speller;
+ WrongDictionaryFile, msgIsNull } private static HandlerBases.XHSAYuWWI76qZju speller;
  private static bool loaded;
 } }
 namespace Profiles{ internal  class ProfileEntry : Trees2.ItemNode{
@@ -276,7 +276,7 @@ namespace Airfields{using System;using System.Collections.Generic;using System.I
  /// </summary>
  internal  struct Vector2D{internal double X;internal double Y;} private CampaignData.CampaignLoader campaignLoader;private App.Readiness.ReadinessTracker primaryTracker;private App.Readiness.ReadinessTracker secondaryTracker;private ACSI13pjcXQLh.InputBinding thirdBinding;private ACSI13pjcXQLh.InputBinding fourthBinding;private  App.UiState.ToggleState firstToggle;private App.UiState.ToggleState secondToggle;private ValueSlots.ValueSlot secondSlot;private Reports.ReportRecord.ReportItem departureReport;private AirdromeController.SlotInfo[] slots;private  class TimeWindow:IxrCuuUDJQIm.Ki6V3EXujsxdqGKOXBm{internal int Start;internal int End;internal int Step;internal bool Repeat;}} }
 namespace Widgets{using System;using System.Diagnostics;using System.Windows.Forms;using cytevan.game;using cytevan.game.world; 
- internal abstract class WidgetBase: Sim.Weapons.MissileBase, yIcYnZdeeh.kf{private Game.Positions.CrewPosition crewPosition;private int index;private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;} }
+ internal abstract class WidgetBase: Sim.Weapons.MissileBase, TimedObjects.kf{private Game.Positions.CrewPosition crewPosition;private int index;private OllV0Lk0qIRoZQ1xtyT.OrderSet orders;} }
 namespace Triggers{using System;using System.IO;using System.Xml;using System.Collections;using System.Text;using cytevan.game;using cytevan.game.world; internal  class TriggerRule: TriggerSystem.TriggerBase{
  /// <summary>
  /// Player is the first member (0), so a TriggerRule whose Target is never set targets Player.

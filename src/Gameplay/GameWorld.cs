@@ -126,7 +126,7 @@ namespace cytevan.game
             private float alpha;
         }
 
-        public class ShipController : prSuy5o1ZeWCV45R8Z.ActorBase, PlayerControl.IPlayerControl
+        public class ShipController : ActorBases.ActorBase, PlayerControl.IPlayerControl
         {
             private bool isActive;
             private Sim.Core.EntityBase owner;
@@ -149,7 +149,7 @@ namespace cytevan.game
             }
         }
 
-        public class ShieldState : prSuy5o1ZeWCV45R8Z.ActorBase
+        public class ShieldState : ActorBases.ActorBase
         {
             private bool isEnabled;
         }

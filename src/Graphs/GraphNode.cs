@@ -6,7 +6,7 @@ using cytevan.game;
 
 namespace Graphs
 {
-    internal class GraphNode : mddlzdI4jC6cJ3.NodeBase
+    internal class GraphNode : NodeBases.NodeBase
     {
         public App.Settings.MissionOptions Source;
         public App.Settings.MissionOptions Target;

@@ -1,6 +1,6 @@
 namespace Labels
 {
-    internal class LabelHolder : ir.EntityBase
+    internal class LabelHolder : EntityBases.EntityBase
     {
         private string labelText;
     }

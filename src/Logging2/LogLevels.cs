@@ -1,5 +1,5 @@
 namespace Logging2 {
-    internal class LogLevels : ir.EntityBase {
+    internal class LogLevels : EntityBases.EntityBase {
         /// <summary>
         /// Private consts only: two levels, 0 for low and 1 for high.
         /// </summary>

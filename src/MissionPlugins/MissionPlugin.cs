@@ -12,15 +12,15 @@ namespace MissionPlugins
         /// </summary>
         private static cytevan.game.world.ITime time;
 
-        private bAF34gftejzBU7z.XHSAYuWWI76qZju handler1;
+        private HandlerBases.XHSAYuWWI76qZju handler1;
 
-        private bAF34gftejzBU7z.XHSAYuWWI76qZju handler2;
+        private HandlerBases.XHSAYuWWI76qZju handler2;
 
-        private bAF34gftejzBU7z.XHSAYuWWI76qZju handler3;
+        private HandlerBases.XHSAYuWWI76qZju handler3;
 
-        private bAF34gftejzBU7z.XHSAYuWWI76qZju handler4;
+        private HandlerBases.XHSAYuWWI76qZju handler4;
 
-        private bAF34gftejzBU7z.XHSAYuWWI76qZju handler5;
+        private HandlerBases.XHSAYuWWI76qZju handler5;
 
         private CjPObG2dku6YET.PooledList pool;
 

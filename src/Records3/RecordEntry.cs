@@ -1,7 +1,7 @@
-using ir;
+using EntityBases;
 
 namespace Records3 {
-    internal class RecordEntry : ir.EntityBase {
+    internal class RecordEntry : EntityBases.EntityBase {
         /// <summary>
         /// key and value are both strings that default to null.
         /// </summary>

@@ -79,7 +79,7 @@ namespace CameraViews {
         private static bool locked;
         private static float yaw;
         private static float pitch;
-        private partial class ViewActor : prSuy5o1ZeWCV45R8Z.ActorBase {
+        private partial class ViewActor : ActorBases.ActorBase {
             internal class unhtwAbvEgjPsp8lp3e { }
             private ViewControl.ViewActor.unhtwAbvEgjPsp8lp3e mode;
         }

@@ -1,6 +1,6 @@
 namespace ShipIds
 {
-    internal class ShipIdExtra : ir.EntityBase
+    internal class ShipIdExtra : EntityBases.EntityBase
     {
         /// <summary>
         /// All three ids default to zero, so a zero cannot be told apart from unset.

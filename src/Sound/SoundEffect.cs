@@ -1,4 +1,4 @@
-using BP4gbJ1ngtnEOZ;
+using VehicleBases;
 using CjPObG2dku6YET;
 
 namespace Sound

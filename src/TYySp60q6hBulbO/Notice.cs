@@ -1,4 +1,4 @@
-using ir;
+using EntityBases;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 

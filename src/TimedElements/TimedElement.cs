@@ -1,5 +1,5 @@
 using App.Rendering2;
-using yIcYnZdeeh;
+using TimedObjects;
 
 namespace TimedElements
 {

@@ -13,7 +13,7 @@ namespace Views2
   public ViewDescriptor GetDescriptor() => descriptor;
  }
 }
-namespace boiemnZ6nkSwi5a
+namespace CommandTrees
 {
  public partial class Command
  {
@@ -49,7 +49,7 @@ namespace Trees2
 {
  public class ItemNode
  {
-  private boiemnZ6nkSwi5a.Command owner;
+  private CommandTrees.Command owner;
   private string label;
   private ItemNode parent;
   /// <summary>
@@ -58,7 +58,7 @@ namespace Trees2
   private ItemNode[] children;
   private bool expanded;
   protected int depth;
-  public boiemnZ6nkSwi5a.Command Owner { get; }
+  public CommandTrees.Command Owner { get; }
   public string Label { get; }
   /// <summary>
   /// The public setter lets callers replace the whole child array at once.

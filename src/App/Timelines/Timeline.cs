@@ -1,4 +1,4 @@
-using ir;
+using EntityBases;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 

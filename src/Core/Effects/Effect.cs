@@ -1,5 +1,5 @@
 using yEsAkp2CxJfC6gKRTs9;
-using bAF34gftejzBU7z;
+using HandlerBases;
 namespace Core.Effects
 {
     /// <summary>

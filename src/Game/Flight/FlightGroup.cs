@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using bAF34gftejzBU7z;
+using HandlerBases;
 using ACSI13pjcXQLh;
 using App.Routing;
 using App.Waypoints;

@@ -1,5 +1,5 @@
 using Importing;
-using bAF34gftejzBU7z;
+using HandlerBases;
 
 namespace Game.Network.Session
 {

@@ -1,4 +1,4 @@
-using ir;
+using EntityBases;
 
 namespace Game.Physics.Forces
 {

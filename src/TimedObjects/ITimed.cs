@@ -1,4 +1,4 @@
-namespace yIcYnZdeeh
+namespace TimedObjects
 {
 	internal interface ITimed
 	{

@@ -1,4 +1,4 @@
-namespace prSuy5o1ZeWCV45R8Z
+namespace ActorBases
 {
 	public class ActorBase
 	{

@@ -1,4 +1,4 @@
-namespace ir
+namespace EntityBases
 {
 	/// <summary>
 	/// Abstract, so only derived types are created; it also runs as a Scheduling.ITaskRunner.

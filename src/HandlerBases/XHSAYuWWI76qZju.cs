@@ -1,4 +1,4 @@
-namespace bAF34gftejzBU7z
+namespace HandlerBases
 {
 	internal class XHSAYuWWI76qZju
 	{

@@ -1,4 +1,4 @@
-namespace BP4gbJ1ngtnEOZ;
+namespace VehicleBases;
 internal abstract partial class VehicleBase
 {
     internal class VehicleSettings { }

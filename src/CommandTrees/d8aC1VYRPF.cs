@@ -1,4 +1,4 @@
-namespace boiemnZ6nkSwi5a
+namespace CommandTrees
 {
 	internal class d8aC1VYRPF
 	{

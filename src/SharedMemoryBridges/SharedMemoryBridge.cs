@@ -6,7 +6,7 @@ using System.Net;
 using System.Runtime.CompilerServices;
 using System.Security;
 
-namespace bctoc7Xl8Nm
+namespace SharedMemoryBridges
 {
     internal partial class SharedMemoryBridge : CabinViews.CabinView, part.PlaneCabinInterface, part.CabinInterface
     {
@@ -47,7 +47,7 @@ namespace bctoc7Xl8Nm
         /// DriveController is public but nested in an internal class, so it is still reachable only
         /// inside this assembly.
         /// </summary>
-        public class DriveController : prSuy5o1ZeWCV45R8Z.ActorBase
+        public class DriveController : ActorBases.ActorBase
         {
             private Sim.Core.EntityBase anchor;
 

@@ -1,4 +1,4 @@
-namespace mddlzdI4jC6cJ3
+namespace NodeBases
 {
 	internal class NodeBase
 	{
