@@ -33,7 +33,7 @@ namespace AMRCGMqt1c5yUgeLiR
 
 		private ArrayList entries;
 
-		public void Move(Game.Network.NetSession session, NetObjects.I09frobmAx source, bool isLocal, bool isReliable, int index, int count, int flags)
+		public void Move(Game.Network.NetSession session, NetObjects.NetChannel source, bool isLocal, bool isReliable, int index, int count, int flags)
 		{
 		}
 

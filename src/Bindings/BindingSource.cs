@@ -3,9 +3,9 @@ using Game.Network;
 
 namespace Bindings {
     /// <summary>
-    /// Sealed, so this I09frobmAx implementation cannot be subclassed.
+    /// Sealed, so this NetChannel implementation cannot be subclassed.
     /// </summary>
-    internal sealed class BindingSource : NetObjects.I09frobmAx {
+    internal sealed class BindingSource : NetObjects.NetChannel {
         private Game.Network.NetSession session;
     }
 }

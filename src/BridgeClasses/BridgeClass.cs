@@ -7,7 +7,7 @@ namespace BridgeClasses
 {
     internal partial class BridgeClass : Sim.Core.EntityBase, bm.us
     {
-        internal class hiN2mWZIBbtfR2 { }
+        internal class BridgeCursor { }
         private const float CellSize = 24f;
         private const float ScaleFactor = 2.1f;
         private const float MinStep = 0.05f;
@@ -34,13 +34,13 @@ namespace BridgeClasses
         private double lastUpdateTime;
         private SceneModel.SceneObject.MeshData meshData;
         private static IndexedList registry;
-        private BridgeClass.hiN2mWZIBbtfR2 cursor;
+        private BridgeClass.BridgeCursor cursor;
         private int blinkCounter;
 
         /// <summary>
         /// Reads and writes the cursor field directly, with no checks.
         /// </summary>
-        public BridgeClass.hiN2mWZIBbtfR2 Cursor
+        public BridgeClass.BridgeCursor Cursor
         {
             get => this.cursor;
             set => this.cursor = value;

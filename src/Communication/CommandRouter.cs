@@ -41,7 +41,7 @@ namespace Communication
 
 		internal static PlayerRecord[] Routes;
 
-		private static Dictionary<int, RadioVoices.iABVWobs7Apx> channels;
+		private static Dictionary<int, RadioVoices.VoiceChannel> channels;
 
 		private static List<PlayerRecord> pending;
 	}

@@ -99,7 +99,7 @@ namespace Flight
 
 		private double factor20;
 
-		private BufferStates.hWakyh8N4WPAbQ6 helper;
+		private BufferStates.NetQueue helper;
 
 		private I3m2oNrN8vbV5BL8iHU.KVSxzpQ7ofZFlY6ziJY provider;
 

@@ -10,6 +10,6 @@ namespace Movement
 		/// Implementers take seven arguments in this fixed order: session, source, two flags, then
 		/// index, count and flags.
 		/// </summary>
-		void Move(NetSession session, I09frobmAx source, bool isLocal, bool isReliable, int index, int count, int flags);
+		void Move(NetSession session, NetChannel source, bool isLocal, bool isReliable, int index, int count, int flags);
 	}
 }

@@ -11,7 +11,7 @@ namespace Networking {
 
         private CjPObG2dku6YET.PooledList pending;
         internal class PacketInfo {
-            public NetObjects.I09frobmAx Connection;
+            public NetObjects.NetChannel Connection;
 
             public int Length;
 

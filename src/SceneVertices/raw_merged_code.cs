@@ -275,23 +275,23 @@ namespace ArmedUnits {
 }
 namespace NetworkEvents {
     internal interface IConnectionListener {
-        void OnConnected(NetObjects.I09frobmAx channel, int id, System.Net.EndPoint endPoint);
-        void OnDisconnected(NetObjects.I09frobmAx channel, int id);
-        void OnMessage(NetObjects.I09frobmAx channel, int id, string text);
+        void OnConnected(NetObjects.NetChannel channel, int id, System.Net.EndPoint endPoint);
+        void OnDisconnected(NetObjects.NetChannel channel, int id);
+        void OnMessage(NetObjects.NetChannel channel, int id, string text);
         /// <summary>
         /// The string and byte[] overloads of OnMessage both accept a null literal, so a call
         /// passing null as the last argument does not compile without a cast to one of the two
         /// types.
         /// </summary>
-        void OnMessage(NetObjects.I09frobmAx channel, int id, byte[] data);
+        void OnMessage(NetObjects.NetChannel channel, int id, byte[] data);
         /// <summary>
         /// connectRequest has the same byte[]/string overload pair as OnMessage, so a null last
         /// argument needs a cast here as well.
         /// </summary>
-        void connectRequest(NetObjects.I09frobmAx channel, int id, byte[] data);
-        void connectRequest(NetObjects.I09frobmAx channel, int id, string text);
-        void OnTimeout(NetObjects.I09frobmAx channel, int id);
-        void OnError(NetObjects.I09frobmAx channel, int id, string reason);
+        void connectRequest(NetObjects.NetChannel channel, int id, byte[] data);
+        void connectRequest(NetObjects.NetChannel channel, int id, string text);
+        void OnTimeout(NetObjects.NetChannel channel, int id);
+        void OnError(NetObjects.NetChannel channel, int id, string reason);
     }
 }
 namespace LabelTexts {
@@ -432,8 +432,8 @@ namespace Channels {
         public const int PacketSize = 2048;
         private Counters.RateCounter sendRate;
         private Counters.RateCounter receiveRate;
-        private BufferStates.hWakyh8N4WPAbQ6 sendQueue;
-        private BufferStates.hWakyh8N4WPAbQ6 receiveQueue;
+        private BufferStates.NetQueue sendQueue;
+        private BufferStates.NetQueue receiveQueue;
         private PooledList sendPool;
         private PooledList receivePool;
         private PooledList sendList;
@@ -593,7 +593,7 @@ namespace Statistics {
         private App.Scores.ScoreBoard scoreBoard;
         private object syncRoot;
         private PooledList pendingList;
-        private BufferStates.hWakyh8N4WPAbQ6 queue;
+        private BufferStates.NetQueue queue;
         private PooledList freeList;
         private Game.Buffers.IndexTable playerIndex;
         private Game.Buffers.IndexTable unitIndex;

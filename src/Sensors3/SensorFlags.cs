@@ -1,5 +1,5 @@
 namespace Sensors3 {
-    internal class SensorFlags : NetObjects.I09frobmAx {
+    internal class SensorFlags : NetObjects.NetChannel {
         /// <summary>
         /// Each value is a single bit; for example, 1 | 16 | 4096 gives 4113.
         /// </summary>

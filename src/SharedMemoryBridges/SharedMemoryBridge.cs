@@ -15,7 +15,7 @@ namespace SharedMemoryBridges
         /// Step0 to Step8 name nine values in sequence. A new step needs a number not already used
         /// here.
         /// </summary>
-        private class tp : Tracking2.TrackManager.TrackLabel
+        private class StepState : Tracking2.TrackManager.TrackLabel
         {
             private SharedMemoryBridge.Sensor sensor;
 
@@ -231,7 +231,7 @@ namespace SharedMemoryBridges
             internal Sim.Core.EntityBase Reference;
         }
 
-        private static SharedMemoryBridge.tp stepState;
+        private static SharedMemoryBridge.StepState stepState;
 
         protected static SharedMemoryBridge.DriveController Controller;
 

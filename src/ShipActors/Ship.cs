@@ -115,7 +115,7 @@ namespace ShipActors
         {
         }
 
-        private class ShipObserver : NetObjects.I09frobmAx, Game.Events.Lifecycle.IStartable
+        private class ShipObserver : NetObjects.NetChannel, Game.Events.Lifecycle.IStartable
         {
             private Ship ship;
 
@@ -124,7 +124,7 @@ namespace ShipActors
             }
         }
 
-        private class ShipWatcher : NetObjects.I09frobmAx
+        private class ShipWatcher : NetObjects.NetChannel
         {
             private Ship ship;
         }

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Streaming
 {
-	public class ArchiveStream : NetObjects.I09frobmAx, Game.Interop.IDamageListener, EyIenPfg87rl7ugM4MW.IEventSink
+	public class ArchiveStream : NetObjects.NetChannel, Game.Interop.IDamageListener, EyIenPfg87rl7ugM4MW.IEventSink
 	{
 		public class ReadOperation : SylMmZCesrsVinckMUK.IDestroyable
 		{
@@ -77,7 +77,7 @@ namespace Streaming
 		{
 			public long Timestamp;
 			public string Label;
-			public NetObjects.I09frobmAx Source;
+			public NetObjects.NetChannel Source;
 			public string Key;
 		}
 		protected internal CjPObG2dku6YET.PooledList pool;

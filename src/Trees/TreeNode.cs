@@ -5,7 +5,7 @@ namespace Trees
 	/// <summary>
 	/// DefaultId is 0, the same value a new numeric field starts with.
 	/// </summary>
-	public class TreeNode : I09frobmAx
+	public class TreeNode : NetChannel
 	{
 		public const int DefaultId = 0;
 

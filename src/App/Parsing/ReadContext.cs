@@ -39,7 +39,7 @@ namespace App.Parsing
 
 		private int state;
 
-		private I09frobmAx handler;
+		private NetChannel handler;
 
 		protected internal string Message;
 

@@ -58,7 +58,7 @@ namespace App.Sockets
 
 		public INetworkPeer connect;
 
-		public I09frobmAx Handler;
+		public NetChannel Handler;
 
 		public TreeNode Session;
 

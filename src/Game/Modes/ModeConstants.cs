@@ -3,7 +3,7 @@ using NetObjects;
 
 namespace Game.Modes
 {
-	internal sealed class ModeConstants : I09frobmAx
+	internal sealed class ModeConstants : NetChannel
 	{
 		/// <summary>
 		/// The modes are consecutive from 0 to 8. ModeNone is 0, which a zeroed int field also

@@ -25,7 +25,7 @@ namespace Game.Network
 		/// <summary>
 		/// SlotNone is 0, the default of an int, so an unassigned slot reads as none.
 		/// </summary>
-		internal class SlotPair : I09frobmAx, gwceSdeI1ppqvZBe
+		internal class SlotPair : NetChannel, gwceSdeI1ppqvZBe
 		{
 			private const int SlotNone = 0;
 
@@ -41,7 +41,7 @@ namespace Game.Network
 		/// <summary>
 		/// StateIdle is 0, the default of an int, so an unassigned state reads as idle.
 		/// </summary>
-		internal class ChannelState : I09frobmAx
+		internal class ChannelState : NetChannel
 		{
 			private const int StateIdle = 0;
 
@@ -204,7 +204,7 @@ namespace Game.Network
 
 		protected static long startTicks;
 
-		protected static I09frobmAx defaultChannel;
+		protected static NetChannel defaultChannel;
 
 		protected static int channelCount;
 

@@ -1,6 +1,6 @@
 namespace BufferStates
 {
-	internal class hWakyh8N4WPAbQ6
+	internal class NetQueue
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace RadioVoices
 {
-    internal class iABVWobs7Apx
+    internal class VoiceChannel
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace NetObjects
 {
-    public class I09frobmAx
+    public class NetChannel
     {
     }
 }
