@@ -50,7 +50,7 @@ namespace ShipActors
         /// Returns 0 when hull is null. Otherwise it returns the length of the array reached
         /// through hull.
         /// </summary>
-        public int TorpedoCount => this.hull != null ? this.hull.I4k72s2wSjTbO().T3v0uiBo4.Length : 0;
+        public int TorpedoCount => this.hull != null ? this.hull.GetLog().Samples.Length : 0;
 
         void IShotListener.msgShot(Atmosphere2 p0)
         {

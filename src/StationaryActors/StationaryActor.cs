@@ -10,7 +10,7 @@ namespace StationaryActors
 
 		/// <summary>
 		/// When the structure is on the map, its own string is used. Otherwise the name depends on
-		/// whether wj8klpELlOd0uPahdER() returns 0. Every member here dereferences baseStructure,
+		/// whether GetNameKind() returns 0. Every member here dereferences baseStructure,
 		/// so a null baseStructure throws.
 		/// </summary>
 		public string displayName
@@ -19,24 +19,24 @@ namespace StationaryActors
 			{
 				if (isVisibleOnMap)
 				{
-					return baseStructure.ZQU2TafPyg4fyYNm6v2;
+					return baseStructure.mapName;
 				}
-				if (baseStructure.wj8klpELlOd0uPahdER() == 0)
+				if (baseStructure.GetNameKind() == 0)
 				{
-					return baseStructure.HaA2RnkKTg6ZbLPRQaA;
+					return baseStructure.defaultName;
 				}
-				return baseStructure.KAp2X00R9WlQxEo3Era;
+				return baseStructure.alternateName;
 			}
 		}
 
-		public string description => baseStructure.FOi2Vn11Z5niYoVC87u;
+		public string description => baseStructure.description;
 
-		public string iconPath => baseStructure.DT92tD0jkX9Z7218UhJ;
+		public string iconPath => baseStructure.iconPath;
 
-		public string modelName => baseStructure.s3T2AIXt20PPVVJ9kV3;
+		public string modelName => baseStructure.modelName;
 
-		public AiGroundActorType actorType => (AiGroundActorType)baseStructure.Xebj9sua4YW();
+		public AiGroundActorType actorType => (AiGroundActorType)baseStructure.GetActorType();
 
-		public bool isVisibleOnMap => baseStructure.JUI2TisFkVJ7O6pD8NN != null;
+		public bool isVisibleOnMap => baseStructure.mapMarker != null;
 	}
 }

@@ -18,9 +18,9 @@ namespace Telemetry4
         private TelemetryLog.Sample[] samples;
         #endregion
 
-        internal TelemetryLog.Sample[] T3v0uiBo4 => samples;
+        internal TelemetryLog.Sample[] Samples => samples;
 
-        internal TelemetryLog I4k72s2wSjTbO() => this;
+        internal TelemetryLog GetLog() => this;
 
         internal class Sample
         {

@@ -2,30 +2,30 @@ namespace Vehicles4
 {
 	internal class Vehicle
 	{
-		internal string ZQU2TafPyg4fyYNm6v2;
+		internal string mapName;
 
-		internal string HaA2RnkKTg6ZbLPRQaA;
+		internal string defaultName;
 
-		internal string KAp2X00R9WlQxEo3Era;
+		internal string alternateName;
 
-		internal string FOi2Vn11Z5niYoVC87u;
+		internal string description;
 
-		internal string DT92tD0jkX9Z7218UhJ;
+		internal string iconPath;
 
-		internal string s3T2AIXt20PPVVJ9kV3;
+		internal string modelName;
 
-		internal object JUI2TisFkVJ7O6pD8NN;
+		internal object mapMarker;
 
 		internal int nameKind;
 
 		internal int actorType;
 
-		internal int wj8klpELlOd0uPahdER()
+		internal int GetNameKind()
 		{
 			return nameKind;
 		}
 
-		internal int Xebj9sua4YW()
+		internal int GetActorType()
 		{
 			return actorType;
 		}

@@ -19,12 +19,12 @@ namespace Program.Tests
         [Fact]
         public void StationaryDisplayNameFollowsTheMapAndTheNameKind()
         {
-            var structure = new Vehicles4.Vehicle { ZQU2TafPyg4fyYNm6v2 = "on map", HaA2RnkKTg6ZbLPRQaA = "kind zero", KAp2X00R9WlQxEo3Era = "other kind", JUI2TisFkVJ7O6pD8NN = new object() };
+            var structure = new Vehicles4.Vehicle { mapName = "on map", defaultName = "kind zero", alternateName = "other kind", mapMarker = new object() };
             var actor = Actor(structure);
             Assert.True(actor.isVisibleOnMap);
             Assert.Equal("on map", actor.displayName);
 
-            structure.JUI2TisFkVJ7O6pD8NN = null;
+            structure.mapMarker = null;
             Assert.False(actor.isVisibleOnMap);
             Assert.Equal("kind zero", actor.displayName);
 
@@ -35,7 +35,7 @@ namespace Program.Tests
         [Fact]
         public void StationaryDescribesItselfFromItsBaseStructure()
         {
-            var actor = Actor(new Vehicles4.Vehicle { FOi2Vn11Z5niYoVC87u = "bunker", DT92tD0jkX9Z7218UhJ = "icons/bunker", s3T2AIXt20PPVVJ9kV3 = "models/bunker", actorType = 3 });
+            var actor = Actor(new Vehicles4.Vehicle { description = "bunker", iconPath = "icons/bunker", modelName = "models/bunker", actorType = 3 });
             Assert.Equal("bunker", actor.description);
             Assert.Equal("icons/bunker", actor.iconPath);
             Assert.Equal("models/bunker", actor.modelName);
