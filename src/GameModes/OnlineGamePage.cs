@@ -35,7 +35,7 @@ namespace GameModes
 
         private ArmiesCollection armies;
 
-        private gnyOs4GSr9Y72A.mKWb9Io2ugXuS2 serverState;
+        private ServerStates.ServerState serverState;
 
         private WindowHosting.WindowHost windowHost;
 

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using zXF5VImbptVoFpD;
+using SettingsPresenters;
 
 namespace SettingsDialogs {
     /// <summary>
@@ -61,6 +61,6 @@ namespace SettingsDialogs {
         /// <summary>
         /// Presenter is a public field, so any holder can replace it, and it is null until set.
         /// </summary>
-        public zXF5VImbptVoFpD.uwmEWnDWu6yIR7x Presenter;
+        public SettingsPresenters.SettingsPresenter Presenter;
     }
 }

@@ -2,7 +2,7 @@ using cytevan.game;
 using cytevan.game.world;
 using cytevan.game.page;
 
-namespace jUEHp4Fohs
+namespace PanelControls
 {
     /// <summary>
     /// Derives from ScreenPage; spriteView is its only field of its own.

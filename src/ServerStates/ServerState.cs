@@ -1,0 +1,6 @@
+namespace ServerStates
+{
+	internal class ServerState
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace SettingsPresenters
+{
+	internal class SettingsPresenter
+	{
+	}
+}

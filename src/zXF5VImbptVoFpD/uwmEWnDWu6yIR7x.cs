@@ -1,6 +1,0 @@
-namespace zXF5VImbptVoFpD
-{
-	internal class uwmEWnDWu6yIR7x
-	{
-	}
-}
