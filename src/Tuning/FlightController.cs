@@ -56,7 +56,6 @@ namespace Tuning
 		private int flags;
 		internal int Revision;
 
-		#region FlightController_5
 		public class ControllerHandle: IFilter
 		{
 			private EntityBase target;
@@ -66,6 +65,5 @@ namespace Tuning
 				return entity == target;
 			}
 		}
-		#endregion
 	}
 }
