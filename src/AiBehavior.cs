@@ -1,5 +1,5 @@
 namespace DNGcT23g77fJqj7;
-internal abstract class AiBehavior : Triggers4.TriggerAction
+internal abstract class AiBehavior : TriggerActions.TriggerAction
 {
     private cytevan.game.world.AiAction action;
     /// <summary>

@@ -3,7 +3,7 @@ using Spawning2;
 using cytevan.game;
 using cytevan.game.world;
 using cytevan.GP;
-using Telemetry4;
+using TelemetryLogs;
 using System;
 using System.Collections.Generic;
 using System.IO;

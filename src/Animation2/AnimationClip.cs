@@ -1,5 +1,5 @@
 namespace Animation2 {
-    public partial class AnimationClip : Weather.GameUnit {
+    public partial class AnimationClip : GameUnits.GameUnit {
         internal class KeyframeTimes { }
         private const double ScaleFactor = 2.2;
         private const double Limit = 20d;

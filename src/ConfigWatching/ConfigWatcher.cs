@@ -7,15 +7,15 @@ namespace ConfigWatching
     {
         private bool isWatching;
 
-        private List<Triggers4.TriggerAction> pendingActions;
+        private List<TriggerActions.TriggerAction> pendingActions;
 
-        private List<Triggers4.TriggerAction> activeActions;
+        private List<TriggerActions.TriggerAction> activeActions;
 
         private string configPath;
 
-        private List<Triggers4.TriggerAction> removedActions;
+        private List<TriggerActions.TriggerAction> removedActions;
 
-        private List<Triggers4.TriggerAction> queuedActions;
+        private List<TriggerActions.TriggerAction> queuedActions;
 
         /// <summary>
         /// Public, static and mutable: one UnitConfig is shared by every ConfigWatcher, and any

@@ -493,7 +493,7 @@ namespace GsFeoUngVYXTJTN {
         internal const int Undefined = -2;
         internal App.Units.UnitInfo.UnitFlags flags;
         internal App.Collections.IndexedList items;
-        internal System.Collections.Generic.List<Triggers2.TriggerDefinition> triggers;
+        internal System.Collections.Generic.List<TriggerDefinitions.TriggerDefinition> triggers;
         internal System.Collections.ArrayList belts;
         internal bool loaded;
         internal string name;

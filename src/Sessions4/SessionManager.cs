@@ -12,7 +12,7 @@ namespace Sessions4 {
         /// Each entry pairs a name with a System.Type.
         /// </summary>
         internal SessionManager.SessionEntry[] Entries;
-        private System.Collections.Generic.List<Units4.SpawnRecord> spawns;
+        private System.Collections.Generic.List<SpawnRecords.SpawnRecord> spawns;
         private Game.Resources.ResourceLoader loader;
         private int spawnIndex;
         private UI.Controls.Button2 button;

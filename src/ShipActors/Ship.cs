@@ -9,7 +9,7 @@ using Messages2;
 using Models3;
 using Sim.Objects;
 using TaskControl;
-using Telemetry4;
+using TelemetryLogs;
 
 #nullable disable
 namespace ShipActors

@@ -1,5 +1,5 @@
 using Game.Events.Contracts;
-using Telemetry4;
+using TelemetryLogs;
 using Xunit;
 
 namespace Program.Tests

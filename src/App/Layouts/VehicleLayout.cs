@@ -3,7 +3,7 @@ using cytevan.game.play;
 using Sim.Objects;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using Telemetry4;
+using TelemetryLogs;
 
 namespace App.Layouts
 {

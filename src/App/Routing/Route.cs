@@ -14,9 +14,9 @@ namespace App.Routing
 
 		private bool isClosed;
 
-		public Weather.GameUnit StartPoint;
+		public GameUnits.GameUnit StartPoint;
 
-		public Weather.GameUnit EndPoint;
+		public GameUnits.GameUnit EndPoint;
 
 		private double distance;
 

@@ -22,7 +22,7 @@ using Models3;
 using Game.Campaign;
 using Core;
 using DocumentFactory;
-using Telemetry4;
+using TelemetryLogs;
 using PhysicsState;
 using Equipment;
 using Ballistics;

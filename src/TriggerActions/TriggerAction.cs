@@ -1,4 +1,4 @@
-namespace Triggers4
+namespace TriggerActions
 {
 	internal class TriggerAction
 	{

@@ -1,4 +1,4 @@
-namespace Telemetry3
+namespace TelemetryKinds
 {
     /// <summary>
     /// RPM is 0, so an unset kind reads as RPM.

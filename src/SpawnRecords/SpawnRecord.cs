@@ -4,7 +4,7 @@ using cytevan.game;
 using cytevan.game.play;
 using cytevan.game.world;
 
-namespace Units4
+namespace SpawnRecords
 {
 	internal class SpawnRecord : Sim.Core.EntityBase
 	{

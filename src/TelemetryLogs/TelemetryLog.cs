@@ -1,7 +1,7 @@
 using cytevan.game;
 using cytevan.game.world;
 
-namespace Telemetry4
+namespace TelemetryLogs
 {
     internal class TelemetryLog
     {

@@ -6,7 +6,7 @@ using System.Threading;
 using Messaging;
 using Samples;
 
-namespace Workers2
+namespace ThreadedWorkers
 {
 	internal class ThreadedWorker: IPlayerControl, IMessageTimeout, IControlTarget, IKeyboardHandler
 	{

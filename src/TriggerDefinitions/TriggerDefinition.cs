@@ -1,6 +1,6 @@
 using System;
 
-namespace Triggers2
+namespace TriggerDefinitions
 {
     internal class TriggerDefinition
     {

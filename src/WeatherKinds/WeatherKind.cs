@@ -1,4 +1,4 @@
-namespace Weather2 {
+namespace WeatherKinds {
     internal enum WeatherKind : int {
         /// <summary>
         /// This is the only member, and 0 is also the enum's default value.

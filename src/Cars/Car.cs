@@ -4,7 +4,7 @@ using Meshes2;
 using OllV0Lk0qIRoZQ1xtyT;
 using Sim.Objects;
 
-namespace Vehicles2
+namespace Cars
 {
 	internal class Car : MeshEntity
 	{

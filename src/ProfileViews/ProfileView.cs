@@ -3,7 +3,7 @@ using cytevan.game.world;
 using cytevan.game.play;
 using cytevan.game.page;
 
-namespace Widgets2
+namespace ProfileViews
 {
 	internal class ProfileView : Trees2.ItemNode
 	{

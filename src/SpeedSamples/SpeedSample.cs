@@ -1,4 +1,4 @@
-namespace Timing2
+namespace SpeedSamples
 {
     internal class SpeedSample
     {

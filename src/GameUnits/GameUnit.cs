@@ -1,4 +1,4 @@
-namespace Weather
+namespace GameUnits
 {
 	public class GameUnit
 	{
