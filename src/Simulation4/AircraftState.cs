@@ -53,7 +53,7 @@ namespace Simulation4
 
         public Physics.FlightModel Electrical;
 
-        public Telemetry5.TelemetryRecord Avionics;
+        public FlightTelemetry.TelemetryRecord Avionics;
 
         public Dynamics2.AeroState Weather;
 

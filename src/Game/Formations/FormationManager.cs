@@ -12,7 +12,7 @@ using Graphs;
 using ModeSelection;
 using Resources2;
 using Tracking3;
-using Triggers3;
+using SensorSetup;
 using Rotations;
 
 namespace Game.Formations

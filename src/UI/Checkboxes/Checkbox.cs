@@ -1,6 +1,6 @@
 using Trees2;
 
-namespace UI.Controls2
+namespace UI.Checkboxes
 {
 	internal class Checkbox : ItemNode
 	{

@@ -1,4 +1,4 @@
-namespace Telemetry5
+namespace FlightTelemetry
 {
     public class TelemetryRecord
     {

@@ -1,4 +1,4 @@
-namespace Triggers3
+namespace SensorSetup
 {
 	using App.Settings;
 	using Game.Geometry;
