@@ -101,10 +101,9 @@ namespace AircraftEntities
         private string skinName;
 
         /// <summary>
-        /// Mutable static copy of SinkOffset with the same -0.02 value. A change here applies to
-        /// every aircraft.
+        /// Mutable static copy of SinkOffset. A change here applies to every aircraft.
         /// </summary>
-        private static float sinkOffset = -0.02f;
+        private static float sinkOffset = SinkOffset;
 
         private double lastX;
 
@@ -120,10 +119,9 @@ namespace AircraftEntities
         bool IShotListener.IsListening => !ignoreShots;
 
         /// <summary>
-        /// Uses the literal 22.0 instead of RangeFactor. Both hold 22, so change them together. A
-        /// range factor of 1.5 gives 33.
+        /// Scales the state's range factor by RangeFactor: a range factor of 1.5 gives 33.
         /// </summary>
-        public double Range => state.GetRangeFactor() * 22.0;
+        public double Range => state.GetRangeFactor() * RangeFactor;
         private class AircraftOwnerBinding : SensorFlags, IStartable
         {
             private Aircraft Owner { get; }
