@@ -70,9 +70,9 @@ namespace SensorUnits
             return this.isEnabled;
         }
 
-        public void SetEnabled(bool p0)
+        public void SetEnabled(bool enabled)
         {
-            this.isEnabled = p0;
+            this.isEnabled = enabled;
         }
 
         public float GetCooldown()
@@ -125,9 +125,9 @@ namespace SensorUnits
         {
         }
 
-        public void Configure(Game.Positions.CrewPosition p0)
+        public void Configure(Game.Positions.CrewPosition position)
         {
-            this.operatorPosition = p0;
+            this.operatorPosition = position;
         }
 
         public OllV0Lk0qIRoZQ1xtyT.OrderSet GetStatus()

@@ -126,9 +126,9 @@ namespace SmokeEmitters
 		{
 		}
 
-		public void Configure(Game.Positions.CrewPosition p0)
+		public void Configure(Game.Positions.CrewPosition crewPosition)
 		{
-			position = p0;
+			position = crewPosition;
 		}
 
 		public OllV0Lk0qIRoZQ1xtyT.OrderSet GetStatus()

@@ -315,9 +315,9 @@ namespace Vehicles
             return campaignUnit;
         }
 
-        public void SetValue(Game.Campaign.CampaignUnit p0)
+        public void SetValue(Game.Campaign.CampaignUnit unit)
         {
-            campaignUnit = p0;
+            campaignUnit = unit;
         }
     }
 }
