@@ -3,7 +3,7 @@ using SpawnedObjects;
 using cytevan.game;
 using cytevan.game.world;
 using cytevan.GP;
-using Telemetry4;
+using TelemetryLogs;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,20 +11,20 @@ using Sim.Objects;
 
 namespace AircraftModel
 {
-    public partial class HumanClass : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, iw.ICartSource, CollisionListeners.ICollisionListener, Effects.IExplosionListener, Game.Events.Contracts.IShotListener
+    public partial class HumanClass : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, CartSources.ICartSource, CollisionListeners.ICollisionListener, Effects.IExplosionListener, Game.Events.Contracts.IShotListener
     {
         #region Data
         private HumanClass.MissionData.Mission mission;
 
         private Persons.PersonActor person;
 
-        private v8fvqk995jRZM.AircraftClass aircraft;
+        private AircraftClasses.AircraftClass aircraft;
 
         public LayoutSystem.LayoutOptions Loadout;
 
         public HumanClass.PropulsionSystem Propulsion;
 
-        protected rIICoRcEFOFnd.Sensor Sensor;
+        protected SensorUnits.Sensor Sensor;
 
         /// <summary>
         /// These int fields all start at 0 until assigned.
@@ -523,7 +523,7 @@ namespace AircraftModel
         {
             private Game.Vehicles.AircraftBase vehicle;
 
-            private v8fvqk995jRZM.AircraftClass.AircraftDefinition.CrewPosition position;
+            private AircraftClasses.AircraftClass.AircraftDefinition.CrewPosition position;
         }
 
         /// <summary>
@@ -551,7 +551,7 @@ namespace AircraftModel
 
         internal class Hull : HumanClass.AircraftBase
         {
-            protected rIICoRcEFOFnd.Sensor armorPlate;
+            protected SensorUnits.Sensor armorPlate;
 
             private bool isActive;
         }
@@ -565,7 +565,7 @@ namespace AircraftModel
 
         internal class Gunner : HumanClass.AircraftBase
         {
-            protected rIICoRcEFOFnd.Sensor turret;
+            protected SensorUnits.Sensor turret;
 
             protected bool isFiring;
         }
@@ -591,7 +591,7 @@ namespace AircraftModel
             private HumanClass.Bomber.BombTarget target;
 
             #region Data
-            protected rIICoRcEFOFnd.Sensor bayMount;
+            protected SensorUnits.Sensor bayMount;
 
             private double distance;
 
@@ -611,7 +611,7 @@ namespace AircraftModel
 
         internal class Scout : HumanClass.AircraftBase
         {
-            protected rIICoRcEFOFnd.Sensor sensorMount;
+            protected SensorUnits.Sensor sensorMount;
         }
 
         internal class Tanker : HumanClass.AircraftBase
@@ -620,14 +620,14 @@ namespace AircraftModel
 
             private double fuel;
 
-            private v8fvqk995jRZM.AircraftClass aircraft;
+            private AircraftClasses.AircraftClass aircraft;
 
             private int count;
         }
 
         internal class Transport : HumanClass.AircraftBase
         {
-            protected rIICoRcEFOFnd.Sensor cargoBay;
+            protected SensorUnits.Sensor cargoBay;
 
             protected bool isLoaded;
         }
@@ -671,15 +671,15 @@ namespace AircraftModel
 
         internal class Interceptor : HumanClass.AircraftBase
         {
-            protected rIICoRcEFOFnd.Sensor radar;
+            protected SensorUnits.Sensor radar;
 
             private bool isTracking;
 
-            protected rIICoRcEFOFnd.Sensor missileRack;
+            protected SensorUnits.Sensor missileRack;
 
             private double lockTime;
 
-            protected rIICoRcEFOFnd.Sensor targetLock;
+            protected SensorUnits.Sensor targetLock;
         }
 
         /// <summary>
@@ -701,7 +701,7 @@ namespace AircraftModel
         {
             private Game.Vehicles.AircraftBase vehicle;
 
-            private v8fvqk995jRZM.AircraftClass.AircraftDefinition.CrewPosition position;
+            private AircraftClasses.AircraftClass.AircraftDefinition.CrewPosition position;
 
             private int index;
         }

@@ -53,7 +53,7 @@ namespace AircraftStates
 
         public Physics.FlightModel Electrical;
 
-        public Telemetry5.TelemetryRecord Avionics;
+        public FlightTelemetry.TelemetryRecord Avionics;
 
         public Aerodynamics.AeroState Weather;
 
@@ -61,7 +61,7 @@ namespace AircraftStates
 
         public Sensing.SensorSuite Sensors;
 
-        public wCnSYRACUA4OX.DocumentStore Controls;
+        public DocumentStores.DocumentStore Controls;
 
         /// <summary>
         /// Mass through Elapsed are protected internal, so derived types in other assemblies can

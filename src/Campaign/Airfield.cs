@@ -115,7 +115,7 @@ namespace Campaign
 
 			public string Code;
 
-			public List<v8fvqk995jRZM.AircraftClass.AircraftDefinition.Skin> Aircraft;
+			public List<AircraftClasses.AircraftClass.AircraftDefinition.Skin> Aircraft;
 
 			public List<Marker> Rules;
 
@@ -135,15 +135,15 @@ namespace Campaign
 		internal App.Collections.IndexedList Bounds;
 
 		/// <summary>
-		/// Holds bj.Briefing, a different type from the nested Airfield.Briefing.
+		/// Holds Briefings.Briefing, a different type from the nested Airfield.Briefing.
 		/// </summary>
-		internal bj.Briefing[] Runways;
+		internal Briefings.Briefing[] Runways;
 
 		private int count;
 
 		private bool loaded;
 
-		private iw.ICartSource cartSource;
+		private CartSources.ICartSource cartSource;
 
 		protected internal Game.Positions.CrewPosition Placement;
 
@@ -165,7 +165,7 @@ namespace Campaign
 
 		private bool paused;
 
-		private boiemnZ6nkSwi5a.Command command;
+		private CommandTrees.Command command;
 
 		private int mode;
 

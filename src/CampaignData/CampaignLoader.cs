@@ -1,11 +1,11 @@
 namespace CampaignData
 {
     using Game.Geometry;
-    using kc5icucZfs93;
+    using TextTokens;
     using System;
     using System.Collections.Generic;
 
-    internal partial class CampaignLoader : App.Settings.MissionOptions, WICSFEVanc2.IValueHolder
+    internal partial class CampaignLoader : App.Settings.MissionOptions, ValueHolders.IValueHolder
     {
         internal bool isTranslated;
 
@@ -63,7 +63,7 @@ namespace CampaignData
                 /// Back reference to the node set that owns this binding.
                 /// </summary>
                 private TreeNodeSet owner;
-                public kc5icucZfs93.TextToken view;
+                public TextTokens.TextToken view;
                 private TreeNode node;
                 private PositionPair start;
                 private PositionPair end;
@@ -140,7 +140,7 @@ namespace CampaignData
                     return false;
                 }
 
-                public WICSFEVanc2.IValueHolder OpenStream(TextToken token, bool write)
+                public ValueHolders.IValueHolder OpenStream(TextToken token, bool write)
                 {
                     return null;
                 }

@@ -8,8 +8,8 @@ namespace Channels {
         public const int PacketSize = 2048;
         private Counters.RateCounter sendRate;
         private Counters.RateCounter receiveRate;
-        private ev.hWakyh8N4WPAbQ6 sendQueue;
-        private ev.hWakyh8N4WPAbQ6 receiveQueue;
+        private BufferStates.NetQueue sendQueue;
+        private BufferStates.NetQueue receiveQueue;
         private PooledList sendPool;
         private PooledList receivePool;
         private PooledList sendList;

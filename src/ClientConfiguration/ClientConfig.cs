@@ -1,5 +1,5 @@
 namespace ClientConfiguration {
-    using iu;
+    using GameConfiguration;
     internal class ClientConfig : GameConfig {
         public App.Mouse.MouseHandler MouseHandler;
         public Input.MouseInput MouseInput;

@@ -1,5 +1,5 @@
 namespace Clouds {
-    using cPiFrN63HVCuE;
+    using CloudLayers;
     internal class CloudLayerInfo : CloudLayer {
         /// <summary>
         /// A byte, so density runs from 0 to 255 with no fractional or negative values.

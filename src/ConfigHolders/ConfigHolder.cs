@@ -80,11 +80,11 @@ namespace ConfigHolders
 			return false;
 		}
 
-		public void load(wX6beEuaec0ILPT.ImportBase source, string key)
+		public void load(Importing.ImportBase source, string key)
 		{
 		}
 
-		public wX6beEuaec0ILPT.ImportBase GetSaveData()
+		public Importing.ImportBase GetSaveData()
 		{
 			return null;
 		}
@@ -98,7 +98,7 @@ namespace ConfigHolders
 		{
 		}
 
-		public void save(wX6beEuaec0ILPT.ImportBase target, string key)
+		public void save(Importing.ImportBase target, string key)
 		{
 		}
 

@@ -1,4 +1,4 @@
-using iw;
+using CartSources;
 namespace EventFiltering
 {
 	internal interface IEventSource : ICartSource

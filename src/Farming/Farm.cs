@@ -3,7 +3,7 @@ namespace Farming
     using AircraftStates;
     using Airframes;
     using FlightSim;
-    using lebhAd7CBAlZ;
+    using RouteNodes;
     using GroundSurfaces;
     using Data.Statistics;
     public partial class Farm

@@ -884,7 +884,7 @@ namespace FlightSim
 
 		internal class FlightData : FlightModel.ComponentBase
 		{
-			private Weather.GameUnit unit;
+			private GameUnits.GameUnit unit;
 
 			private double altitude;
 
@@ -928,7 +928,7 @@ namespace FlightSim
 		/// </summary>
 		public struct EngineSlot
 		{
-			public v8fvqk995jRZM.AircraftClass aircraftClass;
+			public AircraftClasses.AircraftClass aircraftClass;
 
 			public double slotThrust;
 

@@ -1,9 +1,9 @@
 using PooledLists;
 using Cameras;
-using ce7OnQX3dJB;
-using XD0eRpyung;
-using hv1oxn61DMgrmwDzrL;
-using ZWTY7Yix6iANqakiZp;
+using ModelFactories;
+using Rotations;
+using LandCells;
+using ControlPanels;
 namespace FlightSimulation {
 	sealed internal partial class CockpitView {
 		/// <summary>

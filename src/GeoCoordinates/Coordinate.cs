@@ -1,6 +1,6 @@
 namespace GeoCoordinates
 {
-	using cPiFrN63HVCuE;
+	using CloudLayers;
 	using GMY3lLgh1i2uO;
 	using System.Runtime;
 

@@ -1,6 +1,6 @@
 namespace Maps
 {
-	using bj;
+	using Briefings;
 	using FlightControlListeners;
 	using cytevan.game;
 	using Pages;

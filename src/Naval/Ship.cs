@@ -21,7 +21,7 @@ using ModelNodes;
 using DataLoaders;
 using Campaign;
 using Navigation;
-using et;
+using Locations;
 using Geometry.Bounds;
 using Models;
 using Meshes;
@@ -29,11 +29,11 @@ using Sim.Entities;
 using Sim.Core;
 using Core;
 using Core.Network;
-using cwtUrbZ78y;
+using DamageProfiles;
 using Fx;
 using Audio;
 using Subsystems;
-using d6pjYZGkRvEuTyavDVS;
+using ShipConfiguration;
 using Ballistics;
 using Damage;
 using Loading;
@@ -51,7 +51,7 @@ namespace Naval {
         IExplosionListener,
         Gunnery.IWeaponController,
         EventFiltering.IEventSource,
-        iw.ICartSource,
+        CartSources.ICartSource,
         IPropertyHolder,
         IAltitudeSource,
         TaskControl.IReadyCheck,
@@ -141,7 +141,7 @@ namespace Naval {
         private CrewPosition[] crewPositions;
         private RouteInfo routeInfo;
         public Location spawnLocation;
-        public v8fvqk995jRZM.AircraftClass carriedAircraftClass;
+        public AircraftClasses.AircraftClass carriedAircraftClass;
         public int carriedAircraftCount;
         public ModelNode modelNode;
         internal static double timeScale;

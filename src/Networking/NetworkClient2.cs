@@ -1,7 +1,7 @@
 using System;
 using System.Net;
 using NetworkClients;
-using oQUAlnatzXpfvF3p;
+using NetObjects;
 using Game.Modes;
 using PooledLists;
 
@@ -11,7 +11,7 @@ namespace Networking {
 
         private PooledLists.PooledList pending;
         internal class PacketInfo {
-            public oQUAlnatzXpfvF3p.I09frobmAx Connection;
+            public NetObjects.NetChannel Connection;
 
             public int Length;
 

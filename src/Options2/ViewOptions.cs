@@ -4,10 +4,10 @@ using cytevan.game.play;
 using cytevan.game.world;
 using cytevan.math;
 using cytevan.game.page;
-using kc5icucZfs93;
+using TextTokens;
 using CallbackReceivers;
-using WICSFEVanc2;
-using XD0eRpyung;
+using ValueHolders;
+using Rotations;
 
 namespace Options2
 {

@@ -97,7 +97,7 @@ namespace PathfindingWorkers
 
 		internal class WorkerState
 		{
-			internal List<db.BridgeClass> bridges;
+			internal List<BridgeClasses.BridgeClass> bridges;
 
 			/// <summary>
 			/// Volatile because the state is written and read across threads.

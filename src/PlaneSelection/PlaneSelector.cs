@@ -5,7 +5,7 @@ namespace PlaneSelection
     using System.Collections.Generic;
     using System.Windows;
     using System.Windows.Controls;
-    using v8fvqk995jRZM;
+    using AircraftClasses;
 
     internal partial class PlaneSelector
     {

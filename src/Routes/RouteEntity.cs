@@ -3,18 +3,18 @@ namespace Routes {
         private const int MaxPoints = 64;
         private int[] indices;
         private int count;
-        internal Zn404Icn3Mfq3q.INavigable[] Points;
-        public int Evaluate(Zn404Icn3Mfq3q.INavigable navigable, bool flag) {
+        internal Navigables.INavigable[] Points;
+        public int Evaluate(Navigables.INavigable navigable, bool flag) {
             return 0;
         }
-        public void Initialize(Zn404Icn3Mfq3q.INavigable navigable) {
+        public void Initialize(Navigables.INavigable navigable) {
         }
-        public bool tick(Zn404Icn3Mfq3q.INavigable navigable) {
+        public bool tick(Navigables.INavigable navigable) {
             return false;
         }
         public void destroy() {
         }
-        public void MoveTo(Zn404Icn3Mfq3q.INavigable navigable, double x, double y) {
+        public void MoveTo(Navigables.INavigable navigable, double x, double y) {
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace ServerSessions
 {
-	using ce7OnQX3dJB;
+	using ModelFactories;
 	using Core.Base;
 	using App.Markers;
 	using System.Collections.Generic;

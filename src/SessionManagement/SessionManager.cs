@@ -12,7 +12,7 @@ namespace SessionManagement {
         /// Each entry pairs a name with a System.Type.
         /// </summary>
         internal SessionManager.SessionEntry[] Entries;
-        private System.Collections.Generic.List<Units4.SpawnRecord> spawns;
+        private System.Collections.Generic.List<SpawnRecords.SpawnRecord> spawns;
         private Game.Resources.ResourceLoader loader;
         private int spawnIndex;
         private UI.Controls.Button2 button;
@@ -21,19 +21,19 @@ namespace SessionManagement {
         private InputBindings.InputBinding binding2;
         private InputBindings.InputBinding binding3;
         private InputBindings.InputBinding binding4;
-        private y06XFbXYQrW.ValueSlot slot1;
-        private y06XFbXYQrW.ValueSlot slot2;
-        private y06XFbXYQrW.ValueSlot slot3;
-        private y06XFbXYQrW.ValueSlot slot4;
+        private ValueSlots.ValueSlot slot1;
+        private ValueSlots.ValueSlot slot2;
+        private ValueSlots.ValueSlot slot3;
+        private ValueSlots.ValueSlot slot4;
         private App.Readiness.ReadinessTracker tracker1;
-        private y06XFbXYQrW.ValueSlot slot5;
+        private ValueSlots.ValueSlot slot5;
         private App.Readiness.ReadinessTracker tracker2;
         private Reports.ReportRecord.ReportItem reportItem2;
         private Reports.ReportRecord.ReportItem reportItem3;
         /// <summary>
         /// Private nested handler holding a back reference to its manager and one waypoint.
         /// </summary>
-        private class SessionHandler : ce7OnQX3dJB.ModelFactoryBase {
+        private class SessionHandler : ModelFactories.ModelFactoryBase {
             private SessionManager owner;
             private RouteWaypoints.Waypoint waypoint;
             public override BuildSteps.BuildStep Do(bool flag) {

@@ -6,7 +6,7 @@ namespace Simulation
     /// </summary>
     internal class SimulationEntity : Sim.Objects.MeshEntity, App.Collisions.ICollisionListener, CollisionListeners.ICollisionListener
     {
-        private ip.ParticleSettings particleSettings;
+        private ParticleEffects.ParticleSettings particleSettings;
         private OrderSets.OrderSet orders;
         protected ActorControl.ActorController positionVector;
         protected ActorControl.ActorController velocityVector;

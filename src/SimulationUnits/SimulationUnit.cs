@@ -9,10 +9,10 @@ using Combat.Weapons;
 using Storage.Items;
 using App.UiState;
 using App.Config;
-using XD0eRpyung;
+using Rotations;
 using IUQnxkm7jUWSSSswVn3;
 using InputBindings;
-using y06XFbXYQrW;
+using ValueSlots;
 
 namespace SimulationUnits {
     internal partial class SimulationUnit : ModeSelection.ModeSelector {
@@ -99,9 +99,9 @@ namespace SimulationUnits {
 
         public SimulationUnit.Sample State;
 
-        public y06XFbXYQrW.ValueSlot Primary;
+        public ValueSlots.ValueSlot Primary;
 
-        public y06XFbXYQrW.ValueSlot Secondary;
+        public ValueSlots.ValueSlot Secondary;
 
         public InputBindings.InputBinding Color;
 
@@ -114,9 +114,9 @@ namespace SimulationUnits {
         /// <summary>
         /// rotation and inverseRotation are static, so every SimulationUnit shares one pair.
         /// </summary>
-        private static XD0eRpyung.Quaternion rotation;
+        private static Rotations.Quaternion rotation;
 
-        private static XD0eRpyung.Quaternion inverseRotation;
+        private static Rotations.Quaternion inverseRotation;
 
         /// <summary>
         /// If several resolvers are combined into one delegate, an invoke returns only the last

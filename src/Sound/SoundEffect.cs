@@ -1,4 +1,4 @@
-using BP4gbJ1ngtnEOZ;
+using VehicleBases;
 using PooledLists;
 
 namespace Sound

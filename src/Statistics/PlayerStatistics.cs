@@ -7,7 +7,7 @@ namespace Statistics {
         private App.Scores.ScoreBoard scoreBoard;
         private object syncRoot;
         private PooledList pendingList;
-        private ev.hWakyh8N4WPAbQ6 queue;
+        private BufferStates.NetQueue queue;
         private PooledList freeList;
         private Game.Buffers.IndexTable playerIndex;
         private Game.Buffers.IndexTable unitIndex;

@@ -1,6 +1,6 @@
 namespace Streaming
 {
-	public class ArchiveStream : oQUAlnatzXpfvF3p.I09frobmAx, Game.Interop.IDamageListener, EventSinks.IEventSink
+	public class ArchiveStream : NetObjects.NetChannel, Game.Interop.IDamageListener, EventSinks.IEventSink
 	{
 		public class ReadOperation : Destroyables.IDestroyable
 		{
@@ -72,7 +72,7 @@ namespace Streaming
 		{
 			public long Timestamp;
 			public string Label;
-			public oQUAlnatzXpfvF3p.I09frobmAx Source;
+			public NetObjects.NetChannel Source;
 			public string Key;
 		}
 		protected internal PooledLists.PooledList pool;

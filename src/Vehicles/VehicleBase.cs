@@ -4,7 +4,7 @@ namespace Vehicles
     /// Concrete vehicles must supply the abstract movement, gear, damage and measurement members.
     /// The shared physics, route, lighting and sound state lives here.
     /// </summary>
-    abstract class VehicleBase : Sim.Physics.PhysicalBody, iw.ICartSource, Tiles.ITileSource, EventFiltering.IEventSource, gv.lRtORIU5JCb, Updating.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, whUbIZKSY3VZ.IValueAccessor, App.Controllers.IDamageable
+    abstract class VehicleBase : Sim.Physics.PhysicalBody, CartSources.ICartSource, Tiles.ITileSource, EventFiltering.IEventSource, Towing.lRtORIU5JCb, Updating.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, ValueAccessors.IValueAccessor, App.Controllers.IDamageable
     {
         internal float Pitch
         {
@@ -141,7 +141,7 @@ namespace Vehicles
         protected double Fuel2;
         protected double Temperature;
         protected PhysicsBodies.PhysicsBody Controller;
-        gv.lRtORIU5JCb linked;
+        Towing.lRtORIU5JCb linked;
         double auxValue4;
         internal World.Terrain2.TerrainCell Collider;
         int auxCounter;
@@ -180,7 +180,7 @@ namespace Vehicles
 
         double auxValue5;
 
-        protected class Tuning : btIFemh24Z0CSD.ujuF8RriBjcmeff
+        protected class Tuning : ToggleViews.ujuF8RriBjcmeff
         {
             protected double Value1;
             protected double Value2;
@@ -315,9 +315,9 @@ namespace Vehicles
             return campaignUnit;
         }
 
-        public void SetValue(Game.Campaign.CampaignUnit p0)
+        public void SetValue(Game.Campaign.CampaignUnit unit)
         {
-            campaignUnit = p0;
+            campaignUnit = unit;
         }
     }
 }

@@ -3,7 +3,7 @@ using cytevan.game.play;
 using Sim.Objects;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using Telemetry4;
+using TelemetryLogs;
 
 namespace App.Layouts
 {
@@ -26,7 +26,7 @@ namespace App.Layouts
 
 		internal PartNodes.PartNode[] partNodes;
 
-		private cwtUrbZ78y.DamageProfile[] damageProfiles;
+		private DamageProfiles.DamageProfile[] damageProfiles;
 
 		private MeshEntity mesh;
 

@@ -1,7 +1,7 @@
 using Compression;
 using Game.Interop;
 using cytevan.game;
-using oQUAlnatzXpfvF3p;
+using NetObjects;
 using Streaming;
 namespace App.Parsing
 {
@@ -39,7 +39,7 @@ namespace App.Parsing
 
 		private int state;
 
-		private I09frobmAx handler;
+		private NetChannel handler;
 
 		protected internal string Message;
 

@@ -12,7 +12,7 @@ using Game.NetSockets;
 using Trees;
 using Core.Collections;
 using App.Collections;
-using oQUAlnatzXpfvF3p;
+using NetObjects;
 namespace App.Sockets
 {
 	internal sealed class NetworkClient2
@@ -58,7 +58,7 @@ namespace App.Sockets
 
 		public INetworkPeer connect;
 
-		public I09frobmAx Handler;
+		public NetChannel Handler;
 
 		public TreeNode Session;
 

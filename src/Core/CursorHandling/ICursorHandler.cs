@@ -1,4 +1,4 @@
-using YBtvdBoMRv;
+using CursorKinds;
 namespace Core.CursorHandling
 {
     internal interface ICursorHandler

@@ -1,5 +1,5 @@
 using DataLoaders;
-using bAF34gftejzBU7z;
+using HandlerBases;
 namespace Core.Effects
 {
     /// <summary>

@@ -1,9 +1,9 @@
 using P1LqTZAkGp1sqT5;
 using InputBindings;
-using y06XFbXYQrW;
+using ValueSlots;
 namespace Core.Input
 {
-    using et;
+    using Locations;
     using CampaignData;
     using FloatSlots;
     using Core.Model;

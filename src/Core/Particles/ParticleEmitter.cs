@@ -1,7 +1,7 @@
 using FloatSlots;
 using InputBindings;
-using cPiFrN63HVCuE;
-using y06XFbXYQrW;
+using CloudLayers;
+using ValueSlots;
 namespace Core.Particles
 {
     using App.UiState;

@@ -4,7 +4,7 @@ using InputBindings;
 using Actions;
 using App.Readiness;
 using App.UiState;
-using bj;
+using Briefings;
 using CampaignData;
 using PooledLists;
 using Core.Units;
@@ -12,8 +12,8 @@ using Graphs;
 using CallbackBases;
 using Reports;
 using Sensors2;
-using XD0eRpyung;
-using y06XFbXYQrW;
+using Rotations;
+using ValueSlots;
 
 namespace Game.Aircraft
 {
@@ -218,7 +218,7 @@ namespace Game.Aircraft
 		/// MissionSetup keeps its own loader and name list, apart from the controller's loader1 and
 		/// loader2.
 		/// </summary>
-		private class MissionSetup : dEkxfPvHrAvM.MissionSettings
+		private class MissionSetup : MissionConfiguration.MissionSettings
 		{
 			private AircraftController owner;
 

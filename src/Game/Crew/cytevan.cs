@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Input;
 using System.Xml.Serialization;
-using kc5icucZfs93;
+using TextTokens;
 
 namespace Game.Crew
 {
@@ -29,51 +29,51 @@ namespace Game.Crew
 
 		private string[] optionNames;
 
-		private fh.MissionDirector.WaypointSet waypoints;
+		private MissionDirectors.MissionDirector.WaypointSet waypoints;
 
 		private Reports.ReportRecord.ReportItem reportItem;
 
-		private y06XFbXYQrW.ValueSlot valueSlot1;
+		private ValueSlots.ValueSlot valueSlot1;
 
 		private InputBindings.InputBinding inputBinding1;
 
-		private y06XFbXYQrW.ValueSlot valueSlot2;
+		private ValueSlots.ValueSlot valueSlot2;
 
 		private InputBindings.InputBinding inputBinding2;
 
 		private InputBindings.InputBinding inputBinding3;
 
-		private y06XFbXYQrW.ValueSlot valueSlot3;
+		private ValueSlots.ValueSlot valueSlot3;
 
-		private y06XFbXYQrW.ValueSlot valueSlot4;
+		private ValueSlots.ValueSlot valueSlot4;
 
-		private y06XFbXYQrW.ValueSlot valueSlot5;
+		private ValueSlots.ValueSlot valueSlot5;
 
 		private InputBindings.InputBinding inputBinding4;
 
-		private y06XFbXYQrW.ValueSlot valueSlot6;
+		private ValueSlots.ValueSlot valueSlot6;
 
 		private InputBindings.InputBinding inputBinding5;
 
-		private y06XFbXYQrW.ValueSlot valueSlot7;
+		private ValueSlots.ValueSlot valueSlot7;
 
 		private App.Readiness.ReadinessTracker readinessTracker1;
 
-		private y06XFbXYQrW.ValueSlot valueSlot8;
+		private ValueSlots.ValueSlot valueSlot8;
 
 		private InputBindings.InputBinding inputBinding6;
 
-		private y06XFbXYQrW.ValueSlot valueSlot9;
+		private ValueSlots.ValueSlot valueSlot9;
 
 		private InputBindings.InputBinding inputBinding7;
 
-		private y06XFbXYQrW.ValueSlot valueSlot10;
+		private ValueSlots.ValueSlot valueSlot10;
 
 		private App.Readiness.ReadinessTracker readinessTracker2;
 
-		private y06XFbXYQrW.ValueSlot valueSlot11;
+		private ValueSlots.ValueSlot valueSlot11;
 
-		private y06XFbXYQrW.ValueSlot valueSlot12;
+		private ValueSlots.ValueSlot valueSlot12;
 
 		private App.UiState.ToggleState toggleState1;
 
@@ -86,11 +86,11 @@ namespace Game.Crew
 			CrewMembers.Add(entity);
 		}
 
-		private class CrewSeatWatcher : ce7OnQX3dJB.ModelFactoryBase
+		private class CrewSeatWatcher : ModelFactories.ModelFactoryBase
 		{
 			private CrewManager owner;
 
-			private fh.MissionDirector.ScenarioOptions scenarioOptions;
+			private MissionDirectors.MissionDirector.ScenarioOptions scenarioOptions;
 
 			public override BuildSteps.BuildStep Do(bool flag)
 			{
@@ -154,7 +154,7 @@ namespace Game.Resources
 
 		private UI.Controls.Button2 markerRoot;
 
-		private dEkxfPvHrAvM.MissionSettings missionSettings;
+		private MissionConfiguration.MissionSettings missionSettings;
 
 		private ResourceLoader.ResourceCache resourceCache;
 
@@ -233,7 +233,7 @@ namespace Game.Resources
 			{
 				private ResourceLoader.SceneLoader.YY8NjO4E6No3OOgoTY owner;
 
-				public kc5icucZfs93.TextToken EntryFlags;
+				public TextTokens.TextToken EntryFlags;
 
 				private ResourceLoader.SceneLoader.SceneNode node;
 
@@ -315,7 +315,7 @@ namespace Game.Resources
 					return false;
 				}
 
-				public WICSFEVanc2.IValueHolder OpenStream(TextToken token, bool write)
+				public ValueHolders.IValueHolder OpenStream(TextToken token, bool write)
 				{
 					return null;
 				}
@@ -336,7 +336,7 @@ namespace Game.Resources
 
 			public PooledLists.PooledList levelPosition;
 
-			public List<bj.Briefing> levelObjects;
+			public List<Briefings.Briefing> levelObjects;
 		}
 		private class FileWatcher : YDANWT68EDiLnAo7.eVVIq4bPYK5mNQL
 		{
@@ -551,7 +551,7 @@ namespace Game.Vehicles
 		/// </summary>
 		public int[][] engineSlots;
 
-		public aW2edVDjaJpyenuWs.NHq1m7FEBI2jiI0[] wingSections;
+		public TurretGunners.NHq1m7FEBI2jiI0[] wingSections;
 
 		private bool isInitialized;
 
@@ -585,7 +585,7 @@ namespace Game.Positions
 	{
 		protected internal CabinViews.CabinView cabinView;
 
-		private iw.ICartSource cartSource;
+		private CartSources.ICartSource cartSource;
 
 		private int positionIndex;
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using bAF34gftejzBU7z;
+using HandlerBases;
 using InputBindings;
 using App.Routing;
 using App.Waypoints;
@@ -10,8 +10,8 @@ using Game.Units.Regiments;
 using cytevan.game;
 using cytevan.game.world;
 using Sim.Core;
-using v8fvqk995jRZM;
-using XD0eRpyung;
+using AircraftClasses;
+using Rotations;
 using yxZvZUc8t0gSDCsR;
 
 namespace Game.Flight

@@ -12,8 +12,8 @@ using Graphs;
 using ModeSelection;
 using RenderConfigs;
 using Tracking3;
-using Triggers3;
-using XD0eRpyung;
+using SensorSetup;
+using Rotations;
 
 namespace Game.Formations
 {

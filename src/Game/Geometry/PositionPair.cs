@@ -1,5 +1,5 @@
 using Actions;
-using XD0eRpyung;
+using Rotations;
 
 namespace Game.Geometry
 {

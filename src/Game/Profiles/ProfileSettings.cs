@@ -1,6 +1,6 @@
 using PooledLists;
 using Core;
-using v8fvqk995jRZM;
+using AircraftClasses;
 
 namespace Game.Profiles
 {

@@ -1,7 +1,7 @@
 using CallbackReceivers;
 using Game.Geometry;
-using WICSFEVanc2;
-using kc5icucZfs93;
+using ValueHolders;
+using TextTokens;
 
 namespace Storage.Abstractions
 {

@@ -1,5 +1,5 @@
 using System.Collections;
-using kc5icucZfs93;
+using TextTokens;
 using Storage.Abstractions;
 
 namespace Storage.Items
@@ -89,7 +89,7 @@ namespace Storage.Items
 			return false;
 		}
 
-		public WICSFEVanc2.IValueHolder OpenStream(TextToken token, bool write)
+		public ValueHolders.IValueHolder OpenStream(TextToken token, bool write)
 		{
 			return null;
 		}

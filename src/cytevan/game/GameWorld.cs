@@ -31,7 +31,7 @@ namespace cytevan.game
         /// into it.
         /// </summary>
         private static string[][] textTable;
-        private zG64ojOaX1Gr.Ship ship;
+        private ShipActors.Ship ship;
         private bool isStarted;
         private int stateIndex;
         private int frameCount;
@@ -126,7 +126,7 @@ namespace cytevan.game
             private float alpha;
         }
 
-        public class ShipController : prSuy5o1ZeWCV45R8Z.ActorBase, PlayerControl.IPlayerControl
+        public class ShipController : ActorBases.ActorBase, PlayerControl.IPlayerControl
         {
             private bool isActive;
             private Sim.Core.EntityBase owner;
@@ -149,7 +149,7 @@ namespace cytevan.game
             }
         }
 
-        public class ShieldState : prSuy5o1ZeWCV45R8Z.ActorBase
+        public class ShieldState : ActorBases.ActorBase
         {
             private bool isEnabled;
         }

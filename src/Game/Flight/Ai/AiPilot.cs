@@ -1,16 +1,16 @@
 using System.Collections.Generic;
-using dEkxfPvHrAvM;
+using MissionConfiguration;
 using Game.Flight.Ai;
 using InputBindings;
 using ModeSelection;
 using FloatSlots;
-using y06XFbXYQrW;
+using ValueSlots;
 using App.UiState;
 using Campaign;
 using CampaignData;
 using Radio;
 using App.Collections;
-using v8fvqk995jRZM;
+using AircraftClasses;
 
 namespace Game.Flight.Ai
 {

@@ -1,5 +1,5 @@
-using wX6beEuaec0ILPT;
-using bAF34gftejzBU7z;
+using Importing;
+using HandlerBases;
 
 namespace Game.Network.Session
 {

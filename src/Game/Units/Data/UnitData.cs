@@ -1,5 +1,5 @@
 using AircraftModel;
-using ip;
+using ParticleEffects;
 using PooledLists;
 using Sim.Core;
 

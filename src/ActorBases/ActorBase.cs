@@ -1,0 +1,6 @@
+namespace ActorBases
+{
+	public class ActorBase
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace CommandTrees
+{
+	internal class d8aC1VYRPF
+	{
+	}
+}

@@ -1,0 +1,12 @@
+namespace GameUnits
+{
+	public class GameUnit
+	{
+		internal class UnitLabel
+		{
+			internal UnitLabel(int value)
+			{
+			}
+		}
+	}
+}

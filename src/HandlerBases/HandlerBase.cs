@@ -1,0 +1,6 @@
+namespace HandlerBases
+{
+	internal class HandlerBase
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace HandlerBases
+{
+	internal class XHSAYuWWI76qZju
+	{
+	}
+}

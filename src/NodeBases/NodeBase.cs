@@ -1,0 +1,6 @@
+namespace NodeBases
+{
+	internal class NodeBase
+	{
+	}
+}

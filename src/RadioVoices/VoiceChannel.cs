@@ -1,0 +1,6 @@
+namespace RadioVoices
+{
+    internal class VoiceChannel
+    {
+    }
+}

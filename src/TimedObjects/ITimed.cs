@@ -1,0 +1,6 @@
+namespace TimedObjects
+{
+	internal interface ITimed
+	{
+	}
+}

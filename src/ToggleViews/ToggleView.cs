@@ -1,0 +1,7 @@
+namespace ToggleViews
+{
+    internal class ToggleView : SelectableViews.ViewBase
+    {
+        public bool IsEnabled;
+    }
+}

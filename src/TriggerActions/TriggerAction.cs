@@ -1,0 +1,6 @@
+namespace TriggerActions
+{
+	internal class TriggerAction
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace Triggers4
-{
-	internal class TriggerAction
-	{
-	}
-}

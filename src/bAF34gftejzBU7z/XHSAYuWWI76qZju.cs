@@ -1,6 +1,0 @@
-namespace bAF34gftejzBU7z
-{
-	internal class XHSAYuWWI76qZju
-	{
-	}
-}

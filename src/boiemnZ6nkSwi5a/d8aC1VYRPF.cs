@@ -1,6 +1,0 @@
-namespace boiemnZ6nkSwi5a
-{
-	internal class d8aC1VYRPF
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace mddlzdI4jC6cJ3
-{
-	internal class NodeBase
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace yIcYnZdeeh
-{
-	internal interface kf
-	{
-	}
-}
