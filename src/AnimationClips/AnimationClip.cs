@@ -1,5 +1,5 @@
 namespace AnimationClips {
-    public partial class AnimationClip : GameUnits.GameUnit {
+    public partial class AnimationClip : Weather.GameUnit {
         internal class KeyframeTimes { }
         private const double ScaleFactor = 2.2;
         private const double Limit = 20d;

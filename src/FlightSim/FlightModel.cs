@@ -884,7 +884,7 @@ namespace FlightSim
 
 		internal class FlightData : FlightModel.ComponentBase
 		{
-			private GameUnits.GameUnit unit;
+			private Weather.GameUnit unit;
 
 			private double altitude;
 

@@ -19,7 +19,7 @@ namespace SortieLogs
         /// <summary>
         /// Created inline, so clock is never null after construction unless reassigned.
         /// </summary>
-        internal GameUnits.GameUnit.UnitLabel clock = new GameUnits.GameUnit.UnitLabel(1800);
+        internal Weather.GameUnit.UnitLabel clock = new Weather.GameUnit.UnitLabel(1800);
         private bool isClosed;
         private List<int> pendingIds;
 

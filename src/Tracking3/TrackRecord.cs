@@ -6,7 +6,7 @@ namespace Tracking3 {
 		public string callsign;
 		public Game.Units.Types.AircraftTypeInfo positionSample;
 		public Game.Units.Regiments.RegimentDefinition route;
-		public GameUnits.GameUnit waypoints;
+		public Weather.GameUnit waypoints;
 		public int fuelLevel;
 		public bool isFriendly;
 		public bool isActive;

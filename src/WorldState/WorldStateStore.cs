@@ -31,7 +31,7 @@ namespace WorldState
 
         public static Game.Missions.Data.MissionLog missionLog;
 
-        public static List<GameUnits.GameUnit> units;
+        public static List<Weather.GameUnit> units;
 
         /// <summary>
         /// These are public static lists shared across the app, and ArrayList does no locking of

@@ -14,9 +14,9 @@ namespace App.Routing
 
 		private bool isClosed;
 
-		public GameUnits.GameUnit StartPoint;
+		public Weather.GameUnit StartPoint;
 
-		public GameUnits.GameUnit EndPoint;
+		public Weather.GameUnit EndPoint;
 
 		private double distance;
 

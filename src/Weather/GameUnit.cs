@@ -1,4 +1,4 @@
-namespace GameUnits
+namespace Weather
 {
 	public class GameUnit
 	{

@@ -3,7 +3,7 @@ using cytevan.game.world;
 using cytevan.game.play;
 using cytevan.math;
 
-namespace InputStates
+namespace Timers
 {
 	internal class InputState : Sim.Core.EntityBase
 	{
