@@ -32,12 +32,10 @@ namespace Colors2
 			public bool isGlossy;
 			public PackedColor Color;
 		}
-		#region AircraftSystems_10
 		private class SystemsLink: GraphNode
 		{
 			private AircraftSystems owner;
 		}
-		#endregion
 		public delegate void ColorChangedHandler(PackedColor color);
 	}
 }

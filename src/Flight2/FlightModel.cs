@@ -95,7 +95,6 @@ namespace Flight2
 
 		#region Help
 
-		#region Help_1
 		/// <summary>
 		/// Abstract, so only derived components can be created; priority starts at zero.
 		/// </summary>
@@ -103,16 +102,12 @@ namespace Flight2
 		{
 			public int priority;
 		}
-		#endregion
-		#region Help_2
 		private class StatusRecord: App.Listings.Listing
 		{
 			public bool IsActive;
 			private int code;
 			private int count;
 		}
-		#endregion
-		#region Help_3
 		/// <summary>
 		/// Stage and Mass are protected, so only subclasses can set them; both start at zero.
 		/// </summary>
@@ -121,14 +116,10 @@ namespace Flight2
 			protected int Stage;
 			protected double Mass;
 		}
-		#endregion
-		#region Help_4
 		private class ModelHolder: TrackingBases.TrackingBase
 		{
 			private Meshes.MeshBase.MeshHandle meshHandle;
 		}
-		#endregion
-		#region Help_7
 		/// <summary>
 		/// The factor bounds give a 0 to 1 range; Epsilon 0.05 is five percent of it.
 		/// </summary>
@@ -152,8 +143,6 @@ namespace Flight2
 			private double smoothedLift;
 			private double smoothedDrag;
 		}
-		#endregion
-		#region Help_9
 		internal class ControlSurfaces: Units.UnitBase.UnitOrders
 		{
 			/// <summary>
@@ -183,8 +172,6 @@ namespace Flight2
 			private double targetFlap;
 			private double targetSpoiler;
 		}
-		#endregion
-		#region Help_12
 		internal class EngineControl: Units.UnitBase.UnitOrders
 		{
 			/// <summary>
@@ -200,7 +187,6 @@ namespace Flight2
 			private double targetFuelFlow;
 			private double response;
 		}
-		#endregion
 		#endregion
 	}
 }
