@@ -47,7 +47,7 @@ namespace Routing
 
         internal partial class RouteWaypoint
         {
-            private IyXd3gehUbxS position;
+            private WaypointPosition position;
             private double distance;
             private double bearing;
         }

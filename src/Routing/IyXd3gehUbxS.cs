@@ -1,6 +1,0 @@
-namespace Routing
-{
-	internal class IyXd3gehUbxS
-	{
-	}
-}

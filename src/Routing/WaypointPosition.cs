@@ -1,0 +1,6 @@
+namespace Routing
+{
+	internal class WaypointPosition
+	{
+	}
+}
