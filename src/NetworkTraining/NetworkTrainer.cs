@@ -70,7 +70,7 @@ namespace NetworkTraining
 
 		private Core.Collections.ItemBuffer buffer;
 
-		private JoystickControl.ReLcrtPwW5Mbun model;
+		private JoystickControl.NetworkModel model;
 
 		private int generation;
 

@@ -1,6 +1,6 @@
 namespace JoystickControl
 {
-	internal class ReLcrtPwW5Mbun
+	internal class NetworkModel
 	{
 	}
 }
