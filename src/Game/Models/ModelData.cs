@@ -9,7 +9,7 @@ namespace Game.Models
 
 		internal string texturePath;
 
-		internal QTgzHU5fo4ydL.n3iHbmmVLNbeiFo bounds;
+		internal BoundingVolumes.BoundingVolume bounds;
 
 		internal string skinName;
 

@@ -1,0 +1,6 @@
+namespace BoundingVolumes
+{
+	internal class BoundingVolume
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace QTgzHU5fo4ydL
-{
-	internal class n3iHbmmVLNbeiFo
-	{
-	}
-}
