@@ -1,4 +1,4 @@
-namespace Pol3odIeRb40HtnU
+namespace AircraftActors
 {
 	internal class XVaudEcrJt
 	{
