@@ -43,7 +43,7 @@ namespace cytevan.game
         private static ActorControl.ActorController actorController;
         private static int instanceCount;
         public static string PlayerName;
-        private AircraftActors.XVaudEcrJt aircraft;
+        private AircraftActors.AircraftActor aircraft;
         internal float[] scrollOffsets;
         /// <summary>
         /// Static and public, so there is one PlayerShip for the whole process and any code may

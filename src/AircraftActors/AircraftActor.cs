@@ -1,6 +1,6 @@
 namespace AircraftActors
 {
-	internal class XVaudEcrJt
+	internal class AircraftActor
 	{
 	}
 }
