@@ -220,7 +220,7 @@ namespace CloudTypes{ using System; using System.IO; using System.Text;  using I
  private static ValueSlot firstSlot; private byte density;
  private static  InputBinding firstBinding; private static ValueSlot secondSlot;
  private static FloatSlot coverage; private static InputBinding secondBinding; } }
-namespace Engine{ using System; using System.IO; using System.Text; internal  class FrameTimer : Ch3QgxnfgDr4Ui1K5Nf.hkIR3H38ME{
+namespace Engine{ using System; using System.IO; using System.Text; internal  class FrameTimer : TimerBases.TimerBase{
  private cytevan.rts.MainWin32Impl mainWindow;
  private int interval; private int lastTick; private int frameCount; private bool running;
 } }

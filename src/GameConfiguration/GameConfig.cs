@@ -83,7 +83,7 @@ namespace GameConfiguration
 
 		internal SimulationStates.SimulationState simulationState;
 
-		public Ch3QgxnfgDr4Ui1K5Nf.hkIR3H38ME moduleA;
+		public TimerBases.TimerBase moduleA;
 
 		public FpOIRG0oJlr.T1QlCyfXUZXzko moduleB;
 

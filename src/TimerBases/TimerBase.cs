@@ -1,0 +1,6 @@
+namespace TimerBases
+{
+	internal class TimerBase
+	{
+	}
+}
