@@ -24,7 +24,7 @@ namespace PathfindingServices
 
         private static PathCallbackTarget callbackTarget;
 
-        private Bounds2.HM3JMISI8m[] bounds;
+        private Bounds2.PathBounds[] bounds;
 
         internal class PathWorker
         {

@@ -1,4 +1,0 @@
-namespace Bounds2 {
-    internal class HM3JMISI8m {
-    }
-}

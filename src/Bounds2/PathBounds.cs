@@ -1,0 +1,4 @@
+namespace Bounds2 {
+    internal class PathBounds {
+    }
+}
