@@ -80,7 +80,7 @@ namespace ActorTracking
 
         private static HwzdzzmkCvINN pending;
 
-        private static uw lastEntry;
+        private static TrackingEntry lastEntry;
 
         public static ActorEntry Current;
 

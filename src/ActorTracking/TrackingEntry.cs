@@ -1,6 +1,6 @@
 namespace ActorTracking
 {
-    internal class uw
+    internal class TrackingEntry
     {
     }
 }
