@@ -9,8 +9,8 @@ namespace CampaignData
     {
         internal bool isTranslated;
 
-        public MBSBkRSBvKS30 Settings;
-        public zrKTLerpsHqoX5MZRz Options;
+        public CampaignSettings Settings;
+        public CampaignOptions Options;
         public Core.Model.SceneNode Config;
         public Radar.RadarSensor Bundle;
 

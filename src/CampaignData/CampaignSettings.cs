@@ -1,6 +1,6 @@
 namespace CampaignData
 {
-    internal class zrKTLerpsHqoX5MZRz
+    internal class CampaignSettings
     {
     }
 }

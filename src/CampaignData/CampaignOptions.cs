@@ -1,6 +1,6 @@
 namespace CampaignData
 {
-    internal class MBSBkRSBvKS30
+    internal class CampaignOptions
     {
     }
 }
