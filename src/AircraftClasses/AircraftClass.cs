@@ -235,7 +235,7 @@ namespace AircraftClasses
   internal class WeaponStateInfo : SelectableViews.ViewBase
   {
    public AircraftClass2.FlightState state;
-   public ySqsIZa9It0vRogzIQ config;
+   public WeaponConfig config;
    public CrewMember[] crew;
    public TelemetryRecord record;
    private HolderBox[][] holders;
@@ -243,7 +243,7 @@ namespace AircraftClasses
   internal class WeaponStateBase : SensorFlags, IStartable
   {
    private AircraftClass2.FlightState state;
-   private ySqsIZa9It0vRogzIQ config;
+   private WeaponConfig config;
    private CrewMember[] crew;
    private TelemetryRecord record;
    private HolderBox[][] holders;
@@ -542,7 +542,7 @@ namespace AircraftClasses
   private static int[] indices1;
   private static int staticIndex;
   private static int[] indices2;
-  internal E3EsPV6Y7snT Controls;
+  internal AircraftControls Controls;
   private OrderSet orders;
   protected internal double Fuel;
   private double value14;

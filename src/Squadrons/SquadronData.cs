@@ -90,7 +90,7 @@ namespace Squadrons
 
 		private const int none = 0;
 
-		protected internal List<TaggedEntities.KX4rt9ldsip0rdx> Records;
+		protected internal List<TaggedEntities.SquadronRecord> Records;
 
 		internal Tile[] Tiles;
 

@@ -37,7 +37,7 @@ namespace VehicleControl
 
         private const float AspectFactor = 6.545455f;
 
-        private KGGYsLByhL2sCZB layout;
+        private ControllerLayout layout;
 
         private uvlZd4ZOJM4e9e.sgNlkH3shLpWM display;
 

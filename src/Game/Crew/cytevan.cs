@@ -551,7 +551,7 @@ namespace Game.Vehicles
 		/// </summary>
 		public int[][] engineSlots;
 
-		public TurretGunners.NHq1m7FEBI2jiI0[] wingSections;
+		public TurretGunners.WingSegment[] wingSections;
 
 		private bool isInitialized;
 

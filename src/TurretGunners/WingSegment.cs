@@ -1,6 +1,6 @@
 namespace TurretGunners
 {
-    public class NHq1m7FEBI2jiI0
+    public class WingSegment
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace AircraftTypes
 {
-	internal class E3EsPV6Y7snT
+	internal class AircraftControls
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace TaggedEntities
 {
-	internal class KX4rt9ldsip0rdx
+	internal class SquadronRecord
 	{
 	}
 }

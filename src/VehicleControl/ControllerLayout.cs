@@ -1,6 +1,6 @@
 namespace VehicleControl
 {
-    internal class KGGYsLByhL2sCZB
+    internal class ControllerLayout
     {
     }
 }

@@ -1,0 +1,6 @@
+namespace AircraftTypes
+{
+	internal class WeaponConfig
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace AircraftTypes
-{
-	internal class ySqsIZa9It0vRogzIQ
-	{
-	}
-}
