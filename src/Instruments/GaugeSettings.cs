@@ -1,5 +1,5 @@
 namespace Instruments {
-    internal class GaugeSettings : Locations.VD8gwig6YDO {
+    internal class GaugeSettings : Locations.GaugeSettingsBase {
         internal float Scale;
         internal float Offset;
         internal float Min;

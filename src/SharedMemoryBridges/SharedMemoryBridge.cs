@@ -10,7 +10,7 @@ namespace SharedMemoryBridges
 {
     internal partial class SharedMemoryBridge : CabinViews.CabinView, part.PlaneCabinInterface, part.CabinInterface
     {
-        internal class tq { }
+        internal class StepPhase { }
         /// <summary>
         /// Step0 to Step8 name nine values in sequence. A new step needs a number not already used
         /// here.
@@ -173,7 +173,7 @@ namespace SharedMemoryBridges
 
             private float smoothing;
 
-            internal SharedMemoryBridge.tq Phase;
+            internal SharedMemoryBridge.StepPhase Phase;
 
             internal double Interval;
 

@@ -4,7 +4,7 @@ namespace Vehicles
     /// Concrete vehicles must supply the abstract movement, gear, damage and measurement members.
     /// The shared physics, route, lighting and sound state lives here.
     /// </summary>
-    abstract class VehicleBase : Sim.Physics.PhysicalBody, CartSources.ICartSource, Tiles.ITileSource, EventFiltering.IEventSource, Towing.lRtORIU5JCb, Updating.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, ValueAccessors.IValueAccessor, App.Controllers.IDamageable
+    abstract class VehicleBase : Sim.Physics.PhysicalBody, CartSources.ICartSource, Tiles.ITileSource, EventFiltering.IEventSource, Towing.ILinkable, Updating.IUpdatable, Sensing.IAltitudeSource, App.Placement.IPlacementListener, App.Commands.IUpdatable, ValueAccessors.IValueAccessor, App.Controllers.IDamageable
     {
         internal float Pitch
         {
@@ -90,8 +90,8 @@ namespace Vehicles
 
         internal class DriveParams
         {
-            internal mC4Vae6w3zk.i7zMc2xBpyfxtyhQ Model;
-            internal au3PhBF14fOPZ.zh Link;
+            internal VehicleModels.VehicleModel Model;
+            internal VehicleLinks.VehicleLink Link;
             internal double Amount1;
             internal Sim.Core.EntityBase Entity1;
             internal Sim.Core.EntityBase Entity2;
@@ -141,13 +141,13 @@ namespace Vehicles
         protected double Fuel2;
         protected double Temperature;
         protected PhysicsBodies.PhysicsBody Controller;
-        Towing.lRtORIU5JCb linked;
+        Towing.ILinkable linked;
         double auxValue4;
         internal World.Terrain2.TerrainCell Collider;
         int auxCounter;
         protected ActorControl.ActorController Sensor;
         protected ActorControl.ActorController[] Sensors;
-        protected es.ipk4FFxZMctoHwG Lights;
+        protected LightSets.LightSet Lights;
         protected int GearIndex;
         protected int GearCount;
         /// <summary>
@@ -180,7 +180,7 @@ namespace Vehicles
 
         double auxValue5;
 
-        protected class Tuning : ToggleViews.ujuF8RriBjcmeff
+        protected class Tuning : ToggleViews.TuningBase
         {
             protected double Value1;
             protected double Value2;

@@ -1,7 +1,7 @@
 namespace Core.Services
 {
     using Core.Base;
-    using YDANWT68EDiLnAo7;
+    using FileWatcherBases;
     using EventHubs;
     using CallbackBases;
     using UI.Controls;

@@ -338,7 +338,7 @@ namespace Game.Resources
 
 			public List<Briefings.Briefing> levelObjects;
 		}
-		private class FileWatcher : YDANWT68EDiLnAo7.eVVIq4bPYK5mNQL
+		private class FileWatcher : FileWatcherBases.FileWatcherBase
 		{
 			private ResourceLoader.FileWatcher.FileChangedHandler changedHandler;
 

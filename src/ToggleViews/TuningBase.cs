@@ -1,6 +1,6 @@
 namespace ToggleViews
 {
-    internal class ujuF8RriBjcmeff
+    internal class TuningBase
     {
     }
 }

@@ -1,0 +1,6 @@
+namespace FileWatcherBases
+{
+	internal class FileWatcherBase
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace LightSets
+{
+	internal class LightSet
+	{
+	}
+}

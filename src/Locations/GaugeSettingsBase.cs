@@ -1,0 +1,6 @@
+namespace Locations
+{
+	internal class GaugeSettingsBase
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace Locations
-{
-	internal class VD8gwig6YDO
-	{
-	}
-}

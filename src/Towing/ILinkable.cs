@@ -1,0 +1,6 @@
+namespace Towing
+{
+	internal interface ILinkable
+	{
+	}
+}

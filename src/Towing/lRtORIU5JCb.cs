@@ -1,6 +1,0 @@
-namespace Towing
-{
-	internal interface lRtORIU5JCb
-	{
-	}
-}

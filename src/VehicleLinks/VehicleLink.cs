@@ -1,0 +1,6 @@
+namespace VehicleLinks
+{
+	internal class VehicleLink
+	{
+	}
+}

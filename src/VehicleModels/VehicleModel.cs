@@ -1,0 +1,6 @@
+namespace VehicleModels
+{
+	internal class VehicleModel
+	{
+	}
+}

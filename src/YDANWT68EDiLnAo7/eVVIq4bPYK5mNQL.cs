@@ -1,6 +1,0 @@
-namespace YDANWT68EDiLnAo7
-{
-	internal class eVVIq4bPYK5mNQL
-	{
-	}
-}

@@ -1,6 +1,0 @@
-namespace au3PhBF14fOPZ
-{
-	internal class zh
-	{
-	}
-}

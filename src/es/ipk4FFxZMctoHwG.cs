@@ -1,6 +1,0 @@
-namespace es
-{
-	internal class ipk4FFxZMctoHwG
-	{
-	}
-}
