@@ -338,7 +338,7 @@ namespace Game.Resources
 
 			public List<Briefings.Briefing> levelObjects;
 		}
-		private class FileWatcher : YDANWT68EDiLnAo7.eVVIq4bPYK5mNQL
+		private class FileWatcher : FileWatcherBases.FileWatcherBase
 		{
 			private ResourceLoader.FileWatcher.FileChangedHandler changedHandler;
 
@@ -551,7 +551,7 @@ namespace Game.Vehicles
 		/// </summary>
 		public int[][] engineSlots;
 
-		public TurretGunners.NHq1m7FEBI2jiI0[] wingSections;
+		public TurretGunners.WingSegment[] wingSections;
 
 		private bool isInitialized;
 
