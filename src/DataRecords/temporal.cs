@@ -298,5 +298,5 @@ namespace BitMasks{using System;using System.Collections.Generic;using System.IO
  public const int SixteenAlt =16;  public static List<Game.Flight.FlightGroup>[] Buckets;private int width;private int height;private int count;} }
 namespace Sprites{ internal  partial class SpriteInfo{
  private string name; private float duration;private float[] frameTimes;
- internal class Pjv6LHPvqwCC{}
- private int frameCount; private  class AnimatorNode : TrackingBases.TrackingBase{private SpriteInfo sprite; private SpriteInfo.Pjv6LHPvqwCC state;} } }
+ internal class AnimatorState{}
+ private int frameCount; private  class AnimatorNode : TrackingBases.TrackingBase{private SpriteInfo sprite; private SpriteInfo.AnimatorState state;} } }
