@@ -169,7 +169,7 @@ namespace Engines
         }
         private AircraftStates.AircraftState aircraftState;
         private AircraftStates.AircraftState.FlightConfiguration.AircraftProfile profile;
-        private QLgD9nstPIAj stateData;
+        private EngineStateData stateData;
         private double rpm;
         private double targetRpm;
         private bool isRunning;

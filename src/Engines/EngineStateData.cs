@@ -1,6 +1,6 @@
 namespace Engines
 {
-    internal class QLgD9nstPIAj
+    internal class EngineStateData
     {
     }
 }
