@@ -215,8 +215,8 @@ namespace Game.Resources
 
 		internal partial class SceneLoader : ModeSelection.ModeSelector
 		{
-			internal class YY8NjO4E6No3OOgoTY { }
-			private ResourceLoader.SceneLoader.YY8NjO4E6No3OOgoTY owner;
+			internal class SceneOwner { }
+			private ResourceLoader.SceneLoader.SceneOwner owner;
 
 			internal class SceneNode
 			{
@@ -231,7 +231,7 @@ namespace Game.Resources
 
 			private class SceneEntry : Storage.Abstractions.IDataStore
 			{
-				private ResourceLoader.SceneLoader.YY8NjO4E6No3OOgoTY owner;
+				private ResourceLoader.SceneLoader.SceneOwner owner;
 
 				public TextTokens.TextToken EntryFlags;
 
