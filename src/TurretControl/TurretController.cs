@@ -12,7 +12,7 @@ namespace TurretControl
 		/// </summary>
 		protected internal class TurretState : MeshEntity
 		{
-			public nmiR9NvSYWfzEf owner;
+			public TurretOwner owner;
 
 			public float traverse;
 

@@ -1,6 +1,6 @@
 namespace TurretControl
 {
-	internal class nmiR9NvSYWfzEf
+	internal class TurretOwner
 	{
 	}
 }
