@@ -1,6 +1,6 @@
 namespace HookHandles
 {
-	internal class IPn3n2Weu2CEE7nD
+	internal class MeshDataBase
 	{
 		public virtual string DisplayText
 		{

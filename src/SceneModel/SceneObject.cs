@@ -32,7 +32,7 @@ namespace SceneModel
                 internal string[] aliases;
             }
         }
-        internal class MeshData : HookHandles.IPn3n2Weu2CEE7nD
+        internal class MeshData : HookHandles.MeshDataBase
         {
             internal class TextureInfo
             {
