@@ -9,7 +9,7 @@ namespace Flight2
 	{
 		internal class FlightMode { }
 		internal class FlightParameters { }
-		internal class vZd03kqczTI7ko2sCr { }
+		internal class ReadingKind { }
 		/// <summary>
 		/// Every field here is static, so all callers in the process share one flight model state.
 		/// </summary>

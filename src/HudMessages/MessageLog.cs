@@ -10,7 +10,7 @@ namespace HudMessages {
             private Game.Graphics.Colors.PackedColor color;
         }
         internal struct TimedValue {
-            public Flight2.FlightModel.vZd03kqczTI7ko2sCr Kind;
+            public Flight2.FlightModel.ReadingKind Kind;
             public double Time;
             /// <summary>
             /// A value type stored in this object field is boxed. Reading it back needs a cast to
@@ -24,7 +24,7 @@ namespace HudMessages {
         }
         internal struct ControlReading {
             public int Index;
-            public Flight2.FlightModel.vZd03kqczTI7ko2sCr Kind;
+            public Flight2.FlightModel.ReadingKind Kind;
             public double Value;
             public AircraftStates.AircraftState.FlightConfiguration Configuration;
         }
