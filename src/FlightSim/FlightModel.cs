@@ -8,7 +8,7 @@ namespace FlightSim
 		internal class ControlSurface { }
 		internal class rY1oqYoL7w { }
 		internal class BodyType { }
-		internal class lg { }
+		internal class PhysicsBodyState { }
 		public class EngineState { }
 		public class ZDa3wXXCKRc4EF7uN { }
 		public class EngineType { }
@@ -872,7 +872,7 @@ namespace FlightSim
 
 			internal double radius;
 
-			internal FlightModel.lg state;
+			internal FlightModel.PhysicsBodyState state;
 		}
 
 		internal class RouteLeg : FlightModel.ComponentBase
