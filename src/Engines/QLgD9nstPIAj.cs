@@ -1,6 +1,0 @@
-namespace Engines
-{
-    internal class QLgD9nstPIAj
-    {
-    }
-}
