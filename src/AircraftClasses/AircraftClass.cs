@@ -24,7 +24,7 @@ using OrderSets;
 using Game.Weapons.Api;
 using aI2GDcihoTraw7wMYX;
 using D2LqHgKkzR5AIcz3b;
-using Telemetry2;
+using TelemetryRecords;
 using Holders;
 using Sim.Labels;
 using PlayerRecords;
@@ -40,7 +40,7 @@ using DocumentFactory;
 using DataLoaders;
 using PooledLists;
 using NativeHandles;
-using Hosting3;
+using ServiceHosts;
 using AircraftTypes;
 namespace AircraftClasses
 {

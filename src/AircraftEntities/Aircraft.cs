@@ -18,7 +18,7 @@ using Targeting;
 using Loggables;
 using Tuning;
 using AudioParameters;
-using Lighting2;
+using LightSources;
 using Sim.Trails;
 using ActorControl;
 using Sensors3;

@@ -35,7 +35,7 @@ namespace AudioEvents
         /// it. This static field keeps it alive.
         /// </summary>
         protected static FMOD.EVENT_CALLBACK Callback;
-        public Hosting3.ServiceHost Listener;
+        public ServiceHosts.ServiceHost Listener;
         protected bool IsLoaded;
         protected int InstanceId;
         protected int ParameterCount;

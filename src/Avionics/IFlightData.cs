@@ -27,7 +27,7 @@ namespace Avionics
         double GetRoll();
 
         [System.Runtime.CompilerServices.SpecialName]
-        Lighting2.LightSource GetState();
+        LightSources.LightSource GetState();
 
         /// <summary>
         /// Takes x, y and z in that order. All three are double, so swapped arguments still

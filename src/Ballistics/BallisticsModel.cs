@@ -1,6 +1,6 @@
 namespace Ballistics
 {
-    internal abstract class BallisticsModel : Trees2.ItemNode
+    internal abstract class BallisticsModel : ItemNodes.ItemNode
     {
         /// <summary>
         /// Every subclass must implement this. The shooter and the target each come with their own

@@ -8,8 +8,8 @@ namespace CommandTrees
   /// This field is static, so one base path is shared by every Command.
   /// </summary>
   public static string BasePath;
-  private Trees2.ItemNode root;
-  public Trees2.ItemNode Target;
+  private ItemNodes.ItemNode root;
+  public ItemNodes.ItemNode Target;
   private Campaign.Airfield airfield;
   private bool flag1;
   private bool flag2;
@@ -20,7 +20,7 @@ namespace CommandTrees
   /// other in step.
   /// </summary>
   protected internal int itemCount;
-  protected internal Trees2.ItemNode[] items;
+  protected internal ItemNodes.ItemNode[] items;
   protected internal int optionCount;
   protected internal Game.Display.DisplayOptions[] options;
   protected internal Core.Data.DataSet dataSet;

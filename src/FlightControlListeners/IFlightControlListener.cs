@@ -13,11 +13,11 @@ internal interface IFlightControlListener
     void OnItemsChanged(ArrayList items);
     void OnPause();
     void OnAirfieldSelected(Campaign.Airfield airfield, bool selected, Game.Positions.CrewPosition position);
-    void OnButtonPressed(int button, Tracking3.TrackRecord record);
+    void OnButtonPressed(int button, TrackRecords.TrackRecord record);
     void OnCalibrate();
     /// <summary>
     /// Takes the same button index and record type as OnButtonPressed; handle them as a pair.
     /// </summary>
-    void OnButtonReleased(int button, Tracking3.TrackRecord record);
+    void OnButtonReleased(int button, TrackRecords.TrackRecord record);
     void OnDisconnect();
 }

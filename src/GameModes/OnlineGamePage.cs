@@ -63,7 +63,7 @@ namespace GameModes
         {
         }
 
-        public void OnButtonPressed(int button, Tracking3.TrackRecord record)
+        public void OnButtonPressed(int button, TrackRecords.TrackRecord record)
         {
         }
 
@@ -71,7 +71,7 @@ namespace GameModes
         {
         }
 
-        public void OnButtonReleased(int button, Tracking3.TrackRecord record)
+        public void OnButtonReleased(int button, TrackRecords.TrackRecord record)
         {
         }
 

@@ -7,7 +7,7 @@ using cytevan.core;
 
 namespace Guards
 {
-	internal class GuardState : Trees2.ItemNode
+	internal class GuardState : ItemNodes.ItemNode
 	{
 		/// <summary>
 		/// Starts false until this class sets it.

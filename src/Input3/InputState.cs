@@ -1,5 +1,5 @@
 namespace Input3 {
-    internal class InputState : Trees2.ItemNode {
+    internal class InputState : ItemNodes.ItemNode {
         private int value;
         /// <summary>
         /// Both fields default to 0 and false until assigned.

@@ -52,7 +52,7 @@ namespace Maps
 		{
 		}
 
-		public void OnButtonPressed(int button, Tracking3.TrackRecord record)
+		public void OnButtonPressed(int button, TrackRecords.TrackRecord record)
 		{
 		}
 
@@ -60,7 +60,7 @@ namespace Maps
 		{
 		}
 
-		public void OnButtonReleased(int button, Tracking3.TrackRecord record)
+		public void OnButtonReleased(int button, TrackRecords.TrackRecord record)
 		{
 		}
 

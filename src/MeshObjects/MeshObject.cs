@@ -61,7 +61,7 @@ namespace MeshObjects
 			return 0;
 		}
 
-		public Lighting2.LightSource GetState()
+		public LightSources.LightSource GetState()
 		{
 			return null;
 		}

@@ -59,7 +59,7 @@ namespace MissionControl
             public bool IsFormation;
             public bool IsAutoPilot;
             public bool IsRespawn;
-            public Tracking3.TrackRecord Payload;
+            public TrackRecords.TrackRecord Payload;
             public AircraftClass.SettingLoader Variant;
             public Airfield.Briefing Route;
             public string Label { get; set; }

@@ -5,7 +5,7 @@ using cytevan.game.page;
 
 namespace ProfileViews
 {
-	internal class ProfileView : Trees2.ItemNode
+	internal class ProfileView : ItemNodes.ItemNode
 	{
 		/// <summary>
 		/// Private, so only this class can assign it; null until then.

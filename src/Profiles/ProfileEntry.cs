@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-namespace Profiles{ internal  class ProfileEntry : Trees2.ItemNode{
+namespace Profiles{ internal  class ProfileEntry : ItemNodes.ItemNode{
  private  bool selected;
 } }

@@ -1,6 +1,6 @@
 namespace RecordNodes {
     internal class RecordNode : Core.Model.SceneNode {
         public Data.Records.RecordSet Records;
-        public Tokens2.TokenInfo Token;
+        public TokenInfos.TokenInfo Token;
     }
 }

@@ -8,7 +8,7 @@ using SoundEffects;
 using LightEffects;
 using cytevan.core;
 using WeatherRendering;
-using Rendering5;
+using RenderContexts;
 using Sim.Core;
 using Tokens;
 using Units2;

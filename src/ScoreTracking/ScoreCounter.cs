@@ -1,6 +1,6 @@
 namespace ScoreTracking
 {
-    public class ScoreCounter : Trees2.ItemNode
+    public class ScoreCounter : ItemNodes.ItemNode
     {
         /// <summary>
         /// The setter is private, so only ScoreCounter itself can change Score.

@@ -91,7 +91,7 @@ namespace SharedMemoryBridges
 
             internal bool IsLooped;
 
-            internal Lighting2.LightSource[] Segments;
+            internal LightSources.LightSource[] Segments;
 
             internal float[] XValues;
 

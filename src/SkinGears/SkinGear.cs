@@ -1,6 +1,6 @@
 namespace SkinGears
 {
-    internal class SkinGear : Trees2.ItemNode
+    internal class SkinGear : ItemNodes.ItemNode
     {
         /// <summary>
         /// Private with no initializer, so it holds the enum's zero value.

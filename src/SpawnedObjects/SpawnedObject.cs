@@ -5,7 +5,7 @@ namespace SpawnedObjects
 {
     internal partial class SpawnedObject : Game.Core.ProxyBase, cytevan.game.world.AiBirthPlace
     {
-        protected Tracking3.TrackRecord birthplace;
+        protected TrackRecords.TrackRecord birthplace;
 
         /// <summary>
         /// Starts null explicitly.

@@ -4,7 +4,7 @@ namespace TaggedEntities
 {
 	internal class TaggedEntity : EntityBase
 	{
-		public Tracking3.TrackRecord Tag;
+		public TrackRecords.TrackRecord Tag;
 
 		/// <summary>
 		/// Signed int, so a quantity can hold negative values.

@@ -1,4 +1,4 @@
-using Trees2;
+using ItemNodes;
 
 namespace ToggleStates
 {

@@ -15,7 +15,7 @@ namespace Program.Tests
             Fields.Set(entity.Position, "Depth", 250.0);
             Assert.Equal(250, entity.Altitude);
             Assert.False(entity.IsActive);
-            entity.Weapon = new Hosting3.ServiceHost();
+            entity.Weapon = new ServiceHosts.ServiceHost();
             Assert.True(entity.IsActive);
         }
 

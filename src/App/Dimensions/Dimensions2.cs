@@ -3,7 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace App.Dimensions
 {
-	internal class Dimensions2 : Trees2.ItemNode
+	internal class Dimensions2 : ItemNodes.ItemNode
 	{
 		/// <summary>
 		/// Nothing here rejects zero or negative sizes.

@@ -11,7 +11,7 @@ using Game.Math;
 using Graphs;
 using ModeSelection;
 using RenderConfigs;
-using Tracking3;
+using TrackRecords;
 using SensorSetup;
 using Rotations;
 

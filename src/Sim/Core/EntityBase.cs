@@ -6,7 +6,7 @@ using Views2;
 using Detection;
 using RenderConfigs;
 using Sim.Sensors;
-using Hosting3;
+using ServiceHosts;
 using Game.Ground;
 
 #pragma warning disable 1591

@@ -15,6 +15,6 @@ namespace UI.Controls
 
         public bool isHovered;
 
-        public Tokens2.TokenInfo Label;
+        public TokenInfos.TokenInfo Label;
     }
 }

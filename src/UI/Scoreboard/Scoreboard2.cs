@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Core;
 using Meshes;
 using RenderPipeline;
-using Trees2;
+using ItemNodes;
 using cytevan.game;
 using cytevan.core;
 

@@ -1,4 +1,4 @@
-namespace Timing3 {
+namespace TimeUtilities {
     /// <summary>
     /// Static class: all its state is process-wide and shared by every caller.
     /// </summary>

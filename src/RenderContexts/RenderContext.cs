@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-namespace Rendering5
+namespace RenderContexts
 {
  internal class RenderContext : cytevan.core.WRenderContext, System.Windows.Forms.IWin32Window
  {

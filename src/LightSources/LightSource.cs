@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-namespace Lighting2
+namespace LightSources
 {
  public class LightSource : cytevan.core.WLightPoint, Destroyables.IDestroyable
  {

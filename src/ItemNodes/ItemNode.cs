@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-namespace Trees2
+namespace ItemNodes
 {
  public class ItemNode
  {

@@ -1,4 +1,4 @@
-namespace Tracking3 {
+namespace TrackRecords {
 	internal class TrackRecord : Destroyables.IDestroyable {
 		public SpawnedObjects.SpawnedObject trackState;
 		public string name;

@@ -4,7 +4,7 @@ using cytevan.game.world;
 using cytevan.game.play;
 using cytevan.math;
 
-namespace Tokens2
+namespace TokenInfos
 {
 	internal class TokenInfo
 	{

@@ -4,7 +4,7 @@ using cytevan.core;
 using cytevan.game;
 using cytevan.game.world;
 
-namespace Telemetry2
+namespace TelemetryRecords
 {
 	public class TelemetryRecord
 	{

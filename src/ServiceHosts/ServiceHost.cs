@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-namespace Hosting3
+namespace ServiceHosts
 {
  public class ServiceHost : Destroyables.IDestroyable
  {
